@@ -1,0 +1,54 @@
+using System;
+using System.Data.OleDb;
+
+namespace Wizard
+{
+    class DbConnection
+    {
+        OleDbConnection _dbConnection;
+
+        public OleDbConnection Connection
+        {
+            get
+            {
+                return _dbConnection;
+            }
+        }
+
+        /// <summary>
+        /// Close errors are ignored, and the field is then left non-null.
+        /// </summary>
+        private void Disconnect()
+        {
+            try
+            {
+                _dbConnection.Close();
+                _dbConnection.Dispose();
+                _dbConnection = null;
+            }
+            catch (Exception ex)
+            {
+                Exception e = ex;
+            }
+        }
+
+        /// <summary>
+        /// The connection is opened straight away. When opening fails, the error is logged and
+        /// Connection returns null, so callers must check for null.
+        /// </summary>
+        public DbConnection(string connectionString)
+        {
+            try
+            {
+                _dbConnection = new OleDbConnection(connectionString);
+                _dbConnection.Open();
+            }
+            catch (Exception ex)
+            {
+                Exception e = ex;
+                modErrorLog.modErrorLog.LogError("DBConnection:New", e, false);
+                _dbConnection = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using Microsoft.Practices.ServiceLocation;
+using Microsoft.Practices.Unity;
+using Prism.Events;
+using Prism.Mvvm;
+using Prism.Unity;
+using Veldalin.Api.OAuth;
+using Veldalin.Api.Rest.OAuth;
+using Veldalin.Explorer.Services;
+using Veldalin.Explorer.Views;
+using System;
+using System.Globalization;
+using System.Windows;
+
+namespace Veldalin.Explorer
+{
+    public class Bootstrapper : UnityBootstrapper
+    {
+        protected override void ConfigureContainer()
+        {
+            base.ConfigureContainer();
+            Container.AddNewExtension<UnityBootstrapperExtension>();
+            RegisterTypeIfMissing(typeof(IServiceLocator), typeof(UnityServiceLocatorAdapter), true);
+            FeatureFlagService featureFlagService = new FeatureFlagService();
+            Container.RegisterInstance<IFeatureFlagService>((IFeatureFlagService)featureFlagService, (LifetimeManager)new ContainerControlledLifetimeManager());
+            // ApplicationStateService gets the same feature flag instance that was registered just
+            // above.
+            Container.RegisterInstance<IApplicationStateService>((IApplicationStateService)new ApplicationStateService(featureFlagService), (LifetimeManager)new ContainerControlledLifetimeManager());
+            Container.RegisterType<IEventAggregator, EventAggregator>((LifetimeManager)new ContainerControlledLifetimeManager(), Array.Empty<InjectionMember>());
+            Container.RegisterInstance<IContextStateService>((IContextStateService)new ContextStateService(), (LifetimeManager)new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IUpdateService>((IUpdateService)new UpdateService(), (LifetimeManager)new ContainerControlledLifetimeManager());
+            // The inner RegisterType returns the container, so ILoginService is registered first
+            // and IDocumentSearchService is then chained on the same container.
+            Container.RegisterType<IDocumentSearchService, DocumentSearchService>(Container.RegisterType<ILoginService, LoginService>(Array.Empty<InjectionMember>()), Array.Empty<InjectionMember>());
+            // The same session instance goes to the container and to OAuthInfo so both share one
+            // session.
+            OAuthSessionService instance = new OAuthSessionService();
+            Container.RegisterInstance<IApiSessionService>((IApiSessionService)instance);
+            OAuthInfo.SessionService = (IApiSessionService)instance;
+            ViewModelLocationProvider.SetDefaultViewTypeToViewModelTypeResolver((Func<Type, Type>)_ResolveType);
+            ViewModelLocationProvider.SetDefaultViewModelFactory((Func<Type, object>)(type => Container.Resolve(type, Array.Empty<ResolverOverride>())));
+        }
+        /// <summary>
+        /// Maps a view to its view model by convention, e.g. "Veldalin.Explorer.Views.MainWindow"
+        /// becomes "Veldalin.Explorer.ViewModels.MainWindowVM" in the view's own assembly;
+        /// Type.GetType returns null when no such type exists.
+        /// </summary>
+        private static Type _ResolveType(Type type)
+        {
+            return Type.GetType(_FormatTypeName(_ReplaceViewTypeNamespace(type.FullName), "VM", type.Assembly.FullName));
+        }
+
+        private static string _ReplaceViewTypeNamespace(string fullName)
+        {
+            return fullName.Replace(".Views.", ".ViewModels.");
+        }
+
+        private static string _FormatTypeName(string fullName, string suffix, string viewAssemblyName)
+        {
+            return string.Format(CultureInfo.InvariantCulture, "{0}{1}, {2}", new object[3]
+            {
+            fullName,
+            suffix,
+            viewAssemblyName
+            });
+        }
+
+        protected override DependencyObject CreateShell()
+        {
+            return ServiceLocator.Current.GetInstance<MainWindow>();
+        }
+
+        protected override void InitializeShell()
+        {
+            // WebView2 cleanup runs before the main window is shown.
+            CleanupWebView2.Execute();
+            Application.Current.MainWindow.Show();
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Veldalin.Explorer.StringUniqueness
+{
+    /// <summary>
+    /// Adds nothing; behaves exactly like DefaultUniquifiedStringFormatter.
+    /// </summary>
+    internal class NoExtensionFilenameUniquifiedStringFormatter : DefaultUniquifiedStringFormatter { }
+}
