@@ -493,8 +493,8 @@ namespace GARTERO.Shared.Drawing
                     e = oldPoint;
                 }
                 // The precision parameter is not used in this test.
-                if(newPoint.X < x == x <= oldPoint.X && (y - (long)Math.Round(d.Y)) * (e.X - d.X)
-                     < (e.Y - (long)Math.Round(d.Y)) * (x - d.X))
+                if(newPoint.X < x == x <= oldPoint.X && (y - d.Y) * (e.X - d.X)
+                     < (e.Y - d.Y) * (x - d.X))
                 {
                     inside = !inside;
                 }

@@ -38,12 +38,12 @@ namespace GARTERO.Shared.CAD.RoomResolver.Model
 
         public double GetAngle(Point2D pt)
         {
-            return Functions.Angle(End.X, End.Y, Start.X, Start.Y, pt.X, pt.Y);
+            return Mathematics.Functions.Angle(End.X, End.Y, Start.X, Start.Y, pt.X, pt.Y);
         }
 
         public double GetAngleInDegrees(Point2D pt)
         {
-            return GetAngle(pt) * Functions.RadToDegs;
+            return GetAngle(pt) * Mathematics.Functions.RadToDegs;
         }
 
     }

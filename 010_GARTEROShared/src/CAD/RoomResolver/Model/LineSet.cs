@@ -153,9 +153,9 @@ namespace GARTERO.Shared.CAD.RoomResolver.Model
                                     {
                                         // Example: line1 (0,0)-(10,0) with line2 starting at (4,0)
                                         // leaves line1 as (0,0)-(4,0) and adds (4,0)-(10,0). The
-                                        // new piece takes line2's ValidSide, not line1's. It goes
-                                        // straight into the list, so its ID stays 0.
-                                        var newLineA = new LineExt(line1.ExternalReference, line2.Start, line1.End, line1.ExternalSide, line2.ValidSide);
+                                        // new piece keeps line1's ValidSide and gets the next ID.
+                                        var newLineA = new LineExt(line1.ExternalReference, line2.Start, line1.End, line1.ExternalSide, line1.ValidSide);
+                                        newLineA.ID = _nextLineindex++;
                                         _lines.Add(newLineA);
                                         line1.End = line2.Start;
                                         fixMade = true;
@@ -168,7 +168,8 @@ namespace GARTERO.Shared.CAD.RoomResolver.Model
                                 {
                                     if (!line1.End.ApproxEqual(line2.End, 0.0001))
                                     {
-                                        var newLineB = new LineExt(line1.ExternalReference, line2.End, line1.End, line1.ExternalSide, line2.ValidSide);
+                                        var newLineB = new LineExt(line1.ExternalReference, line2.End, line1.End, line1.ExternalSide, line1.ValidSide);
+                                        newLineB.ID = _nextLineindex++;
                                         _lines.Add(newLineB);
                                         line1.End = line2.End;
                                         fixMade = true;
@@ -215,11 +216,11 @@ namespace GARTERO.Shared.CAD.RoomResolver.Model
 
                         // Parallel in either direction, within a tolerance of 0.1 in the same
                         // units as Angle.
-                        if (Functions.AngleEquals(line1Angle, line2Angle, 0.1) || Functions.AngleEquals(line1Angle, line2Angle + Math.PI, 0.1))
+                        if (Mathematics.Functions.AngleEquals(line1Angle, line2Angle, 0.1) || Mathematics.Functions.AngleEquals(line1Angle, line2Angle + Math.PI, 0.1))
                         {
                             // True only when the angles match after turning one by pi, that is
                             // when the lines run in opposite directions.
-                            var line1Rev = !Functions.AngleEquals(line1Angle, line2Angle, 0.1);
+                            var line1Rev = !Mathematics.Functions.AngleEquals(line1Angle, line2Angle, 0.1);
                             // The proven flags mean one of line2's endpoints coincides with an
                             // endpoint of line1 within 0.0001.
                             bool line1ProvenStart = line1.Start.ApproxEqual(line2.Start, 0.0001) || line1.End.ApproxEqual(line2.Start, 0.0001);
@@ -233,7 +234,7 @@ namespace GARTERO.Shared.CAD.RoomResolver.Model
                                 // 0.001 used in the first pass.
                                 line1Start = line1.IsPointOnLine(line2.Start, 1d);
                             }
-                            if (!line1End)
+                            if (!line1ProvenEnd)
                             {
                                 line1End = line1.IsPointOnLine(line2.End, 1d);
                             }
@@ -360,7 +361,7 @@ namespace GARTERO.Shared.CAD.RoomResolver.Model
                                     else
                                     {
                                         // Now they are opposite we want to add both sides together so we know that there must be a wall at that location
-                                        line1.End = line2.Start;
+                                        line1.End = line2.End;
                                         line2.ValidSide = ValidSidesEnum.Both;
                                     }
                                 }
@@ -400,7 +401,7 @@ namespace GARTERO.Shared.CAD.RoomResolver.Model
                                     else
                                     {
                                         // Now they are opposite we want to add both sides together so we know that there must be a wall at that location
-                                        line1.End = line2.End;
+                                        line1.Start = line2.Start;
                                         line2.ValidSide = ValidSidesEnum.Both;
                                     }
                                 }
