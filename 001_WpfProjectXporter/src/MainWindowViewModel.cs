@@ -73,6 +73,11 @@ namespace WpfProjectXporter
         {
             IsProcessing = false;
             IsFinished = true;
+            OKCommand.RaiseCanExecuteChanged();
+            // Failures outside a single job (opening the database, clearing the tables) are passed
+            // on to the application's error handler.
+            if (e.Error != null)
+                throw new InvalidOperationException("The export failed.", e.Error);
         }
 
         void _bw_DoWork(object sender, DoWorkEventArgs e)
@@ -85,7 +90,8 @@ namespace WpfProjectXporter
 
         private bool OKCommand_CanExecute()
         {
-            return RecentJobs.Any(x => x.IsSelected);
+            // A BackgroundWorker runs only one job at a time, so OK stays disabled while it is busy.
+            return !_bw.IsBusy && RecentJobs.Any(x => x.IsSelected);
         }
 
         private void DoIt()
@@ -237,7 +243,7 @@ namespace WpfProjectXporter
                         // Level-1 summary row for the job, with the bare two-letter code. The name
                         // is escaped because this statement is built as text rather than using
                         // parameters.
-                        using (OleDbCommand cmdBuildPhase = new OleDbCommand(string.Format("INSERT INTO BuildPhase([ProjectID], [OutlineLevel], [Constraint], [WBSCode], [BuildPhase], [StartDate], [EndDate], [Duration], [FixedCost], [Revenue], [Driven], [BuildPhaseName]) VALUES({0}, 1, 'Start after', '{1}', '{2}',{3}, 0, 0, 0, 0, 'Duration Driven', '{4}');", projectId, phaseCode, Utils.EscapeQuoteSQL(res.Result.DisplayName), res.Result.BuildProgrammeStartDate.ToOADate(), Utils.EscapeQuoteSQL(res.Result.DisplayName)), conn))
+                        using (OleDbCommand cmdBuildPhase = new OleDbCommand(string.Format("INSERT INTO BuildPhase([ProjectID], [OutlineLevel], [Constraint], [WBSCode], [BuildPhase], [StartDate], [EndDate], [Duration], [FixedCost], [Revenue], [Driven], [BuildPhaseName]) VALUES({0}, 1, 'Start after', '{1}', '{2}',{3}, 0, 0, 0, 0, 'Duration Driven', '{4}');", projectId, phaseCode, GARTERO.Utils.EscapeQuoteSQL(res.Result.DisplayName), res.Result.BuildProgrammeStartDate.ToOADate(), GARTERO.Utils.EscapeQuoteSQL(res.Result.DisplayName)), conn))
                         {
                             cmdBuildPhase.ExecuteNonQuery();
                         }
@@ -354,7 +360,7 @@ namespace WpfProjectXporter
                                             // Joins each rule to the phase it relates to by name.
                                             // A phase name that appears in more than one job
                                             // matches each copy.
-                                            using (OleDbCommand cmdLinkRules = new OleDbCommand("SELECT LinkRules.PhaseHavingRelationshipWith, LinkRules.RelationshipType, LinkRules.LinkType, BuildPhase.WBSCode, CDbl(BuildPhase.EndDate), Cdbl(BuildPhase.StartDate) FROM BuildPhase INNER JOIN LinkRules ON BuildPhase.BuildPhase = LinkRules.PhaseHavingRelationshipWith WHERE (((LinkRules.PhaseName)='" + Utils.EscapeQuoteSQL(Conversions.ToString(readerBuildPhases[0])) + "')) ORDER BY LinkRules.Order;", conn))
+                                            using (OleDbCommand cmdLinkRules = new OleDbCommand("SELECT LinkRules.PhaseHavingRelationshipWith, LinkRules.RelationshipType, LinkRules.LinkType, BuildPhase.WBSCode, CDbl(BuildPhase.EndDate), Cdbl(BuildPhase.StartDate) FROM BuildPhase INNER JOIN LinkRules ON BuildPhase.BuildPhase = LinkRules.PhaseHavingRelationshipWith WHERE (((LinkRules.PhaseName)='" + GARTERO.Utils.EscapeQuoteSQL(Conversions.ToString(readerBuildPhases[0])) + "')) ORDER BY LinkRules.Order;", conn))
                                             {
                                                 using (OleDbDataReader readerLinkRules = cmdLinkRules.ExecuteReader())
                                                 {
@@ -372,45 +378,10 @@ namespace WpfProjectXporter
                                                             string WBSCode = Conversions.ToString(readerBuildPhases[3]);
                                                             string pWBSCode = Conversions.ToString(readerLinkRules[3]);
 
-                                                            // A rule fires when its relationship kind matches
-                                                            // the dates. "Start": both phases start together.
-                                                            // "Finish": this phase starts as the other finishes.
-                                                            // "StartMid": this phase starts after the other's
-                                                            // EndDate value and before its StartDate value.
-                                                            // "StartAfterMax2": this phase starts later than the
-                                                            // other, by no more than 14 days. "StartWith": this
-                                                            // phase starts on the other's EndDate value. The
-                                                            // names sStart and sFinish hold EndDate and
-                                                            // StartDate respectively, because of the column
-                                                            // order in the rule query.
-                                                            if (uStart == sStart & string.Compare(mRelationshipName, "Start", false) == 0 | uFinish == sStart & string.Compare(mRelationshipName, "Finish", false) == 0 | uStart > sFinish & uStart < sStart & string.Compare(mRelationshipName, "StartMid", false) == 0 | uStart - 14d <= sStart & uStart > sStart & string.Compare(mRelationshipName, "StartAfterMax2", false) == 0 | uStart == sFinish & string.Compare(mRelationshipName, "StartWith", false) == 0)
+                                                            double? ruleLag = LinkRuleLag(mRelationshipName, mLinkType, uStart, uFinish, sStart, sFinish);
+                                                            if (ruleLag.HasValue)
                                                             {
-                                                                double lag = 0;
-
-
-                                                                if (string.Compare(mRelationshipName, "StartMid", false) == 0)
-                                                                {
-                                                                    if (string.Compare(mLinkType, "SS", false) == 0)
-                                                                    {
-                                                                        // Dates are OLE automation days, so the lag is in
-                                                                        // days. Example: uStart 45010 and sFinish 45005 give
-                                                                        // a lag of 5.
-                                                                        lag = uStart - sFinish;
-                                                                    }
-                                                                    else
-                                                                    {
-                                                                        lag = uStart - sStart;
-                                                                    }
-                                                                }
-                                                                else if (string.Compare(mRelationshipName, "StartAfterMax2", false) == 0)
-                                                                {
-                                                                    lag = uStart - sStart;
-                                                                }
-                                                                else if (string.Compare(mRelationshipName, "StartWith", false) == 0 & string.Compare(mLinkType, "FS", false) == 0)
-                                                                {
-                                                                    lag = uStart - sStart;
-                                                                }
-
+                                                                double lag = ruleLag.Value;
 
                                                                 using (OleDbCommand cmdPredecessors = new OleDbCommand("INSERT INTO LINKS VALUES(?, ?, ?, ?);", conn))
                                                                 {
@@ -460,9 +431,8 @@ namespace WpfProjectXporter
                     using (var cmd = new OleDbCommand("SELECT Min(StartDate) FROM BuildPhase WHERE EndDate>StartDate", conn))
                     {
                         var startDate = cmd.ExecuteScalar();
-                        // Min over no rows returns DBNull rather than null, so this check does not
-                        // catch an empty result. Conversions.ToDate then throws.
-                        if (startDate != null)
+                        // Min over no rows returns DBNull rather than null.
+                        if (startDate != null && !(startDate is DBNull))
                         {
                             DateTime pdStart = Conversions.ToDate(startDate);
 
@@ -498,9 +468,8 @@ namespace WpfProjectXporter
 
         private void OKCommand_Executed()
         {
-            // Pressing OK again while an export is running would throw, because the worker is
-            // busy.
             _bw.RunWorkerAsync();
+            OKCommand.RaiseCanExecuteChanged();
 
         }
 
@@ -529,6 +498,56 @@ namespace WpfProjectXporter
                 }
             }
 
+        }
+
+        /// <summary>
+        /// Applies one link rule to a phase (u) and the phase the rule relates it to (s). Returns
+        /// the lag in days of the link to write, or null when the rule does not fire.
+        /// </summary>
+        public static double? LinkRuleLag(string mRelationshipName, string mLinkType, double uStart, double uFinish, double sStart, double sFinish)
+        {
+            // A rule fires when its relationship kind matches
+            // the dates. "Start": both phases start together.
+            // "Finish": this phase starts as the other finishes.
+            // "StartMid": this phase starts after the other's
+            // EndDate value and before its StartDate value.
+            // "StartAfterMax2": this phase starts later than the
+            // other, by no more than 14 days. "StartWith": this
+            // phase starts on the other's EndDate value. The
+            // names sStart and sFinish hold EndDate and
+            // StartDate respectively, because of the column
+            // order in the rule query.
+            if (uStart == sStart & string.Compare(mRelationshipName, "Start", false) == 0 | uFinish == sStart & string.Compare(mRelationshipName, "Finish", false) == 0 | uStart > sFinish & uStart < sStart & string.Compare(mRelationshipName, "StartMid", false) == 0 | uStart - 14d <= sStart & uStart > sStart & string.Compare(mRelationshipName, "StartAfterMax2", false) == 0 | uStart == sFinish & string.Compare(mRelationshipName, "StartWith", false) == 0)
+            {
+                double lag = 0;
+
+                if (string.Compare(mRelationshipName, "StartMid", false) == 0)
+                {
+                    if (string.Compare(mLinkType, "SS", false) == 0)
+                    {
+                        // Dates are OLE automation days, so the lag is in
+                        // days. Example: uStart 45010 and sFinish 45005 give
+                        // a lag of 5.
+                        lag = uStart - sFinish;
+                    }
+                    else
+                    {
+                        lag = uStart - sStart;
+                    }
+                }
+                else if (string.Compare(mRelationshipName, "StartAfterMax2", false) == 0)
+                {
+                    lag = uStart - sStart;
+                }
+                else if (string.Compare(mRelationshipName, "StartWith", false) == 0 & string.Compare(mLinkType, "FS", false) == 0)
+                {
+                    lag = uStart - sStart;
+                }
+
+                return lag;
+            }
+
+            return null;
         }
 
         private void BrowseCommand_Executed()

@@ -85,8 +85,9 @@ public partial class Application : System.Windows.Application
         var vm = new MainWindowViewModel(mdbfile);
         mw.DataContext = vm;
         mw.ShowDialog();
-        // Reached only after the modal main window closes.
+        // Reached only after the modal main window closes; Run then ends at once.
         Environment.ExitCode = 0;
+        Shutdown(0);
     }
 
     /// <summary>

@@ -37,7 +37,7 @@ namespace WpfProjectImporter
             DoNotSynchronizeCommand = new Microsoft.Practices.Prism.Commands.DelegateCommand<ExportMapping>(new Action<ExportMapping>(DoNotSynchronizeCommand_Executed));
             ExportMappings = new ObservableCollection<ExportMapping>();
 
-            OKCommand = new Microsoft.Practices.Prism.Commands.DelegateCommand(new Action(OKCommand_Executed));
+            OKCommand = new Microsoft.Practices.Prism.Commands.DelegateCommand(new Action(OKCommand_Executed), new Func<bool>(OKCommand_CanExecute));
             SelectJobCommand = new Microsoft.Practices.Prism.Commands.DelegateCommand<ExportMapping>(new Action<ExportMapping>(SelectJobCommand_Executed));
 
             _databasePath = databasePath;
@@ -71,20 +71,28 @@ namespace WpfProjectImporter
 
             ((Application)Application.Current).RecentJobs = ((IEnumerable<RecentJobData>)Manager.GetRecentJobs()).ToObservableCollection<RecentJobData>();
 
-            foreach (ExportMapping exportMapping in ExportMappings)
+            MatchRecentJobs(ExportMappings, RecentJobs);
+
+            _bw.DoWork += new DoWorkEventHandler(_bw_DoWork);
+            _bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(_bw_RunWorkerCompleted);
+        }
+
+        /// <summary>
+        /// Preselects for each phase the recent job of the same name.
+        /// </summary>
+        public static void MatchRecentJobs(IEnumerable<ExportMapping> exportMappings, IEnumerable<RecentJobData> recentJobs)
+        {
+            foreach (ExportMapping exportMapping in exportMappings)
             {
                 ExportMapping em = exportMapping;
                 // Matching is an exact, case-sensitive compare of the job display name against the
                 // phase name.
-                IEnumerable<RecentJobData> other = Enumerable.Where<RecentJobData>((IEnumerable<RecentJobData>)this.RecentJobs, (Func<RecentJobData, bool>)(x => Operators.CompareString(x.DisplayName, em.BuildPhase, false) == 0));
+                IEnumerable<RecentJobData> other = Enumerable.Where<RecentJobData>(recentJobs, (Func<RecentJobData, bool>)(x => Operators.CompareString(x.DisplayName, em.BuildPhase, false) == 0));
                 // A file is preselected only when exactly one recent job matches; none or several
                 // leave the choice to the user.
                 if (Enumerable.Count(other) == 1)
                     em.Filename = Enumerable.Single(other).Filename;
             }
-
-            _bw.DoWork += new DoWorkEventHandler(_bw_DoWork);
-            _bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(_bw_RunWorkerCompleted);
         }
 
         public DelegateCommand<ExportMapping> DoNotSynchronizeCommand
@@ -244,13 +252,16 @@ namespace WpfProjectImporter
         }
 
         /// <summary>
-        /// Runs after DoIt finishes or throws; an exception lands in e.Error and all that happens
-        /// here is marking the run finished.
+        /// Runs after DoIt finishes or throws; an exception from DoIt lands in e.Error and is
+        /// passed on to the application's error handler.
         /// </summary>
         private void _bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             IsProcessing = false;
             IsFinished = true;
+            OKCommand.RaiseCanExecuteChanged();
+            if (e.Error != null)
+                throw new InvalidOperationException("Updating the jobs failed.", e.Error);
         }
 
         private void DoNotSynchronizeCommand_Executed(ExportMapping exportMapping)
@@ -263,11 +274,18 @@ namespace WpfProjectImporter
             }
         }
 
+        /// <summary>
+        /// A BackgroundWorker runs only one job at a time, so OK stays disabled while it is busy.
+        /// </summary>
+        private bool OKCommand_CanExecute()
+        {
+            return !_bw.IsBusy;
+        }
+
         private void OKCommand_Executed()
         {
-            // Calling this while the worker is still busy throws, because a BackgroundWorker runs
-            // only one job at a time.
             _bw.RunWorkerAsync();
+            OKCommand.RaiseCanExecuteChanged();
         }
 
         private void SelectJobCommand_Executed(ExportMapping exportMapping)

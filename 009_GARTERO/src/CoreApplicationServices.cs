@@ -1,0 +1,97 @@
+using System;
+using System.Windows.Forms;
+using GARTERO.IO;
+using GARTERO.Logging;
+
+namespace GARTERO
+{
+    /// <summary>
+    /// Shows a message box for the library in the host program's own style; hwnd is the owner
+    /// window, or IntPtr.Zero for none.
+    /// </summary>
+    public delegate void ShowMessageBoxHandler(string message, string title, IntPtr hwnd, MessageBoxButtons buttons, MessageBoxIcon icon);
+
+    /// <summary>
+    /// Services the host program hands to the library once at start: its logging, its message
+    /// boxes, the server it talks to and its product identity. Partial, so the licensing part
+    /// (AccessController, proxy settings) joins it in its own file.
+    /// </summary>
+    public static partial class CoreApplicationServices
+    {
+        private static string _serverUrl;
+        private static string _settingsFolder;
+        private static object _proxyConfiguration;
+        private static object _accessController;
+
+        public static ILogManager LogManager { get; private set; }
+
+        public static ShowMessageBoxHandler MessageBoxHandler { get; private set; }
+
+        /// <summary>
+        /// Short product code, e.g. "PJX".
+        /// </summary>
+        public static string AppType { get; private set; }
+
+        public static int AppMajor { get; private set; }
+
+        public static int AppMinor { get; private set; }
+
+        public static int AppRevision { get; private set; }
+
+        public static string AppName { get; private set; }
+
+        public static string ProductName { get; private set; }
+
+        /// <summary>
+        /// Product code followed by the major version, e.g. "PJX3": the key of this version's
+        /// licence and settings.
+        /// </summary>
+        public static string AppTypeAndAppMajor
+        {
+            get { return AppType + Convert.ToString(AppMajor); }
+        }
+
+        /// <summary>
+        /// Folder where the library keeps its settings; the roaming application data folder unless
+        /// the host gave another one.
+        /// </summary>
+        public static string SettingsFolder
+        {
+            get { return string.IsNullOrEmpty(_settingsFolder) ? FolderLocations.RoamingAppDataFolder : _settingsFolder; }
+        }
+
+        /// <summary>
+        /// serverUrl, settingsFolder, proxyConfiguration and accessController may be null:
+        /// GetUrl then has no server, settings go to the roaming folder, the default proxy is used
+        /// and there is no licence check object.
+        /// </summary>
+        public static void Initialize(ILogManager logManager, ShowMessageBoxHandler showMessageBox, string serverUrl, string settingsFolder,
+            object proxyConfiguration, string appType, int appMajor, int appMinor, int appRevision, string appName, string productName,
+            object accessController)
+        {
+            LogManager = logManager;
+            MessageBoxHandler = showMessageBox;
+            _serverUrl = serverUrl;
+            _settingsFolder = settingsFolder;
+            _proxyConfiguration = proxyConfiguration;
+            AppType = appType;
+            AppMajor = appMajor;
+            AppMinor = appMinor;
+            AppRevision = appRevision;
+            AppName = appName;
+            ProductName = productName;
+            _accessController = accessController;
+        }
+
+        /// <summary>
+        /// Absolute address of a path on the server given at Initialize; the path may start with a
+        /// slash or not.
+        /// </summary>
+        public static string GetUrl(string relativeUrl)
+        {
+            if (string.IsNullOrEmpty(_serverUrl))
+                throw new InvalidOperationException("No server address was given to CoreApplicationServices.Initialize.");
+            return _serverUrl.TrimEnd('/') + "/" + (relativeUrl ?? string.Empty).TrimStart('/');
+        }
+    }
+}

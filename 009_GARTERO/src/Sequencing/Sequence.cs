@@ -1,0 +1,9 @@
+namespace GARTERO.Sequencing
+{
+    /// <summary>
+    /// A naming sequence registered with ISequenceManager.
+    /// </summary>
+    public class Sequence
+    {
+    }
+}

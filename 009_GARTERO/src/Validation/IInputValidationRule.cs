@@ -1,0 +1,9 @@
+namespace GARTERO.Validation
+{
+    /// <summary>
+    /// Rule that an input box of IDialogService checks its field against.
+    /// </summary>
+    public interface IInputValidationRule
+    {
+    }
+}
