@@ -54,9 +54,11 @@ namespace Veldalin.ProjectAddIn
 
             changeData.TrimChangeData(driveFile.LastRevisionNumberProcessedByDrive);
             // Changes are stamped with the revision number this save will produce, which is the
-            // current number plus one.
-            changeData.AppendChangeData(Convert.ToInt32(project.RevisionNumber) + 1, _taskChanges);
-            _taskChanges.Clear();
+            // current number plus one. Only changes to this project's tasks go into its log; those
+            // of other open projects wait for their own save.
+            var projectChanges = _taskChanges.FindAll(change => change.TaskObject.Project == project.Name);
+            changeData.AppendChangeData(Convert.ToInt32(project.RevisionNumber) + 1, projectChanges);
+            _taskChanges.RemoveAll(projectChanges.Contains);
         }
 
         public void TaskChanging(Application application, Task task, PjField field, object newValue)
@@ -84,9 +86,9 @@ namespace Veldalin.ProjectAddIn
             _taskChangeFormDelayTimer.Stop();
             var taskChange = _currentTaskChange;
             _currentTaskChange = null;
-            // If any task was created during the delay, the change is discarded and no reason is
-            // asked for.
-            if (taskChange.TaskObject.ID != _lastNewTaskId && _lastNewTaskId == NullTaskId)
+            // A change to the task that was created during the delay is discarded (a new task's
+            // first values are no edit), and no reason is asked for.
+            if (taskChange.TaskObject.ID != _lastNewTaskId || _lastNewTaskId == NullTaskId)
             {
                 taskChange.UpdateAttributeChanges();
                 _taskChanges.Add(taskChange);

@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.MSProject;
 using Veldalin.ProjectAddIn.Properties;
@@ -8,6 +10,37 @@ namespace Veldalin.ProjectAddIn
     {
         private stdole.IPictureDisp _offlineImage;
         private stdole.IPictureDisp _onlineImage;
+        private const string ToolbarName = "Veldalin";
+        private readonly CommandBarButton _button;
+
+        /// <summary>
+        /// Puts up the toolbar with its one button. A new button has no caption yet, so the first
+        /// update shows it online, as tracking starts.
+        /// </summary>
+        public ToolbarMain(CommandBars commandBars)
+        {
+            _onlineImage = ToPicture(Resources.ButtonImageOnline);
+            _offlineImage = ToPicture(Resources.ButtonImageOffline);
+            var toolbar = commandBars.Add(ToolbarName, MsoBarPosition.msoBarTop, false, true);
+            _button = (CommandBarButton)toolbar.Controls.Add(MsoControlType.msoControlButton, Temporary: true);
+            _button.Style = MsoButtonStyle.msoButtonIconAndCaption;
+            _button.Click += ButtonClick;
+            UpdateButton(_button);
+            toolbar.Visible = true;
+        }
+
+        private static stdole.IPictureDisp ToPicture(Image image)
+        {
+            try
+            {
+                return ImageConverter.Convert(image);
+            }
+            catch (NotImplementedException)
+            {
+                // Mono's AxHost has no OLE pictures: the button then shows its caption alone.
+                return null;
+            }
+        }
 
         private void ButtonClick(CommandBarButton button, ref bool cancelDefault)
         {
