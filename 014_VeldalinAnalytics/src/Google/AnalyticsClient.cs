@@ -33,8 +33,7 @@ namespace Veldalin.Analytics.Google
             // The request is posted as form-encoded parameters to the SSL or plain collect address
             // chosen by UseSSL.
             HttpWebRequest request =
-                HttpRequest.POSTXWwwFormUrlEncoded((UseSSL ? _sslUrlBase : _urlBase).ToString(), hit.Parameters);
-            request.UserAgent = UserAgent;
+                HttpRequest.POSTXWwwFormUrlEncoded((UseSSL ? _sslUrlBase : _urlBase).ToString(), hit.Parameters, UserAgent);
             // The response is only disposed, never read; GetResponse throws WebException on HTTP
             // errors or network failure, and the caller receives it.
             using (request.GetResponse())

@@ -21,11 +21,12 @@ namespace Veldalin.Analytics.Smtp
 
         /// <summary>
         /// A new SmtpClient is built on every access, so settings changed before a send take
-        /// effect; UseSsl is not applied here.
+        /// effect.
         /// </summary>
         private static SmtpClient EmailClient => new SmtpClient(Host, Port)
         {
-            Credentials = DefaultCredentials
+            Credentials = DefaultCredentials,
+            EnableSsl = UseSsl
         };
 
         public void Send(MailMessage message)

@@ -76,14 +76,8 @@ namespace Veldalin.Utilities.Helpers
         {
             if (injectee.IndexOf(target) == -1)
                 return injectee;
-            
-            // Every later occurrence of target is dropped when the pieces are joined back
-            // together.
-            var split = injectee.Split(target);
-            string head = split.First() + target,
-                   tail = string.Concat(split.Skip(1).ToArray());
-            
-            return head + payload + tail;
+
+            return injectee.Insert(injectee.IndexOf(target) + target.Length, payload);
         }
 
         /// <summary>

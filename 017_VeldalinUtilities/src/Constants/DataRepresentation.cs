@@ -1,0 +1,8 @@
+namespace Veldalin.Utilities.Constants
+{
+    public enum DataRepresentation
+    {
+        Json,
+        Xml
+    }
+}
