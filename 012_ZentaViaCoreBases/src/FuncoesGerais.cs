@@ -1,5 +1,4 @@
 using OfficeOpenXml;
-using ZentaViaCore.Models.Racio;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,5 @@
 using OfficeOpenXml;
-using ZentaViaCore.Core;
 using QiVisusCore;
-using QiVisusCore.Base;
 using QiVisusCore.BaseOrcamento;
 using System;
 using System.Linq;

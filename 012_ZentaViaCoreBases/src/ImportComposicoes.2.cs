@@ -429,10 +429,8 @@ namespace ZentaViaCore.Bases
                     else if (classe == "Serviços")
                     {
                         ColunaUnidadeInsumo = FuncoesGerais.BuscaColuna(worksheet.Cells, "Unid", row, 1, 50, ColunaUnidadeInsumo);
-                        // Under "Serviços" the coefficient is taken from the "Custo" column and
-                        // the cost from the "Consumo" column.
-                        ColunaCoeficienteInsumo = FuncoesGerais.BuscaColuna(worksheet.Cells, "Custo", row, 1, 50, ColunaCoeficienteInsumo);
-                        ColunaCustoInsumo = FuncoesGerais.BuscaColuna(worksheet.Cells, "Consumo", row, 1, 50, ColunaCustoInsumo);
+                        ColunaCoeficienteInsumo = FuncoesGerais.BuscaColuna(worksheet.Cells, "Consumo", row, 1, 50, ColunaCoeficienteInsumo);
+                        ColunaCustoInsumo = FuncoesGerais.BuscaColuna(worksheet.Cells, "Custo", row, 1, 50, ColunaCustoInsumo);
                         classInsumo = "COMPOSICAO";
                     }
                     else if (classe == "Itens de transporte")
@@ -450,13 +448,12 @@ namespace ZentaViaCore.Bases
                             int columnProdutividade = 11;
                             var ValorRecebido = FuncoesGerais.ValidaDados(worksheet.Cells, row, columnProdutividade);
                             // A team production line updates the composition read just before it.
-                            // A value containing "X" discards that composition, and the one before
-                            // it then gets Delete called on it.
+                            // A value containing "X" discards that composition.
                             ListaComposicao.Last().ProdutividadeEquipe = Numeros.OnlyNumbers(ValorRecebido, 0);
                             if (ValorRecebido.Contains("X"))
                             {
-                                ListaComposicao.Remove(ListaComposicao.Last());
                                 ListaComposicao.Last().Delete();
+                                ListaComposicao.Remove(ListaComposicao.Last());
                             }
                             continue;
                         }

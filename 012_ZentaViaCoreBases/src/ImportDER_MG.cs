@@ -116,10 +116,9 @@ namespace ZentaViaCore.Bases
                     if (_valhora.Contains("X"))
                     {
                         // A team production value containing "X" discards the composition just
-                        // built, then calls Delete on the one before it, so this row assumes at
-                        // least two compositions already exist.
-                        ListaComposicao.Remove(ListaComposicao.Last());
+                        // built.
                         ListaComposicao.Last().Delete();
+                        ListaComposicao.Remove(ListaComposicao.Last());
                     }
                 }
                 else if (desc.Contains("Fator de Influência de Chuva"))
@@ -211,7 +210,7 @@ namespace ZentaViaCore.Bases
                         }
                         associacao.Descricao = descInsumo;
                         associacao.Codigo = codigoInsumo.StringStartEndLimpa();
-                        associacao.Unidade = unidadeInsumo.Padrao();
+                        associacao.Unidade = Unidades.Padrao(unidadeInsumo);
                         associacao.Tipo = (tipo == "COMPOSICAO") ? "COMPOSICAO" : "INSUMO";
                         associacao.Precos = new QiCustos(0.0);
                         associacao.Ativo = true;

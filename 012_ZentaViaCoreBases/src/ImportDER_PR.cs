@@ -212,7 +212,7 @@ namespace ZentaViaCore.Bases
                     var Descri_Insumo_Composicao = cell_value.StringEntre("Serviço: ", " ").StringStartEndLimpa();
 
                     // Faz busca para identificar se é uma composição
-                    if (FuncoesGerais.IsComposicao(Descri_Insumo_Composicao, cell_value) == true
+                    if (FuncoesGerais.IsComposicao(Descri_Insumo_Composicao, cell_value, false) == true
                         || cell_value.Contains("Serviço:")) // caso comece com Serviço: marca como composição é extremamente improvável que um insumo comece assim.
                     {
                         // divide código e descrição

@@ -235,8 +235,8 @@ namespace ZentaViaCore.Bases
                 return "Equipamento";
             else if (codigo.ToUpper().Contains("OUT"))
                 return "Outro";
-            else if (codigo.ToUpper().Contains("Servi"))
-                return "COMPOSIÇÃO";
+            else if (codigo.ToUpper().Contains("SERVI"))
+                return "COMPOSICAO";
 
             return "Material";
         }

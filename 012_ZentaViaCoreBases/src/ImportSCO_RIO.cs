@@ -69,7 +69,7 @@ namespace ZentaViaCore.Bases
                         // The query value is the code, a slash, then source and reference joined
                         // with no separator.
                         var _cod = _codigoLink + "/" + Fonte + Referencia;
-                        var url = "http://www2.rio.rj.gov.br/sco/composicaosco.cfm?item=1" + _cod;
+                        var url = "http://www2.rio.rj.gov.br/sco/composicaosco.cfm?item=" + _cod;
                         // coleta os dados em paralelo
                         jobs.Add(new SCO_Entrada
                         {

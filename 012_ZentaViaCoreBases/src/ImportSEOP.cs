@@ -50,8 +50,9 @@ namespace ZentaViaCore.Bases
                 
 
                 // Codes are left-padded to six digits so "123" and "000123" match; an empty cell
-                // becomes "000000", so the empty check below never fires.
-                var _codigo = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaCodigoComposicao).StringStartEndLimpa().PadLeft(6,'0');
+                // stays empty.
+                var _codigo = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaCodigoComposicao).StringStartEndLimpa();
+                if (_codigo != "") _codigo = _codigo.PadLeft(6, '0');
                 var _x = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaUnidadeComposicao);
                 var _descricao = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaDescricaoComposicao);
                 var _tabela = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaClassificacaoComposicao);
@@ -69,7 +70,8 @@ namespace ZentaViaCore.Bases
                 }
                 else // caso seja um insumo:
                 {                    
-                    var codigoInsumo = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaCodigoInsumo).StringStartEndLimpa().PadLeft(6, '0') ;
+                    var codigoInsumo = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaCodigoInsumo).StringStartEndLimpa();
+                    if (codigoInsumo != "") codigoInsumo = codigoInsumo.PadLeft(6, '0');
                     var coeficiente = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaCoeficienteInsumo);
                     var descricao = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaDescricaoInsumo);
                     var unidade = FuncoesGerais.ValidaDados(excelWorksheet.Cells, currentLine, ColunaUnidadeInsumo);

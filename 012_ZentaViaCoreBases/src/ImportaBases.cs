@@ -1,8 +1,6 @@
 using OfficeOpenXml;
 using QiVisusCore;
-using QiVisusCore.BaseConsulta;
 using QiVisusCore.BaseOrcamento;
-using QiVisusCore.BaseOrcamento.OrcamentoTemplate;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,8 +1,6 @@
 using HtmlAgilityPack;
 using OfficeOpenXml;
-using QiData;
 using QiUtily;
-using QiUtily.Web;
 using QiVisusCore.BaseOrcamento;
 
 namespace ZentaViaCore.Bases

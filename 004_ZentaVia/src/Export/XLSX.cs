@@ -1,9 +1,7 @@
 using System.Windows;
 using OfficeOpenXml;
 using QiVisusCore;
-using QiVisusCore.Database;
 using QiVisusCore.Idioma;
-using QiVisusCore.Conexao;
 using QiVisusCore.BaseOrcamento;
 
 namespace ZentaVia.Export

@@ -19,8 +19,7 @@ namespace ZentaVia.Geral
         public Planilha Open(Mod_Import mod, Planilha planilha)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
-            var appIdioma = QiVisusCore.Idioma.lang;
-            openFileDialog.Filter = $"{appIdioma.imp_importa_planilha} (*.xlsx)|*.xlsx";
+            openFileDialog.Filter = $"{QiVisusCore.Idioma.lang.imp_importa_planilha} (*.xlsx)|*.xlsx";
             openFileDialog.FilterIndex = 1;
 
             if (openFileDialog.ShowDialog() == true)

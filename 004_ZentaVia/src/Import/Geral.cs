@@ -1,5 +1,4 @@
-using AlviLixCore;
-using AlviLixCore.Idioma;
+using QiVisusCore.Idioma;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -19,7 +18,7 @@ namespace ZentaVia.Import
         /// </summary>
         public static double BuscaValorNumerico(Linha ln, int Coluna)
         {
-            return TalteTro.ObnoLix.OnlyNumbers(BuscaValor(ln, Coluna), 0);
+            return QiUtily.QiNumero.OnlyNumbers(BuscaValor(ln, Coluna), 0);
         }
 
         /// <summary>

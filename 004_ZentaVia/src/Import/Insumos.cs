@@ -1,5 +1,4 @@
-using AlviLixCore;
-using AlviLixCore.Idioma;
+using QiVisusCore.Idioma;
 using ZentaVia.Geral;
 using System;
 using System.Collections.ObjectModel;
