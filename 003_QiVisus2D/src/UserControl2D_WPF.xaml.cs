@@ -66,11 +66,13 @@ namespace QiVisus2D
             if (cbModelo == null)
                 cbModelo = modelos[0];
 
-            // Setting SelectedItem can raise SelectionChanged, which imports the same model. The
-            // direct import below still runs, so one model may be loaded twice.
-            this.cb_combobox.SelectedItem = cbModelo;
+            // Changing SelectedItem raises SelectionChanged, which imports the model; a selection
+            // kept from the previous list raises nothing, so that model is imported here.
             this.cbModeloSelecionado = cbModelo;
-            ambiente2D.CMD_importar_dwg(cbModelo);
+            if (this.cb_combobox.SelectedItem == cbModelo)
+                ambiente2D.CMD_importar_dwg(cbModelo);
+            else
+                this.cb_combobox.SelectedItem = cbModelo;
         }
         public void CMD_importar_dwg(Stream stream)
         {
@@ -126,7 +128,7 @@ namespace QiVisus2D
 
         private void WindowsFormsHost_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            this.ambiente2D.ComandosTecladoCAD(Convert(e));
+            PassarTeclaCAD(e);
         }
 
         private void btn_add_objetoBIM_linear_Click(object sender, RoutedEventArgs e)
@@ -141,12 +143,25 @@ namespace QiVisus2D
 
         private void btn_adicionar_objeto_pontual_KeyDown(object sender, KeyEventArgs e)
         {
-            this.ambiente2D.ComandosTecladoCAD(Convert(e));
+            PassarTeclaCAD(e);
         }
 
         private void UserControl_KeyDown(object sender, KeyEventArgs e)
         {
-            this.ambiente2D.ComandosTecladoCAD(Convert(e));
+            PassarTeclaCAD(e);
+        }
+
+        /// <summary>
+        /// The key bubbles from the host through the grid to the control: the first handler that
+        /// passes it on marks it handled, so the CAD view gets it once.
+        /// </summary>
+        private void PassarTeclaCAD(KeyEventArgs e)
+        {
+            var tecla = Convert(e);
+            if (tecla == System.Windows.Forms.Keys.None)
+                return;
+            this.ambiente2D.ComandosTecladoCAD(tecla);
+            e.Handled = true;
         }
 
         /// <summary>
