@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NLog;
 using Veldalin.Explorer.Constants;
 using Veldalin.Explorer.Helpers;

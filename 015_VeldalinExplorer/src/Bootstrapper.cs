@@ -1,5 +1,8 @@
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
+using Unity.Injection;
+using Unity.Lifetime;
+using Unity.Resolution;
 using Prism.Events;
 using Prism.Mvvm;
 using Prism.Unity;
@@ -21,16 +24,16 @@ namespace Veldalin.Explorer
             Container.AddNewExtension<UnityBootstrapperExtension>();
             RegisterTypeIfMissing(typeof(IServiceLocator), typeof(UnityServiceLocatorAdapter), true);
             FeatureFlagService featureFlagService = new FeatureFlagService();
-            Container.RegisterInstance<IFeatureFlagService>((IFeatureFlagService)featureFlagService, (LifetimeManager)new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IFeatureFlagService>((IFeatureFlagService)featureFlagService, new ContainerControlledLifetimeManager());
             // ApplicationStateService gets the same feature flag instance that was registered just
             // above.
-            Container.RegisterInstance<IApplicationStateService>((IApplicationStateService)new ApplicationStateService(featureFlagService), (LifetimeManager)new ContainerControlledLifetimeManager());
-            Container.RegisterType<IEventAggregator, EventAggregator>((LifetimeManager)new ContainerControlledLifetimeManager(), Array.Empty<InjectionMember>());
-            Container.RegisterInstance<IContextStateService>((IContextStateService)new ContextStateService(), (LifetimeManager)new ContainerControlledLifetimeManager());
-            Container.RegisterInstance<IUpdateService>((IUpdateService)new UpdateService(), (LifetimeManager)new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IApplicationStateService>((IApplicationStateService)new ApplicationStateService(featureFlagService), new ContainerControlledLifetimeManager());
+            Container.RegisterType<IEventAggregator, EventAggregator>(new ContainerControlledLifetimeManager(), Array.Empty<InjectionMember>());
+            Container.RegisterInstance<IContextStateService>((IContextStateService)new ContextStateService(), new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IUpdateService>((IUpdateService)new UpdateService(), new ContainerControlledLifetimeManager());
             // The inner RegisterType returns the container, so ILoginService is registered first
             // and IDocumentSearchService is then chained on the same container.
-            Container.RegisterType<IDocumentSearchService, DocumentSearchService>(Container.RegisterType<ILoginService, LoginService>(Array.Empty<InjectionMember>()), Array.Empty<InjectionMember>());
+            Container.RegisterType<ILoginService, LoginService>(Array.Empty<InjectionMember>()).RegisterType<IDocumentSearchService, DocumentSearchService>(Array.Empty<InjectionMember>());
             // The same session instance goes to the container and to OAuthInfo so both share one
             // session.
             OAuthSessionService instance = new OAuthSessionService();

@@ -4,7 +4,7 @@ using System.Linq;
 using Veldalin.Api.Rest;
 using Veldalin.Api.Rest.JobTasks;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using Veldalin.Explorer.Services;
 using Veldalin.Explorer.Controllers.Rest;

@@ -84,7 +84,7 @@ namespace Veldalin.Explorer.Controllers
 
         private bool _IsCancellable(IBaseJob dyn)
         {
-            return dyn.Status == JobStatus.Waiting || dyn.Status == JobStatus.Active;
+            return dyn.Status == JobStatus.Pending || dyn.Status == JobStatus.Processing;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Veldalin.Explorer.Helpers
   /// </summary>
   public static class ContextMenuHelper
   {
-    public static T GetOwner<T>(MenuItem item)
+    public static T GetOwner<T>(this MenuItem item)
       where T : class
     {
       return GetOwner<T>(item?.Parent as ContextMenu);
@@ -21,7 +21,7 @@ namespace Veldalin.Explorer.Helpers
       return menu?.PlacementTarget as T;
     }
 
-    public static FrameworkElement GetOwner(MenuItem item)
+    public static FrameworkElement GetOwner(this MenuItem item)
     {
       return GetOwner<FrameworkElement>(item);
     }

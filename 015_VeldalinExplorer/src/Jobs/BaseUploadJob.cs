@@ -1,5 +1,5 @@
-using Bugsnag.Clients;
-using Microsoft.Practices.ServiceLocation;
+using Bugsnag;
+using CommonServiceLocator;
 using Veldalin.Explorer.Helpers.Exceptions;
 using Veldalin.Explorer.Services;
 using Veldalin.Utilities;
@@ -91,7 +91,7 @@ namespace Veldalin.Explorer.Jobs
                     {
                         // Progress is forced to 100 before the status changes, so listeners never
                         // see a finished job with partial progress.
-                        if (newStatus == JobStatus.Complete || newStatus == JobStatus.Failed)
+                        if (newStatus == JobStatus.Complete || newStatus == JobStatus.Error)
                         {
                             Progress = 100;
                         }
@@ -150,7 +150,7 @@ namespace Veldalin.Explorer.Jobs
             {
                 case JobStatus.Processing:
                 case JobStatus.Complete:
-                case JobStatus.Failed:
+                case JobStatus.Error:
                 case JobStatus.Cancelled:
                     return jobStatus;
                 default:
@@ -167,7 +167,7 @@ namespace Veldalin.Explorer.Jobs
             switch (jobStatus)
             {
                 case JobStatus.Cancelled:
-                case JobStatus.Failed:
+                case JobStatus.Error:
                 case JobStatus.Complete:
                     return jobStatus;
                 default:
@@ -217,7 +217,7 @@ namespace Veldalin.Explorer.Jobs
                 {
                     JobStatus prevStatus = Status;
 
-                    if (Status == JobStatus.Complete || Status == JobStatus.Failed)
+                    if (Status == JobStatus.Complete || Status == JobStatus.Error)
                     {
                         return;
                     }
@@ -258,7 +258,7 @@ namespace Veldalin.Explorer.Jobs
                 }
 
                 // If the job failed we don't need to continue.
-                if (this.Status == JobStatus.Failed)
+                if (this.Status == JobStatus.Error)
                 {
                     return;
                 }

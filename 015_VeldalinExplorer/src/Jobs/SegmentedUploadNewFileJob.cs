@@ -61,7 +61,7 @@ namespace Veldalin.Explorer.Jobs
                 analytics["step"] = "Exit 1 - Original file size is 0";
 
                 this.Progress = 100;
-                this.Status = JobStatus.Failed;
+                this.Status = JobStatus.Error;
                 this.ErrorMessage = OriginalFileIsEmpty;
                 await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
@@ -93,7 +93,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics.Add("exception", ex.Message);
 
                     this.ErrorMessage = NoSpaceAvailable;
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
                 }
@@ -102,7 +102,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 0 - Creation of temp file failed";
                     analytics.Add("exception", ex.Message);
 
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = CopyingTempFileError;
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
@@ -124,7 +124,7 @@ namespace Veldalin.Explorer.Jobs
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
                     this.ErrorMessage = TempFileIsEmpty;
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     return;
                 }
 
@@ -135,7 +135,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics.Add("errorMessage", segmentUploadStatusResponse.HttpStatusCode.ToString() + "-" + segmentUploadStatusResponse.HttpResponseBody);
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = S3UploadError;
                     segmentUploadStatusResponse.ThrowJobFailedExceptionWithContext(nameof(UploadNewFileJob), this);
                 }
@@ -174,7 +174,7 @@ namespace Veldalin.Explorer.Jobs
                 if (!fileResponse.IsSuccessStatusCode)
                 {
                     //Everything has failed.
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = S3UploadError;
                     return;
                 }
@@ -192,7 +192,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 3 - S3 returns 0 kb";
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = S3ReturnEmptyFile;
                     fileResponse.ThrowJobFailedExceptionWithContext(nameof(SegmentedUploadNewFileJob), this);
                 }
@@ -200,7 +200,7 @@ namespace Veldalin.Explorer.Jobs
                 if (!fileResponse.IsSuccessStatusCode)
                 {
                     //Everything has failed.
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = S3UploadError;
                     fileResponse.ThrowJobFailedExceptionWithContext(nameof(SegmentedUploadNewFileJob), this);
                 }

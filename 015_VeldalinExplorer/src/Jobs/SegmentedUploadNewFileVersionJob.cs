@@ -67,7 +67,7 @@ namespace Veldalin.Explorer.Jobs
                 analytics["step"] = "Exit 1 - Original file size is 0";
 
                 this.Progress = 100;
-                this.Status = JobStatus.Failed;
+                this.Status = JobStatus.Error;
                 this.ErrorMessage = OriginalFileIsEmpty;
                 await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
@@ -98,7 +98,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics.Add("exception", ex.Message);
 
                     this.ErrorMessage = NoSpaceAvailable;
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
                     throw;
@@ -108,7 +108,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 0 - Creation of temp file failed";
                     analytics.Add("exception", ex.Message);
 
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = CopyingTempFileError;
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
@@ -130,14 +130,14 @@ namespace Veldalin.Explorer.Jobs
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
                     this.ErrorMessage = TempFileIsEmpty;
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     return;
                 }
 
                 IVeldalinResponse<SegmentedUploadStatus> segmentUploadStatus = await StorageProviderUploader.PeformSegmentedUploadAsync(_projectId, tempPath, this, cancellationToken).ConfigureAwait(false);
                 if(!segmentUploadStatus.IsSuccessStatusCode)
                 {
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = S3UploadError;
                     analytics["step"] = "Exit 2 - Upload to S3 failed";
                     analytics.Add("errorMessage", segmentUploadStatus.HttpStatusCode.ToString() + "-" + segmentUploadStatus.HttpResponseBody);
@@ -189,7 +189,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 3 - S3 returns 0 kb";
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = S3ReturnEmptyFile;
                     createFileResponse.ThrowJobFailedExceptionWithContext(nameof(SegmentedUploadNewFileVersionJob), this);
                 }
@@ -197,7 +197,7 @@ namespace Veldalin.Explorer.Jobs
                 if (!createFileResponse.IsSuccessStatusCode)
                 {
                     //Everything has failed.
-                    this.Status = JobStatus.Failed;
+                    this.Status = JobStatus.Error;
                     this.ErrorMessage = S3UploadError;
                     createFileResponse.ThrowJobFailedExceptionWithContext(nameof(SegmentedUploadNewFileVersionJob), this);
                 }

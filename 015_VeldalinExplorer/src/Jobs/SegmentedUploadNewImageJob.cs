@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
-using Constants = Veldalin.Utilities.Constants;
 using System.Net;
 using Veldalin.Explorer.Controllers.Rest;
 using Veldalin.Explorer.Helpers.Exceptions;
@@ -18,6 +17,7 @@ using Veldalin.Explorer.Helpers.AWS;
 
 namespace Veldalin.Explorer.Jobs
 {
+    using Constants = Veldalin.Utilities.Constants;
     /// <summary>
     /// Helper class to upload a file to the storage provider.
     /// </summary>
@@ -65,7 +65,7 @@ namespace Veldalin.Explorer.Jobs
         /// </summary>
         public override async Task ProcessAsync(CancellationToken cancellationToken)
         {
-            this.Status = Constants.JobStatus.InProcessing;
+            this.Status = Constants.JobStatus.Processing;
             // Throws if the file no longer exists; at this point no status other than InProcessing
             // has been set.
             long originalFileSize = new FileInfo(FilePath).Length;
@@ -85,7 +85,7 @@ namespace Veldalin.Explorer.Jobs
             {
                 analytics["step"] = "Exit 1 - Original file size is 0";
                 Progress = 100;
-                this.Status = Constants.JobStatus.Failed;
+                this.Status = Constants.JobStatus.Error;
                 this.ErrorMessage = OriginalFileIsEmpty;
                 // The analytics event is awaited before the throw, so a failure in the analytics
                 // call replaces the JobFailedException.
@@ -115,7 +115,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 0 - No space available for creating Temp file";
                     analytics.Add("exception", ioe.Message);
                     this.ErrorMessage = NoSpaceAvailable;
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId,
                         "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
@@ -124,7 +124,7 @@ namespace Veldalin.Explorer.Jobs
                 {
                     analytics["step"] = "Exit 0 - Creation of temp file failed";
                     analytics.Add("exception", ex.Message);
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = CopyingTempFileError;
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId,
                         "ux.windows.veldalin_drive.upload_failed", analytics);
@@ -147,7 +147,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 1 - Temp file size is 0";
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     this.ErrorMessage = TempFileIsEmpty;
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     return;
                 }
 
@@ -159,7 +159,7 @@ namespace Veldalin.Explorer.Jobs
                 // if the analytics call throws first.
                 if (!segmentUploadStatusResponse.IsSuccessStatusCode)
                 {
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     var errorMessage = segmentUploadStatusResponse.HttpStatusCode + "-" +
                                               segmentUploadStatusResponse.HttpResponseBody;
@@ -190,7 +190,7 @@ namespace Veldalin.Explorer.Jobs
                 // on IsSuccessStatusCode therefore never fires.
                 if (imageResponse.IsSuccessStatusCode == false)
                 {
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     return;
                 }
@@ -208,14 +208,14 @@ namespace Veldalin.Explorer.Jobs
                     analytics.Add("errorMessage", imageResponse.HttpStatusCode + " File Size: " + imageResponse.Object.Size);
                     analytics["step"] = "Exit 3 - S3 returns 0 kb";
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     imageResponse.ThrowJobFailedExceptionWithContext("SegmentedUploadNewImageJob", this);
                 }
 
                 if (imageResponse.IsSuccessStatusCode == false)
                 {
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     imageResponse.ThrowJobFailedExceptionWithContext("SegmentedUploadNewImageJob", this);
                 }
@@ -223,7 +223,7 @@ namespace Veldalin.Explorer.Jobs
                 // Result and Finished are set only after every check has passed.
                 this.Progress = 100;
                 this.Result = imageResponse.Object;
-                this.Status = Constants.JobStatus.Finished;
+                this.Status = Constants.JobStatus.Complete;
             }
         }
     }

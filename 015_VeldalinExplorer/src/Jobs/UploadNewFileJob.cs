@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
-using Constants = Veldalin.Utilities.Constants;
 using System.Net;
 using Veldalin.Api;
 using Veldalin.Explorer.Controllers.Rest;
@@ -18,6 +17,7 @@ using Veldalin.Explorer.Helpers.Exceptions;
 
 namespace Veldalin.Explorer.Jobs
 {
+    using Constants = Veldalin.Utilities.Constants;
     /// <summary>
     /// Helper class to upload a file to the storage provider and register it with the server.
     /// </summary>
@@ -59,7 +59,7 @@ namespace Veldalin.Explorer.Jobs
         /// </summary>
         public override async Task ProcessAsync(CancellationToken cancellationToken)
         {
-            this.Status = Constants.JobStatus.InProcessing;
+            this.Status = Constants.JobStatus.Processing;
             // Throws if the path is missing, before any analytics or status other than
             // InProcessing.
             long originalFileSize = new FileInfo(FilePath).Length;
@@ -79,7 +79,7 @@ namespace Veldalin.Explorer.Jobs
             {
                 analytics["step"] = "Exit 1 - Original file size is 0";
                 Progress = 100;
-                this.Status = Constants.JobStatus.Failed;
+                this.Status = Constants.JobStatus.Error;
                 this.ErrorMessage = OriginalFileIsEmpty;
                 // Awaited before the throw, so an error in the analytics call replaces the
                 // JobFailedException.
@@ -97,7 +97,7 @@ namespace Veldalin.Explorer.Jobs
             // exits included.
             using (var borrow = new FileBorrower(FilePath))
             {
-                this.Status = Constants.JobStatus.InProcessing;
+                this.Status = Constants.JobStatus.Processing;
                 string tempPath = "";
                 try
                 {
@@ -110,7 +110,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 0 - No space available for creating Temp file";
                     analytics.Add("exception", ioe.Message);
                     this.ErrorMessage = NoSpaceAvailable;
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
                 }
@@ -119,7 +119,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 0 - Creation of temp file failed";
                     analytics.Add("exception", ex.Message);
                     this.ErrorMessage = CopyingTempFileError;
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
                 }
@@ -140,7 +140,7 @@ namespace Veldalin.Explorer.Jobs
                 if (TempFileSize == 0)
                 {
                     analytics["step"] = "Exit 1 - Temp file size is 0";
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = TempFileIsEmpty;
                     Progress = 100;
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
@@ -165,7 +165,7 @@ namespace Veldalin.Explorer.Jobs
                 if (uploadResponse.IsSuccessStatusCode == false)
                 {
                     analytics.Add("Error", uploadResponse.HttpResponseBody);
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     var errorMessage = uploadResponse.HttpStatusCode + "-" + uploadResponse.HttpResponseBody;
                     analytics["step"] = "Exit 2 - Upload to S3 failed";
@@ -188,7 +188,7 @@ namespace Veldalin.Explorer.Jobs
                 // IsSuccessStatusCode check below can then never be reached as false.
                 if (fileResponse.IsSuccessStatusCode == false)
                 {
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     return;
                 }
@@ -205,14 +205,14 @@ namespace Veldalin.Explorer.Jobs
                     analytics.Add("errorMessage", fileResponse.HttpStatusCode + " File Size: " + fileResponse.Object.Size);
                     analytics["step"] = "Exit 3 - S3 returns 0 kb";
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     fileResponse.ThrowJobFailedExceptionWithContext("UploadNewFileJob", this);
                 }
 
                 if (fileResponse.IsSuccessStatusCode == false)
                 {
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     fileResponse.ThrowJobFailedExceptionWithContext("UploadNewFileJob", this);
                 }
@@ -220,7 +220,7 @@ namespace Veldalin.Explorer.Jobs
                 // Result and Finished are set only after all checks pass.
                 this.Progress = 100;
                 this.Result = fileResponse.Object;
-                this.Status = Constants.JobStatus.Finished;
+                this.Status = Constants.JobStatus.Complete;
             }
         }
     }

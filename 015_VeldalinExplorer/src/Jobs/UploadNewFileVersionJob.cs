@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
-using Constants = Veldalin.Utilities.Constants;
 using System.Net;
 using Veldalin.Api;
 using Veldalin.Explorer.Controllers.Rest;
@@ -18,6 +17,7 @@ using Veldalin.Explorer.Helpers.Exceptions;
 
 namespace Veldalin.Explorer.Jobs
 {
+    using Constants = Veldalin.Utilities.Constants;
     /// <summary>
     /// Uploads a local file as a new version of the existing file _fileId, then records it with
     /// _notes.
@@ -65,7 +65,7 @@ namespace Veldalin.Explorer.Jobs
         /// </summary>
         public override async Task ProcessAsync(CancellationToken cancellationToken)
         {
-            this.Status = Constants.JobStatus.InProcessing;
+            this.Status = Constants.JobStatus.Processing;
             long originalFileSize = new FileInfo(FilePath).Length;
             var analytics = new Dictionary<string, string>
             {
@@ -82,7 +82,7 @@ namespace Veldalin.Explorer.Jobs
             {
                 analytics["step"] = "Exit 1 - Original file size is 0";
                 Progress = 100;
-                this.Status = Constants.JobStatus.Failed;
+                this.Status = Constants.JobStatus.Error;
                 this.ErrorMessage = OriginalFileIsEmpty;
                 await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
@@ -111,7 +111,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 0 - No space available for creating Temp file";
                     analytics.Add("exception", ioe.Message);
                     this.ErrorMessage = NoSpaceAvailable;
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
                 }
@@ -119,7 +119,7 @@ namespace Veldalin.Explorer.Jobs
                 {
                     analytics["step"] = "Exit 0 - Creation of temp file failed";
                     analytics.Add("exception", ex.Message);
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = CopyingTempFileError;
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
@@ -141,7 +141,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 1 - Temp file size is 0";
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     this.ErrorMessage = TempFileIsEmpty;
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     return;
                 }
 
@@ -149,7 +149,7 @@ namespace Veldalin.Explorer.Jobs
                     .ConfigureAwait(continueOnCapturedContext: false);
                 if (!uploadResponse.IsSuccessStatusCode)
                 {
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     var errorMessage = uploadResponse.HttpStatusCode + "-" + uploadResponse.HttpResponseBody;
                     analytics["step"] = "Exit 2 - Upload to S3 failed";
@@ -185,21 +185,21 @@ namespace Veldalin.Explorer.Jobs
                     analytics.Add("errorMessage", fileCreateResponse.HttpStatusCode + " File Size: " + fileCreateResponse.Object.FileSize);
                     analytics["step"] = "Exit 3 - S3 returns 0 kb";
                     await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     fileCreateResponse.ThrowJobFailedExceptionWithContext("UploadNewFileVersionJob", this);
                 }
 
                 if (fileCreateResponse.IsSuccessStatusCode == false)
                 {
-                    this.Status = Constants.JobStatus.Failed;
+                    this.Status = Constants.JobStatus.Error;
                     this.ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     fileCreateResponse.ThrowJobFailedExceptionWithContext("UploadNewFileVersionJob", this);
                 }
 
                 this.Progress = 100;
                 this.Result = fileCreateResponse.Object;
-                this.Status = Constants.JobStatus.Finished;
+                this.Status = Constants.JobStatus.Complete;
             }
         }
     }

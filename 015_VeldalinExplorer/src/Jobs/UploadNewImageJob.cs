@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 
 namespace Veldalin.Explorer.Jobs
 {
+    using Constants = Veldalin.Utilities.Constants;
     /// <summary>
     /// Uploads one local photo into a project's image category and sets Result to the created
     /// Image. Every failure after the job starts ends with Status Failed. Some failure paths throw
@@ -41,7 +42,7 @@ namespace Veldalin.Explorer.Jobs
 
         public async override Task ProcessAsync(CancellationToken cancellationToken)
         {
-            Status = Constants.JobStatus.Active;
+            Status = Constants.JobStatus.Processing;
 
             var originalFileInfo = new FileInfo(FilePath);
             var originalFileSize = originalFileInfo.Length;
@@ -66,7 +67,7 @@ namespace Veldalin.Explorer.Jobs
 
                 // Progress is set to 100 even on failure, so the job no longer shows as running.
                 Progress = 100;
-                Status = Constants.JobStatus.Failed;
+                Status = Constants.JobStatus.Error;
                 ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                 await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
 
@@ -98,7 +99,7 @@ namespace Veldalin.Explorer.Jobs
                     analytics["step"] = "Exit 0 - No space available for creating Temp file";
                     analytics.Add("exception", e.Message);
                     ErrorMessage = NoSpaceAvailable;
-                    Status = Constants.JobStatus.Failed;
+                    Status = Constants.JobStatus.Error;
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
                 }
@@ -106,7 +107,7 @@ namespace Veldalin.Explorer.Jobs
                 {
                     analytics["step"] = "Exit 0 - Creation of temp file failed";
                     analytics.Add("exception", e.Message);
-                    Status = Constants.JobStatus.Failed;
+                    Status = Constants.JobStatus.Error;
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
                     throw;
                 }
@@ -132,7 +133,7 @@ namespace Veldalin.Explorer.Jobs
 
                     // This path returns without throwing and sets no ErrorMessage, so the job
                     // fails silently.
-                    Status = Constants.JobStatus.Failed;
+                    Status = Constants.JobStatus.Error;
                     // We don't throw here because no log should be generated, but the upload will be considered a failure
                     return;
                 }
@@ -144,7 +145,7 @@ namespace Veldalin.Explorer.Jobs
                 //Exit 1.5
                 if (!uploadResponse.IsSuccessStatusCode)
                 {
-                    Status = Constants.JobStatus.Failed;
+                    Status = Constants.JobStatus.Error;
                     analytics["step"] = "Exit 2 - Upload to S3 failed";
                     analytics.Add("errorMessage", uploadResponse.HttpStatusCode + "-" + uploadResponse.HttpResponseBody);
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
@@ -169,7 +170,7 @@ namespace Veldalin.Explorer.Jobs
                 //Exit 2.5
                 if (!imageResponse.IsSuccessStatusCode)
                 {
-                    Status = Constants.JobStatus.Failed;
+                    Status = Constants.JobStatus.Error;
                     ErrorMessage = "Upload failed. An unknown error occurred, please try again.";
                     return;
                 }
@@ -185,14 +186,14 @@ namespace Veldalin.Explorer.Jobs
                     analytics.Add("errorMessage", imageResponse.HttpStatusCode + " File Size: " + imageResponse.Object.Size);
                     analytics["step"] = "Exit 3 - S3 returns 0 kb";
                     await RestAnalyticsController.CreateAnalyticEvent(_companyId, _projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
-                    Status = Constants.JobStatus.Failed;
+                    Status = Constants.JobStatus.Error;
                     imageResponse.ThrowJobFailedExceptionWithContext("UploadNewImageJob", this);
                 }
 
                 //Exit 3
                 if (!imageResponse.IsSuccessStatusCode)
                 {
-                    Status = Constants.JobStatus.Failed;
+                    Status = Constants.JobStatus.Error;
                     imageResponse.ThrowJobFailedExceptionWithContext("UploadNewImageJob", this);
                 }
 

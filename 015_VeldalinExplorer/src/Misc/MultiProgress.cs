@@ -102,7 +102,7 @@ namespace Veldalin.Explorer.Misc
                 }
                 // Canceled children count as finished, so a mix of Complete and Canceled children
                 // reports Complete.
-                if (children.All(x => x.Status == JobStatus.Complete || x.Status == JobStatus.Canceled))
+                if (children.All(x => x.Status == JobStatus.Complete || x.Status == JobStatus.Cancelled))
                 {
                     Progress = 100;
                     Status = JobStatus.Complete;
@@ -118,7 +118,7 @@ namespace Veldalin.Explorer.Misc
                 }
                 // Canceled and erroring children are left out of the average, which rounds up: 40
                 // and 55 give 47.5, reported as 48.
-                var children = Children.ToArray().Where(x => x.Status != JobStatus.Canceled && x.Status != JobStatus.Error);
+                var children = Children.ToArray().Where(x => x.Status != JobStatus.Cancelled && x.Status != JobStatus.Error);
                 Progress = (int)Math.Ceiling(children.Sum(child => child.Progress) / (double)children.Count());
                 return;
             }

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
+using MarkdownSharp;
 
 namespace Veldalin.Explorer.Misc
 {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Events;
 using Veldalin.Explorer.Settings;
 using Veldalin.Explorer.ViewModels.Events;

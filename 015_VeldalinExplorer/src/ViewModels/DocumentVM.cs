@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Api.Models;
 using Veldalin.Explorer.Controllers;
 using Veldalin.Explorer.Misc;

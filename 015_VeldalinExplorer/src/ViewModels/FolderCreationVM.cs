@@ -1,5 +1,5 @@
 using System.Linq;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Explorer.StringUniqueness;
 using Veldalin.Explorer.ViewModels.Commands.Documents.Folders;
 using Veldalin.Explorer.Services;

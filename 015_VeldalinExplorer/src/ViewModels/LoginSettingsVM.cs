@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Api.Rest.Constants;
 using Veldalin.Api.Rest.OAuth;
 using Veldalin.Explorer.Services;

@@ -4,7 +4,7 @@ using System;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using System.Windows;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Api.Models;
 using Veldalin.Api.OAuth;
 using Veldalin.Explorer.Exceptions;

@@ -1,7 +1,7 @@
 #region
 
 using System;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Explorer.Helpers;
 using Veldalin.Explorer.Services;
 using Veldalin.Utilities.Helpers;

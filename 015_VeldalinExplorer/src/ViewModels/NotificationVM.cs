@@ -18,7 +18,7 @@ namespace Veldalin.Explorer.ViewModels
         {
             // The first update check starts from the constructor, without waiting, before the
             // timer is set up.
-            _updateService = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IUpdateService>();
+            _updateService = CommonServiceLocator.ServiceLocator.Current.GetInstance<IUpdateService>();
             this._UpdateApplication();
 
             _dispatcherTimer = new DispatcherTimer();

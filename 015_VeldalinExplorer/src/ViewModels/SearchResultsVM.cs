@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Explorer.Helpers;
 using Veldalin.Explorer.Services;
 

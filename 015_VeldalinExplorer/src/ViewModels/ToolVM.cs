@@ -162,7 +162,7 @@ namespace Veldalin.Explorer.ViewModels
     /// </summary>
     private bool _IsCancellable( IBaseJob dyn )
     {
-      return dyn.Status == JobStatus.waiting || dyn.Status == JobStatus.active;
+      return dyn.Status == JobStatus.Pending || dyn.Status == JobStatus.Processing;
     }
 
     /// <summary>

@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Explorer.Constants;
 using Veldalin.Explorer.Services;
 using Prism.Mvvm;

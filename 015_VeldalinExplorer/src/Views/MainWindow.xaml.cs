@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Newtonsoft.Json;
 using Veldalin.Api.Rest.Constants;
 using Veldalin.Explorer.Constants;

@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Analytics.Google;
 using Veldalin.Explorer.Services;
 using System.Net.Mail;

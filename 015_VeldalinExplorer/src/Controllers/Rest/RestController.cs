@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Api.Rest;
 using Veldalin.Explorer.Services;
 using Veldalin.Utilities.Queueing;

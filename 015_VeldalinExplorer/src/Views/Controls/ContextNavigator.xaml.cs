@@ -18,8 +18,8 @@ namespace Veldalin.Explorer.Views.Controls
         /// <summary>
         /// Each access resolves the service anew from the locator rather than caching it.
         /// </summary>
-        private IContextStateService _contextState => Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IContextStateService>();
-        private IApplicationStateService _applicationState => Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IApplicationStateService>();
+        private IContextStateService _contextState => CommonServiceLocator.ServiceLocator.Current.GetInstance<IContextStateService>();
+        private IApplicationStateService _applicationState => CommonServiceLocator.ServiceLocator.Current.GetInstance<IApplicationStateService>();
         /// <summary>
         /// Null when there is no application state or no user state.
         /// </summary>

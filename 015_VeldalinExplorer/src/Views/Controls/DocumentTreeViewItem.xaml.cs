@@ -20,7 +20,7 @@ namespace Veldalin.Explorer.Views.Controls
             ContextMenuOpening += (sender, e) => Select();
         }
 
-        private static IContextStateService _ContextState => Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IContextStateService>();
+        private static IContextStateService _ContextState => CommonServiceLocator.ServiceLocator.Current.GetInstance<IContextStateService>();
 
         protected TreeViewItem GetTreeViewItem() => this.FindVisualParent<TreeViewItem>();
         protected void Select() => GetTreeViewItem().IsSelected = true;

@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Explorer.Services;
 using Veldalin.Explorer.ViewModels;
 using Veldalin.Utilities.Events;

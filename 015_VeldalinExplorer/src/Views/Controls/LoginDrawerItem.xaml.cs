@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Web.WebView2.Core;
 using Prism.Events;
 using Veldalin.Api.OAuth;

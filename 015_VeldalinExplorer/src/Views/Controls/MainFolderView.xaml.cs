@@ -9,7 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Input;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Explorer.Controllers.Rest;
 using Veldalin.Explorer.Helpers;
 using Veldalin.Explorer.Helpers.Documents;

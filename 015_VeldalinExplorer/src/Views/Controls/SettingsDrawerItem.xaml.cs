@@ -24,8 +24,8 @@ namespace Veldalin.Explorer.Views.Controls
             InitializeComponent();
             // Services are resolved through the global service locator because XAML creates this
             // control with a parameterless constructor, so nothing can be injected.
-            _featureFlagService = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IFeatureFlagService>();
-            _userState = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IApplicationStateService>().UserState;
+            _featureFlagService = CommonServiceLocator.ServiceLocator.Current.GetInstance<IFeatureFlagService>();
+            _userState = CommonServiceLocator.ServiceLocator.Current.GetInstance<IApplicationStateService>().UserState;
             IsFedrampEnabled();
         }
 

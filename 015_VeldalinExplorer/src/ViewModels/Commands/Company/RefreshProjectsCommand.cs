@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 
 namespace Veldalin.Explorer.ViewModels.Commands.Company
 {
+    using Project = Veldalin.Api.Rest.Project;
     /// <summary>
     /// Reloads a company's project list from the REST API and merges it into the company view
     /// model.
@@ -29,7 +30,7 @@ namespace Veldalin.Explorer.ViewModels.Commands.Company
 
             // Each continuation reads task.Result, so a failed fetch throws inside the next step
             // and faults the chain.
-            await RestProjectsController.ListJobTask(companyId)
+            await RestProjectsController.ListJobTask(companyId, 1)
                 .Task.ContinueWith(task => _TryStoreMappedProjectAndCompanyIds(task.Result, companyId))
                 .ContinueWith(task => _MapToViewModel(task.Result))
                 .ContinueWith(task => _AddRemoveOrUpdate(task.Result));
@@ -39,7 +40,7 @@ namespace Veldalin.Explorer.ViewModels.Commands.Company
         {
             long companyId = _viewModel.Id;
 
-            return RestProjectsController.ListJobTask(companyId)
+            return RestProjectsController.ListJobTask(companyId, 1)
                 .Task.ContinueWith(task => _TryStoreMappedProjectAndCompanyIds(task.Result, companyId))
                 .ContinueWith(task => _MapToViewModel(task.Result))
                 .ContinueWith(task => _AddRemoveOrUpdate(task.Result));

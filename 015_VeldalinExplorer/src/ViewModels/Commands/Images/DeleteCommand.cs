@@ -1,6 +1,6 @@
 using System;
 using System.Windows;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Api.Rest.Jobs;
 using Veldalin.Explorer.Controllers.Rest;
 using Veldalin.Explorer.Services;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Windows;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Veldalin.Api.Rest;
 using Veldalin.Api.Rest.Jobs;
 using Veldalin.Explorer.Controllers.Rest;

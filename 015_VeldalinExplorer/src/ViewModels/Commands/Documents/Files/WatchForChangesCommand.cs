@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Win32;
 using Veldalin.Explorer.Controllers;
 using Veldalin.Explorer.Helpers;

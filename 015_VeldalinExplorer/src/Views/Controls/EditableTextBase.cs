@@ -1,0 +1,106 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Veldalin.Utilities.Events;
+
+namespace Veldalin.Explorer.Views.Controls
+{
+    /// <summary>
+    /// A text that turns into a text box while IsEditing is true (a rename in place). Enter or
+    /// losing focus ends the edit and raises FinishedEditing with the new text; Escape ends it
+    /// without raising it.
+    /// </summary>
+    public class EditableTextBase : ContentControl
+    {
+        public static readonly DependencyProperty TextProperty = DependencyProperty.Register(
+            nameof(Text), typeof(string), typeof(EditableTextBase),
+            new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+        public static readonly DependencyProperty IsEditingProperty = DependencyProperty.Register(
+            nameof(IsEditing), typeof(bool), typeof(EditableTextBase),
+            new PropertyMetadata(false, OnIsEditingChanged));
+
+        private readonly TextBlock _textBlock = new TextBlock { TextTrimming = TextTrimming.CharacterEllipsis, VerticalAlignment = VerticalAlignment.Center };
+        private readonly TextBox _textBox = new TextBox();
+        private bool _cancelled;
+
+        public EditableTextBase()
+        {
+            _textBlock.SetBinding(TextBlock.TextProperty, new System.Windows.Data.Binding(nameof(Text)) { Source = this });
+            _textBox.KeyDown += TextBox_KeyDown;
+            _textBox.LostKeyboardFocus += (sender, e) => IsEditing = false;
+            Content = _textBlock;
+        }
+
+        public event EventHandler<EventArgs<string>> FinishedEditing;
+
+        public string Text
+        {
+            get { return (string)GetValue(TextProperty); }
+            set { SetValue(TextProperty, value); }
+        }
+
+        public bool IsEditing
+        {
+            get { return (bool)GetValue(IsEditingProperty); }
+            set { SetValue(IsEditingProperty, value); }
+        }
+
+        private static void OnIsEditingChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var editable = (EditableTextBase)d;
+            if ((bool)e.NewValue)
+            {
+                editable._BeginEdit();
+            }
+            else
+            {
+                editable._EndEdit();
+            }
+        }
+
+        private void _BeginEdit()
+        {
+            _cancelled = false;
+            _textBox.Text = Text;
+            Content = _textBox;
+            // Focus waits until the text box is in the tree.
+            Dispatcher.BeginInvoke(new Action(() =>
+            {
+                _textBox.Focus();
+                _textBox.SelectAll();
+            }), System.Windows.Threading.DispatcherPriority.Input);
+        }
+
+        private void _EndEdit()
+        {
+            Content = _textBlock;
+            if (_cancelled)
+            {
+                return;
+            }
+
+            string newText = _textBox.Text;
+            if (newText != Text)
+            {
+                FinishedEditing?.Invoke(this, new EventArgs<string>(newText));
+            }
+        }
+
+        private void TextBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Key == Key.Enter)
+            {
+                IsEditing = false;
+                e.Handled = true;
+            }
+            else if (e.Key == Key.Escape)
+            {
+                _cancelled = true;
+                IsEditing = false;
+                e.Handled = true;
+            }
+        }
+    }
+}
