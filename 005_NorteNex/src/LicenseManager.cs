@@ -22,7 +22,8 @@ namespace NorteNex
     {
         private static readonly string AppName = "NorteNex";
         private static readonly string LicenseFileName = "license.dat";
-        private static readonly string _activationUrl = "https://licensing.example/activate/";
+        // The activation server's address is the ActivationUrl setting (default https://licensing.example/activate/).
+        private static string _activationUrl => Properties.Settings.Default.ActivationUrl;
         private static readonly string LicenseDirectory = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), AppName);
         private static readonly string LicenseFilePath = System.IO.Path.Combine(LicenseDirectory, LicenseFileName); // هاردکد شده به AppName
         private static readonly string BackupLicenseFileName = "license.bak";
@@ -47,8 +48,8 @@ namespace NorteNex
         {
             using (HttpClient client = new HttpClient())
             {
-                // The key is sent both in the URL path and in the JSON body.
-                string uri = _activationUrl + licenseKey + "/";
+                // The key is sent both in the URL path (escaped) and in the JSON body.
+                string uri = _activationUrl + Uri.EscapeDataString(licenseKey) + "/";
                 var response = await client.PostAsync(uri, new StringContent(JsonConvert.SerializeObject(new { licensekey = licenseKey }), Encoding.UTF8, "application/json"));
 
                 if (response.IsSuccessStatusCode)
@@ -57,7 +58,7 @@ namespace NorteNex
                     // A success status with an empty body gives a null object, and the next line
                     // then throws; the input window catches it.
                     var responseObject = JsonConvert.DeserializeObject<LicenseResponse>(responseContent);
-                    System.Windows.MessageBox.Show(responseObject.Message);
+                    ShowMessage(responseObject.Message);
                     // The key is stored only when the server reports Status true; any other
                     // outcome returns false without touching the files.
                     if (responseObject.Status)
@@ -68,6 +69,14 @@ namespace NorteNex
                 }
             }
             return false;
+        }
+
+        // The message box lives in its own method, so the activation itself runs where WPF cannot
+        // load (the tests under Mono) until a server answers with a message.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void ShowMessage(string message)
+        {
+            System.Windows.MessageBox.Show(message);
         }
 
         // بررسی اعتبار لایسنس
@@ -137,6 +146,7 @@ namespace NorteNex
             try
             {
                 var encryptedData = File.ReadAllBytes(BackupLicenseFilePath);
+                Directory.CreateDirectory(LicenseDirectory);
                 // A main file already marked read-only makes this write throw, and the restore is
                 // then silently skipped.
                 File.WriteAllBytes(LicenseFilePath, encryptedData);

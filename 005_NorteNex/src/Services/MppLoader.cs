@@ -168,7 +168,9 @@ namespace NorteNex.Services
                                     var durLag = lag as Duration;
                                     if (durLag != null)
                                     {
-                                        lagStr = durLag.ToString();
+                                        // A zero lag adds no text ("3:FS", not "3:FS0.0d").
+                                        if (durLag.getDuration() != 0)
+                                            lagStr = durLag.ToString();
                                     }
                                     else
                                     {

@@ -20,6 +20,16 @@ namespace java.lang
             return value;
         }
 
+        public override long longValue()
+        {
+            return value;
+        }
+
+        public override double doubleValue()
+        {
+            return value;
+        }
+
         public override bool Equals(object obj)
         {
             return obj is Integer other && other.value == value;

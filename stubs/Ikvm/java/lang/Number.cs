@@ -4,5 +4,9 @@ namespace java.lang
     public abstract class Number
     {
         public abstract int intValue();
+
+        public abstract long longValue();
+
+        public abstract double doubleValue();
     }
 }

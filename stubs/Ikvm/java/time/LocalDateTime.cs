@@ -1,49 +1,104 @@
 // Stand-in for java.time.LocalDateTime of the IKVM Java class library: a date and time without a
-// time zone.
+// time zone, to the tick; its text is ISO 8601 as Java prints it ("2024-01-01T08:00",
+// "2024-01-01T08:00:30", "2024-01-01T08:00:30.125").
 namespace java.time
 {
     public sealed class LocalDateTime
     {
-        private readonly int year, month, day, hour, minute, second;
+        private readonly System.DateTime value;
 
-        private LocalDateTime(int year, int month, int day, int hour, int minute, int second)
+        private LocalDateTime(System.DateTime value)
         {
-            // Let .NET check the ranges, as Java's factory does.
-            new System.DateTime(year, month, day, hour, minute, second);
-            this.year = year;
-            this.month = month;
-            this.day = day;
-            this.hour = hour;
-            this.minute = minute;
-            this.second = second;
+            this.value = System.DateTime.SpecifyKind(value, System.DateTimeKind.Unspecified);
         }
 
         public static LocalDateTime of(int year, int month, int dayOfMonth, int hour, int minute, int second)
         {
-            return new LocalDateTime(year, month, dayOfMonth, hour, minute, second);
+            // .NET checks the ranges, as Java's factory does.
+            return new LocalDateTime(new System.DateTime(year, month, dayOfMonth, hour, minute, second));
         }
 
-        public int getYear() { return year; }
+        public static LocalDateTime of(int year, int month, int dayOfMonth, int hour, int minute)
+        {
+            return of(year, month, dayOfMonth, hour, minute, 0);
+        }
 
-        public int getMonthValue() { return month; }
+        public static LocalDateTime of(LocalDate date, LocalTime time)
+        {
+            return new LocalDateTime(date.ToDateTime() + time.ToTimeSpan());
+        }
 
-        public int getDayOfMonth() { return day; }
+        internal static LocalDateTime FromDateTime(System.DateTime value)
+        {
+            return new LocalDateTime(value);
+        }
 
-        public int getHour() { return hour; }
+        internal System.DateTime ToDateTime()
+        {
+            return value;
+        }
 
-        public int getMinute() { return minute; }
+        public int getYear() { return value.Year; }
 
-        public int getSecond() { return second; }
+        public int getMonthValue() { return value.Month; }
+
+        public int getDayOfMonth() { return value.Day; }
+
+        public int getHour() { return value.Hour; }
+
+        public int getMinute() { return value.Minute; }
+
+        public int getSecond() { return value.Second; }
+
+        public LocalDate toLocalDate()
+        {
+            return LocalDate.of(value.Year, value.Month, value.Day);
+        }
+
+        public LocalTime toLocalTime()
+        {
+            return LocalTime.FromTimeSpan(value.TimeOfDay);
+        }
+
+        /// <summary>This date and time as it is read in <paramref name="zone"/>.</summary>
+        public ZonedDateTime atZone(ZoneId zone)
+        {
+            return new ZonedDateTime(this, zone, null);
+        }
+
+        public bool isBefore(LocalDateTime other)
+        {
+            return value < other.value;
+        }
+
+        public bool isAfter(LocalDateTime other)
+        {
+            return value > other.value;
+        }
+
+        public int compareTo(LocalDateTime other)
+        {
+            return value.CompareTo(other.value);
+        }
+
+        public string format(format.DateTimeFormatter formatter)
+        {
+            return formatter.Format(value);
+        }
 
         public override bool Equals(object obj)
         {
-            return obj is LocalDateTime o && o.year == year && o.month == month && o.day == day
-                && o.hour == hour && o.minute == minute && o.second == second;
+            return obj is LocalDateTime o && o.value == value;
         }
 
         public override int GetHashCode()
         {
-            return (((year * 13 + month) * 32 + day) * 24 + hour) * 3600 + minute * 60 + second;
+            return value.GetHashCode();
+        }
+
+        public override string ToString()
+        {
+            return toLocalDate() + "T" + toLocalTime();
         }
     }
 }

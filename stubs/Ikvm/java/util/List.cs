@@ -9,5 +9,25 @@ namespace java.util
         object get(int index);
 
         bool isEmpty();
+
+        bool add(object o);
+
+        /// <summary>Inserts at <paramref name="index"/>, from 0 to size().</summary>
+        void add(int index, object o);
+
+        object[] toArray();
+
+        void clear();
+
+        bool remove(object o);
+
+        /// <summary>Removes the item at <paramref name="index"/> and returns it.</summary>
+        object remove(int index);
+
+        bool contains(object o);
+
+        Iterator iterator();
+
+        ListIterator listIterator();
     }
 }

@@ -1,7 +1,5 @@
 // Stand-in for MPXJ's net.sf.mpxj.Duration: an amount of time in one unit; its text is the amount as
 // Java prints a double followed by the unit's short name ("5.0d", "1.5h").
-using System.Globalization;
-
 namespace net.sf.mpxj
 {
     public sealed class Duration
@@ -20,31 +18,61 @@ namespace net.sf.mpxj
             return new Duration(duration, units);
         }
 
-        public override string ToString()
+        public double getDuration() { return duration; }
+
+        public TimeUnit getUnits() { return units; }
+
+        /// <summary>
+        /// This duration in <paramref name="type"/>: working units go through the project's minutes
+        /// per day and week and days per month, elapsed units through the clock; percentages only
+        /// to percentages.
+        /// </summary>
+        public Duration ConvertUnits(TimeUnit type, ProjectProperties properties)
         {
-            return JavaDouble(duration) + units;
+            if (type == units)
+            {
+                return this;
+            }
+            double minutesPerDay = properties.getMinutesPerDay().doubleValue();
+            double minutesPerWeek = properties.getMinutesPerWeek().doubleValue();
+            double daysPerMonth = properties.getDaysPerMonth().doubleValue();
+            double from = MinutesPer(units, minutesPerDay, minutesPerWeek, daysPerMonth);
+            double to = MinutesPer(type, minutesPerDay, minutesPerWeek, daysPerMonth);
+            if (double.IsNaN(from) || double.IsNaN(to))
+            {
+                throw new System.ArgumentException("Cannot convert " + units + " to " + type);
+            }
+            return new Duration(duration * from / to, type);
         }
 
-        // Java's Double.toString: the shortest round-trip digits, always with a decimal point,
-        // in scientific form below 10^-3 and from 10^7 on.
-        private static string JavaDouble(double d)
+        internal static double MinutesPer(TimeUnit unit, double minutesPerDay, double minutesPerWeek, double daysPerMonth)
         {
-            if (double.IsNaN(d)) return "NaN";
-            if (double.IsInfinity(d)) return d > 0 ? "Infinity" : "-Infinity";
-            double abs = System.Math.Abs(d);
-            if (abs != 0 && (abs < 1e-3 || abs >= 1e7))
-            {
-                string e = d.ToString("0.################E0", CultureInfo.InvariantCulture);
-                int at = e.IndexOf('E');
-                string mantissa = e.Substring(0, at);
-                return (mantissa.Contains(".") ? mantissa : mantissa + ".0") + e.Substring(at);
-            }
-            string r = d.ToString("R", CultureInfo.InvariantCulture);
-            if (r.Contains("E"))
-            {
-                r = d.ToString("0.###################", CultureInfo.InvariantCulture);
-            }
-            return r.Contains(".") ? r : r + ".0";
+            if (unit == TimeUnit.MINUTES || unit == TimeUnit.ELAPSED_MINUTES) return 1;
+            if (unit == TimeUnit.HOURS || unit == TimeUnit.ELAPSED_HOURS) return 60;
+            if (unit == TimeUnit.DAYS) return minutesPerDay;
+            if (unit == TimeUnit.WEEKS) return minutesPerWeek;
+            if (unit == TimeUnit.MONTHS) return minutesPerDay * daysPerMonth;
+            if (unit == TimeUnit.YEARS) return minutesPerDay * daysPerMonth * 12;
+            if (unit == TimeUnit.ELAPSED_DAYS) return 1440;
+            if (unit == TimeUnit.ELAPSED_WEEKS) return 10080;
+            if (unit == TimeUnit.ELAPSED_MONTHS) return 43200;
+            if (unit == TimeUnit.ELAPSED_YEARS) return 525600;
+            return double.NaN;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is Duration o && o.duration.Equals(duration) && o.units == units;
+        }
+
+        public override int GetHashCode()
+        {
+            return duration.GetHashCode() ^ units.GetHashCode();
+        }
+
+        public override string ToString()
+        {
+            return java.lang.Double.toString(duration) + units;
         }
     }
 }
