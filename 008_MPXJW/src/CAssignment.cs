@@ -5,17 +5,13 @@ using System.Windows.Forms;
 using net.sf.mpxj.reader;
 using net.sf.mpxj;
 using net.sf.mpxj.writer;
-using java.io;
 using net.sf.mpxj.mpp;
-using net.sf.mpxj.sample;
 using net.sf.mpxj.asta;
 using net.sf.mpxj.common;
 using net.sf.mpxj.mpx;
 using java.sql;
-using net.sf.mpxj.mpd;
 using java.text;
 
-using IKVM.Runtime;
 
 
 namespace MPXJW
@@ -35,8 +31,8 @@ namespace MPXJW
             // The two timephased lists are captured once, here. A container that
             // AddPlannedTimephasedWork or AddCompleteTimephasedWork creates later is not seen
             // through these fields.
-            complete = assignment.getTimephasedWork();
-            planned = assignment.getTimephasedActualWork();
+            complete = assignment.getTimephasedActualWork();
+            planned = assignment.getTimephasedWork();
         }
         public long ActualStart
         {
@@ -198,7 +194,7 @@ namespace MPXJW
         /// </summary>
         public int TimephasedComplete()
         {
-            return assignment.getTimephasedWork().size();
+            return assignment.getTimephasedActualWork().size();
         }
         public int CompleteTimephases()
         {

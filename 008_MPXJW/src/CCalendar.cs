@@ -3,17 +3,13 @@ using System.Windows.Forms;
 using net.sf.mpxj.reader;
 using net.sf.mpxj;
 using net.sf.mpxj.writer;
-using java.io;
 using net.sf.mpxj.mpp;
-using net.sf.mpxj.sample;
 using net.sf.mpxj.asta;
 using net.sf.mpxj.common;
 using net.sf.mpxj.mpx;
 using java.sql;
-using net.sf.mpxj.mpd;
 using java.text;
 
-using IKVM.Runtime;
 using Time = java.time;
 
 
@@ -57,7 +53,7 @@ namespace MPXJW
                 ProjectCalendarException c1 = (net.sf.mpxj.ProjectCalendarException)li.next();
 
                 if (c1.getFromDate().compareTo(LocalDateHelper.getLocalDate(FromCSPDateTime(_startdate))) == 0
-                    && c1.getToDate().compareTo(LocalDateHelper.getDayEndDate(FromCSPDateTime(_enddate).toLocalDate())) == 0)
+                    && c1.getToDate().compareTo(LocalDateHelper.getLocalDate(FromCSPDateTime(_enddate))) == 0)
                 {
                     c1.Add(r);
                     return;

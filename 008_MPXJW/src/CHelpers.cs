@@ -1,17 +1,12 @@
-using IKVM.Runtime;
 using java.util;
 using net.sf.mpxj;
-using net.sf.mpxj.mpd;
 using net.sf.mpxj.common;
 using java.time;
 
 using java.lang;
-using java.io;
-using Duration = java.time.Duration;
 
 using net.sf.mpxj.reader;
 
-using net.sf.mpxj.sample;
 using net.sf.mpxj.asta;
 using net.sf.mpxj.mpp;
 

@@ -155,7 +155,7 @@ namespace MPXJW
             {
                 // Line feeds become spaces so the note stays on one line in the output. Carriage
                 // returns are left in place.
-                return _notes.Replace("\n", " ");
+                return (_notes ?? "").Replace("\n", " ");
             }
             set
             {

@@ -1,4 +1,3 @@
-using IKVM.Runtime;
 using net.sf.mpxj;
 using net.sf.mpxj.mpp;
 using net.sf.mpxj.mpx;
@@ -14,7 +13,6 @@ using System.IO;
 using java.time;
 using java.lang;
 using net.sf.mpxj.common;
-using net.sf.mpxj.safe;
 using java.util;
 using java.awt;
 using MPXJW;
@@ -228,9 +226,10 @@ namespace MPXJW
 
 
         /// <summary>
-        /// Decodes the WBS string as eight three-character groups, one per level. WBS must be at
-        /// least 24 characters, or Substring throws. For example, "310" followed by 21 more
-        /// characters gives level 1 a length of 3, numeric format and no separator.
+        /// Decodes the WBS string as eight three-character groups, one per level. An unset WBS gives
+        /// no levels; a set one must be at least 24 characters, or Substring throws. For example,
+        /// "310" followed by 21 more characters gives level 1 a length of 3, numeric format and no
+        /// separator.
         /// </summary>
         [DataMember(Name = "wbs")]
         public List<CWBS> WBSBreakdown
@@ -239,7 +238,7 @@ namespace MPXJW
             {
                 List<CWBS> a = new List<CWBS>();
 
-                for (int i = 0; i < 24; i += 3)
+                for (int i = 0; WBS != null && i < 24; i += 3)
                 {
                     CWBS b = new CWBS(WBS.Substring(i, 3));
                     a.Add(b);

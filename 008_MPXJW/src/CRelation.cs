@@ -28,6 +28,18 @@ namespace MPXJW
             return Format(relation.getLag());
         }
 
+        /// <summary>The MPXJ relation type of a host code (FS 0, FF 1, SS 2, SF 3).</summary>
+        internal static net.sf.mpxj.RelationType FromHostType(int type)
+        {
+            switch (type)
+            {
+                case 0: return net.sf.mpxj.RelationType.FINISH_START;
+                case 1: return net.sf.mpxj.RelationType.FINISH_FINISH;
+                case 2: return net.sf.mpxj.RelationType.START_START;
+                default: return net.sf.mpxj.RelationType.START_FINISH;
+            }
+        }
+
         public int Type()
         {
 

@@ -144,8 +144,7 @@ namespace MPXJW
 
     public int CalendarUID
     {
-      // This returns the unique ID of the calendar's parent, not of the resource's own calendar.
-      get { return resource.getCalendar().getParent().getUniqueID().intValue(); }
+      get { return resource.getCalendar().getUniqueID().intValue(); }
       set
       {
         java.util.ListIterator it = ((ProjectEntity)resource).getParentFile().getCalendars().listIterator();

@@ -35,15 +35,22 @@ namespace MPXJW
 
         // Constructor
         // Workaround a problem with Newtonsoft not being able to create a CTask from a string
-        // Just clear all the lists when this constructor is used
+        // Just start with empty lists when this constructor is used
         [JsonConstructor()]
         public CTask() {
             // This constructor assigns no task, so every member that reads the task depends on a
             // task being set some other way.
-            assignments.clear();
-            predecessors.clear();
-            successors.clear();
-            splits.clear();
+            assignments = new java.util.ArrayList();
+            predecessors = new java.util.ArrayList();
+            successors = new java.util.ArrayList();
+            splits = new java.util.ArrayList();
+        }
+
+        // The task's own calendar, else the project's default one: MPXJ gives no calendar for a
+        // task on the project calendar.
+        private net.sf.mpxj.ProjectCalendar EffectiveCalendar()
+        {
+            return task.getCalendar() ?? ((ProjectEntity)task).getParentFile().getDefaultCalendar();
         }
 
         // _format has already been modified when extended types are used
@@ -59,15 +66,15 @@ namespace MPXJW
                 case 1: divisor = 60.0; break;
                 // Days depend on the task calendar, so the same minute count gives a different
                 // number of days on calendars with different working hours.
-                case 2: divisor = task.getCalendar().getMinutesPerDay().doubleValue(); break;
-                case 3: divisor = task.getCalendar().getMinutesPerWeek().doubleValue(); break;
+                case 2: divisor = EffectiveCalendar().getMinutesPerDay().doubleValue(); break;
+                case 3: divisor = EffectiveCalendar().getMinutesPerWeek().doubleValue(); break;
                 // Months and years are not correcting for varieties of months and years
                 case 4:
                     // Months are minutes divided by (days per month × minutes per day). For
                     // example, 9600 minutes with 20 days per month and 480 minutes per day gives 1
                     // month.
                     divisor = ((ProjectEntity)task).getParentFile().getProjectProperties().getDaysPerMonth().doubleValue();
-                    scale = task.getCalendar().getMinutesPerDay().doubleValue();
+                    scale = EffectiveCalendar().getMinutesPerDay().doubleValue();
                     // The unit is rewritten here because codes 4 and 5 only select the conversion;
                     // the Duration must carry the library's own month or year unit.
                     _format = net.sf.mpxj.TimeUnit.MONTHS.getValue();
@@ -76,7 +83,7 @@ namespace MPXJW
                     divisor = ((ProjectEntity)task).getParentFile().getProjectProperties().getDaysPerMonth().doubleValue();
                     // Years use twelve of these months. For example, 115200 minutes / 20 / (480 ×
                     // 12) gives 1 year.
-                    scale = task.getCalendar().getMinutesPerDay().doubleValue() * 12.0;
+                    scale = EffectiveCalendar().getMinutesPerDay().doubleValue() * 12.0;
                     _format = net.sf.mpxj.TimeUnit.YEARS.getValue();
                     break;
             }
@@ -318,7 +325,7 @@ namespace MPXJW
         [DataMember(Name = "actualduration")]
         public Double ActualDuration
         {
-            get { return task.getActualDuration().getDuration(); }
+            get { return task.getActualDuration()?.getDuration() ?? 0.0; }
             set { task.setActualDuration(net.sf.mpxj.Duration.getInstance(value, net.sf.mpxj.TimeUnit.MINUTES)); }
         }
 
@@ -335,7 +342,7 @@ namespace MPXJW
         [DataMember(Name = "plannedduration")]
         public Double PlannedDuration
         {
-            get { return task.getPlannedDuration().getDuration(); }
+            get { return task.getPlannedDuration()?.getDuration() ?? 0.0; }
             set { task.setPlannedDuration(net.sf.mpxj.Duration.getInstance(value, net.sf.mpxj.TimeUnit.MINUTES)); }
         }
 
@@ -352,7 +359,7 @@ namespace MPXJW
         [DataMember(Name = "remainingduration")]
         public Double RemainingDuration
         {
-            get { return task.getRemainingDuration().getDuration(); }
+            get { return task.getRemainingDuration()?.getDuration() ?? 0.0; }
             set { task.setRemainingDuration(net.sf.mpxj.Duration.getInstance(value, net.sf.mpxj.TimeUnit.MINUTES)); }
         }
 
@@ -396,14 +403,13 @@ namespace MPXJW
 
         /// <summary>
         /// The host codes are 2 for hammock or level of effort, 1 for task dependent and 0 for
-        /// resource dependent. The getter tests for HAMMOCK while the setter writes
-        /// LEVEL_OF_EFFORT.
+        /// resource dependent. The setter writes LEVEL_OF_EFFORT for 2.
         /// </summary>
         public Int32 Driven
         {
             get
             {
-                if (task.getActivityType() == net.sf.mpxj.ActivityType.HAMMOCK) return 2;
+                if (task.getActivityType() == net.sf.mpxj.ActivityType.HAMMOCK || task.getActivityType() == net.sf.mpxj.ActivityType.LEVEL_OF_EFFORT) return 2;
                 if (task.getActivityType() == net.sf.mpxj.ActivityType.TASK_DEPENDENT) return 1;
                 return 0;
             }
@@ -504,7 +510,7 @@ namespace MPXJW
         {
             get {
                 foreach (net.sf.mpxj.ExpenseItem item in task.getExpenseItems().toArray())
-                { if (item.getName() == "Fixed Cost") return (item.getAccrueType().getValue()+1) % 3; }
+                { if (item.getName() == "Fixed Cost") return item.getAccrueType().getValue() % 3; }
 
                 // When there is no "Fixed Cost" item, the getter reports 2.
                 return 2;
@@ -530,7 +536,7 @@ namespace MPXJW
         public Double BaselinePercentComplete
         {
             // Enterprise number 2 holds the baseline percent complete.
-            get { return task.GetEnterpriseNumber(2).doubleValue(); }
+            get { return task.GetEnterpriseNumber(2)?.doubleValue() ?? 0.0; }
             set { task.SetEnterpriseNumber(2, new java.lang.Double(value)); }
         }
 
@@ -541,7 +547,7 @@ namespace MPXJW
         public Double VirtualPercentComplete
         {
             // Enterprise number 1 holds the percent complete the host reads and writes.
-            get { return task.GetEnterpriseNumber(1).doubleValue(); }
+            get { return task.GetEnterpriseNumber(1)?.doubleValue() ?? 0.0; }
             set { task.SetEnterpriseNumber(1, new java.lang.Double(value)); }
         }
 
@@ -636,7 +642,7 @@ namespace MPXJW
         [DataMember(Name = "calendar")]
         public string CalendarNameForJSON
         {
-            get { return task.getCalendar().getName(); }
+            get { return EffectiveCalendar().getName(); }
         }
 
         public string CalendarName()
@@ -687,11 +693,11 @@ namespace MPXJW
             switch (_format)
             {
                 case 1: lag /= 60.0; break;
-                case 2: lag /= task.getCalendar().getMinutesPerDay().doubleValue(); break;
-                case 3: lag /= task.getCalendar().getMinutesPerWeek().doubleValue(); break;
+                case 2: lag /= EffectiveCalendar().getMinutesPerDay().doubleValue(); break;
+                case 3: lag /= EffectiveCalendar().getMinutesPerWeek().doubleValue(); break;
             }
 
-            net.sf.mpxj.Relation.Builder relation = new net.sf.mpxj.Relation.Builder().TargetTask(_task.task).Type(net.sf.mpxj.RelationType.getInstance(relationship)).Lag(net.sf.mpxj.Duration.getInstance(lag, net.sf.mpxj.TimeUnit.getInstance(_format)));
+            net.sf.mpxj.Relation.Builder relation = new net.sf.mpxj.Relation.Builder().TargetTask(_task.task).Type(CRelation.FromHostType(relationship)).Lag(net.sf.mpxj.Duration.getInstance(lag, net.sf.mpxj.TimeUnit.getInstance(_format)));
 
             return new CRelation(task.AddPredecessor(relation));
         }
@@ -708,7 +714,7 @@ namespace MPXJW
                 _task.setUniqueID(java.lang.Integer.valueOf(UID));
             }
 
-            net.sf.mpxj.Relation.Builder relation = new net.sf.mpxj.Relation.Builder().TargetTask(_task).Type(net.sf.mpxj.RelationType.getInstance(relationship)).Lag(this.DurationAsUnits(_lagInSeconds, _format));
+            net.sf.mpxj.Relation.Builder relation = new net.sf.mpxj.Relation.Builder().TargetTask(_task).Type(CRelation.FromHostType(relationship)).Lag(this.DurationAsUnits(_lagInSeconds, _format));
 
             task.AddPredecessor(relation);
         }

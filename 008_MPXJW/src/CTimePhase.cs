@@ -2,17 +2,13 @@ using System.Windows.Forms;
 using net.sf.mpxj.reader;
 using net.sf.mpxj;
 using net.sf.mpxj.writer;
-using java.io;
 using net.sf.mpxj.mpp;
-using net.sf.mpxj.sample;
 using net.sf.mpxj.asta;
 using net.sf.mpxj.common;
 using net.sf.mpxj.mpx;
 using java.sql;
-using net.sf.mpxj.mpd;
 using java.text;
 
-using IKVM.Runtime;
 
 
 namespace MPXJW
