@@ -25,7 +25,7 @@ namespace Veldalin.Explorer.Helpers
         // has open can be read.
         using (var sha256 = SHA256.Create())
         using (var md5 = MD5.Create())
-        using (var stream = File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+        using (var stream = System.IO.File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
         {
           stream.Position = segment.StreamPosition;
           var buffer = new byte[segment.Size];

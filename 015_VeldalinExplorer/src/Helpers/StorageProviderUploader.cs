@@ -1,8 +1,8 @@
 using NLog;
+using Veldalin.Api;
 using Veldalin.Api.Models;
 using Veldalin.Explorer.Constants;
 using Veldalin.Explorer.Controllers.Rest;
-using Veldalin.Explorer.Dialogs;
 using System;
 using System.IO;
 using System.Linq;

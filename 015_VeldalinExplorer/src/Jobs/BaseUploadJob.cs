@@ -242,6 +242,56 @@ namespace Veldalin.Explorer.Jobs
         public abstract System.Threading.Tasks.Task ProcessAsync(System.Threading.CancellationToken cancellationToken);
 
         /// <summary>
+        /// Runs the upload once, unless it was cancelled while queued, then notifies how it ended:
+        /// Complete as finished, Cancelled as cancelled, anything else as a failure. An exception
+        /// from ProcessAsync ends the job in Error and is reported, unless it is the cancellation
+        /// the user asked for.
+        /// </summary>
+        public async System.Threading.Tasks.Task ExecuteAsync()
+        {
+            lock (_updateStatusLock)
+            {
+                if (Status != JobStatus.Pending)
+                {
+                    return;
+                }
+
+                Status = JobStatus.Processing;
+            }
+
+            try
+            {
+                await ProcessAsync(CancellationToken).ConfigureAwait(false);
+            }
+            catch (OperationCanceledException) when (Status == JobStatus.Cancelled)
+            {
+            }
+            catch (Exception ex)
+            {
+                if (Status != JobStatus.Complete)
+                {
+                    ErrorMessage = ErrorMessage ?? S3UploadError;
+                    Status = JobStatus.Error;
+                }
+
+                BugsnagHelper.Error(ex);
+            }
+
+            switch (Status)
+            {
+                case JobStatus.Complete:
+                    NotifyFinished(this);
+                    break;
+                case JobStatus.Cancelled:
+                    NotifyCancelled(this);
+                    break;
+                default:
+                    NotifyFailure(this);
+                    break;
+            }
+        }
+
+        /// <summary>
         /// Called with byte deltas, not totals. Example: reports of 25 and 25 against a
         /// TempFileSize of 200 give Convert.ToInt32(50 / 200.0 * 100) = 25.
         /// </summary>

@@ -13,7 +13,6 @@ using System.Net;
 using Veldalin.Explorer.Controllers.Rest;
 using Veldalin.Explorer.Helpers.Exceptions;
 using Veldalin.Api;
-using Veldalin.Explorer.Helpers.AWS;
 
 namespace Veldalin.Explorer.Jobs
 {

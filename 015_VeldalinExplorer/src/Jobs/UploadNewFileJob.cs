@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using System.Net;
 using Veldalin.Api;
 using Veldalin.Explorer.Controllers.Rest;
-using Veldalin.Explorer.Helpers.AWS;
 using Veldalin.Explorer.Helpers.Exceptions;
 
 namespace Veldalin.Explorer.Jobs

@@ -3,7 +3,6 @@ using Veldalin.Api;
 using Veldalin.Api.Models;
 using Veldalin.Explorer.Controllers.Rest;
 using Veldalin.Explorer.Helpers;
-using Veldalin.Explorer.Helpers.Bcl;
 using Veldalin.Explorer.Helpers.Exceptions;
 using Veldalin.Explorer.Services;
 using Veldalin.Utilities.Constants;

@@ -113,7 +113,7 @@ namespace Veldalin.Explorer.ViewModels
       get
       {
         //  if the file exists, don't bother pulling it from the web
-        if ( File.Exists( FullPath ) )
+        if ( System.IO.File.Exists( FullPath ) )
           return new Uri( FullPath );
 
         return !String.IsNullOrEmpty( Url )

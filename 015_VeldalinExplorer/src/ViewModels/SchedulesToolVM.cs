@@ -1,8 +1,6 @@
-using Veldalin.Explorer.ViewModels.SchedulesTool;
 using Veldalin.Api;
 using Veldalin.Api.Rest;
 using Veldalin.Api.Rest.Constants;
-using Veldalin.Api.Rest.ResourceClient;
 using Veldalin.Explorer.ViewModels.Commands.SchedulesTool;
 
 namespace Veldalin.Explorer.ViewModels

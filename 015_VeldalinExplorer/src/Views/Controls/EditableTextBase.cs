@@ -7,9 +7,10 @@ using Veldalin.Utilities.Events;
 namespace Veldalin.Explorer.Views.Controls
 {
     /// <summary>
-    /// A text that turns into a text box while IsEditing is true (a rename in place). Enter or
-    /// losing focus ends the edit and raises FinishedEditing with the new text; Escape ends it
-    /// without raising it.
+    /// A text that turns into a text box while IsEditing is true (a rename in place; a double
+    /// click sets it). Enter or
+    /// losing focus ends the edit: Text (bound two-way) takes the typed value and FinishedEditing
+    /// is raised with the value from before the edit. Escape ends it without either.
     /// </summary>
     public class EditableTextBase : ContentControl
     {
@@ -81,11 +82,18 @@ namespace Veldalin.Explorer.Views.Controls
                 return;
             }
 
-            string newText = _textBox.Text;
-            if (newText != Text)
-            {
-                FinishedEditing?.Invoke(this, new EventArgs<string>(newText));
-            }
+            // The bound text takes the new value first; the event carries the value from before
+            // the edit, which the view models' rename and description commands compare with and
+            // restore on failure.
+            string originalText = Text;
+            Text = _textBox.Text;
+            FinishedEditing?.Invoke(this, new EventArgs<string>(originalText));
+        }
+
+        protected override void OnMouseDoubleClick(MouseButtonEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            IsEditing = true;
         }
 
         private void TextBox_KeyDown(object sender, KeyEventArgs e)

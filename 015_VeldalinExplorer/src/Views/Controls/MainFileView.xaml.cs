@@ -1,5 +1,4 @@
 using Veldalin.Explorer.Controllers.Rest;
-using Veldalin.Explorer.Events;
 using Veldalin.Explorer.Helpers;
 using Veldalin.Explorer.Helpers.LocalFileSystem;
 using Veldalin.Explorer.Misc;

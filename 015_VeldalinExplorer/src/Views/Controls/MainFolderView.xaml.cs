@@ -18,7 +18,6 @@ using Veldalin.Explorer.Misc;
 using Veldalin.Explorer.Services;
 using Veldalin.Explorer.ViewModels;
 using Veldalin.Explorer.Views.Helpers;
-using Veldalin.Explorer.Windows;
 namespace Veldalin.Explorer.Views.Controls
 {
     public partial class MainFolderView : UserControl

@@ -1,16 +1,14 @@
 using Veldalin.Explorer;
 using Veldalin.Explorer.Helpers;
 using Veldalin.Explorer.Helpers.LocalFileSystem;
-using Veldalin.Explorer.Localization;
 using Veldalin.Explorer.Misc;
 using Veldalin.Explorer.Services;
 using Veldalin.Explorer.ViewModels;
-using Veldalin.Explorer.ViewModels.Settings;
 using Veldalin.Explorer.Views.Helpers;
+using Veldalin.Explorer.Helpers.Exceptions;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Veldalin.Explorer.Misc.Extensions;
 
 namespace Veldalin.Explorer.Views.Controls
 {

@@ -8,7 +8,7 @@ namespace Veldalin.Explorer.Views.Helpers
 {
     public static class ToggleViewHelper
     {
-        public static IEnumerable<T> GetSelectedItems<T>(ContentControl toggleView)
+        public static IEnumerable<T> GetSelectedItems<T>(this ContentControl toggleView)
         {
             // Only the first Selector found in a depth-first search is used. With none, the result
             // is empty.

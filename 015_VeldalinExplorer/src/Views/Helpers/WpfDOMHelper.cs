@@ -29,7 +29,7 @@ namespace Veldalin.Explorer.Views.Helpers
         /// Unlike GetParent, the element itself can match. The walk ends with null at the first
         /// visual parent that is not a UIElement.
         /// </summary>
-        public static T FindVisualParent<T>(UIElement element)
+        public static T FindVisualParent<T>(this UIElement element)
             where T : UIElement
         {
             UIElement parent = element;
