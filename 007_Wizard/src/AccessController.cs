@@ -13,6 +13,8 @@ using System.Windows.Forms;
 using System.Xml;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using GARTERO;
+using GARTERO.WWW;
 
 namespace Wizard
 {
@@ -23,7 +25,7 @@ namespace Wizard
     [Guid("b87cf1da-e432-4334-9a1a-542d6fa4ca68")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComClass(ClassId, InterfaceId, EventsId)]
-    public class AccessController : AccessController._AccessController
+    public class AccessController : AccessController._AccessController, IAccessController
     {
         public const string ClassId = "b87cf1da-e432-4334-9a1a-542d6fa4ca68";
         public const string EventsId = "8c181f14-3c11-48b7-bb47-ea3d6916a52e";
@@ -31,9 +33,11 @@ namespace Wizard
 
         readonly bool _initiaized;
 
+        readonly DbConnection _dbConnection;
+
         readonly MetaInfo _metaInfo;
 
-        readonly List<RegOption> _regOptions;
+        readonly List<RegistrationScreenOption> _regOptions;
 
         readonly string _sessionId;
 
@@ -45,10 +49,11 @@ namespace Wizard
 
         public AccessController()
         {
-            _metaInfo = new MetaInfo();
-            _regOptions = new List<RegOption>();
+            _dbConnection = new DbConnection(modMain.modMain.DBConnectionString());
+            _metaInfo = new MetaInfo(_dbConnection.Connection);
+            _regOptions = new List<RegistrationScreenOption>();
             _sessionId = "";
-            _softwareParameters = new SoftwareParameters();
+            _softwareParameters = new SoftwareParameters(this);
             _accessCode = "";
             try
             {
@@ -99,7 +104,7 @@ namespace Wizard
         /// Ordinal, case-sensitive match, so "demo" is not treated as a demo key. This needs
         /// _userInfo from Initialize.
         /// </summary>
-        public bool IsDemoVersion => string.Compare(_userInfo.CDKey, "DEMO", false) == 0;
+        public bool IsDemoVersion => string.Compare(_userInfo.LicenceCode, "DEMO", false) == 0;
 
         public double LocalTimeOffset => _metaInfo.LocalTimeOffset;
 
@@ -126,6 +131,10 @@ namespace Wizard
 
         public UserInfo UserInfo => _userInfo;
 
+        MetaInfo IAccessController.MetaInfo => _metaInfo;
+
+        IDbConnection IAccessController.DbConnection => _dbConnection;
+
         /// <summary>
         /// Options are passed to the registration form in the order they were added.
         /// </summary>
@@ -133,7 +142,7 @@ namespace Wizard
         {
             try
             {
-                _regOptions.Add(new RegOption(Name, Description, Value, IsDemoOption));
+                _regOptions.Add(new RegistrationScreenOption(Name, Description, Value, IsDemoOption));
             }
             catch (Exception ex)
             {
@@ -289,13 +298,13 @@ namespace Wizard
         {
             try
             {
-                var objPost = new WebPoster("Download/Client.ashx");
+                var objPost = new WebPoster(CoreApplicationServices.GetUrl("Download/Client.ashx"), _userInfo.UserID.ToString(), _userInfo.Password);
                 objPost.WebParameters.Add(new WebParameter("function", "checkforupdates"));
                 string downloadPage = "";
                 bool isThereANewVersion;
                 int major, minor, revision;
                 string details = "Unable to check for updates.";
-                var resultNode = objPost.PostIt();
+                var resultNode = objPost.PostItAndReturnXml();
                 if (resultNode != null)
                 {
                     // A server error element takes precedence over any version data in the same
@@ -348,11 +357,11 @@ namespace Wizard
                                 // and with ? otherwise, so the URL stays well-formed.
                                 if (downloadPage.Contains("?"))
                                 {
-                                    downloadPage += "&key=" + this.UserInfo.CDKey;
+                                    downloadPage += "&key=" + this.UserInfo.LicenceCode;
                                 }
                                 else
                                 {
-                                    downloadPage += "?key=" + this.UserInfo.CDKey;
+                                    downloadPage += "?key=" + this.UserInfo.LicenceCode;
                                 }
                                 // Only absolute http or https addresses are launched. Anything
                                 // else is logged and ignored.
@@ -405,7 +414,11 @@ namespace Wizard
                 // Initialize. Otherwise _userInfo stays null and members that read it throw.
                 if (IsInitialized())
                 {
-                    _userInfo = new UserInfo();
+                    // The web and licence data classes reach the product, the server and this
+                    // controller through GARTERO's CoreApplicationServices.
+                    CoreApplicationServices.Initialize(new modErrorLog.ErrorLogManager(), null, modMain.modMain.ServerUrl(), null, null, modMain.modMain.AppType,
+                        modMain.modMain.AppMajor, modMain.modMain.AppMinor, modMain.modMain.AppRevision, modMain.modMain.AppName, modMain.modMain.AppName, this);
+                    _userInfo = new UserInfo(_dbConnection.Connection);
                 }
             }
             catch (Exception ex)
@@ -423,7 +436,7 @@ namespace Wizard
                 // With fewer, the index throws after the earlier values were already saved, and
                 // false is returned.
                 string[] values = UserInfo.Split('\0');
-                var sui = new SaveUserInfo();
+                var sui = new SaveUserInfo(this);
                 sui.SetValue("UserName", values[0]);
                 sui.SetValue("Company", values[1]);
                 sui.SetValue("Address1", values[2]);
@@ -431,8 +444,8 @@ namespace Wizard
                 sui.SetValue("Address3", values[4]);
                 sui.SetValue("Postcode", values[5]);
                 sui.SetValue("UserID", values[6]);
-                sui.SetValue("Pwd", values[7]);
-                sui.SetValue("CDkey", values[8]);
+                sui.SetValue("Password", values[7]);
+                sui.SetValue("LicenceCode", values[8]);
                 sui.SetValue("Tel", values[10]);
                 sui.SetValue("Fax", values[11]);
                 sui.SetValue("Mobile", values[12]);
@@ -460,7 +473,7 @@ namespace Wizard
                 try
                 {
                     GetWebDates();
-                    _softwareParameters.Refresh();
+                    _softwareParameters.Refresh(_userInfo.UserID.ToString(), _userInfo.Password);
                 }
                 catch (Exception ex)
                 {
@@ -531,8 +544,8 @@ namespace Wizard
             {
                 // Success requires a reply with a success element whose text converts to true. A
                 // missing node or a null reply counts as not connected.
-                var post = new WebPoster("register/testwebconnection.aspx");
-                var node = post.PostIt();
+                var post = new WebPoster(CoreApplicationServices.GetUrl("register/testwebconnection.aspx"), null, null);
+                var node = post.PostItAndReturnXml();
                 XmlNode connectNode;
                 var connected = false;
                 if (node != null)
@@ -576,9 +589,9 @@ namespace Wizard
         {
             try
             {
-                var post = new WebPoster("Download/Client.ashx");
+                var post = new WebPoster(CoreApplicationServices.GetUrl("Download/Client.ashx"), _userInfo.UserID.ToString(), _userInfo.Password);
                 post.WebParameters.Add(new WebParameter("function", "getlicenceinfo"));
-                var returnNode = post.PostIt();
+                var returnNode = post.PostItAndReturnXml();
                 if (returnNode != null)
                 {
                     var associateNode = returnNode.SelectSingleNode("//Licence/Associate");
@@ -591,7 +604,7 @@ namespace Wizard
                         // other result leaves the stored dates as they were.
                         if (string.Compare(attrNode.InnerText.ToUpper(), "SUCCESS", false) != 0)
                             return;
-                        var sui = new SaveUserInfo();
+                        var sui = new SaveUserInfo(this);
                         attrNode = associateNode.Attributes.GetNamedItem("LicenceDate");
                         if (attrNode != null)
                         {

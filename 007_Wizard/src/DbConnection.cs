@@ -1,13 +1,14 @@
 using System;
-using System.Data.OleDb;
+using System.Data.SqlServerCe;
+using GARTERO.WWW;
 
 namespace Wizard
 {
-    class DbConnection
+    class DbConnection : IDbConnection
     {
-        OleDbConnection _dbConnection;
+        SqlCeConnection _dbConnection;
 
-        public OleDbConnection Connection
+        public SqlCeConnection Connection
         {
             get
             {
@@ -40,7 +41,7 @@ namespace Wizard
         {
             try
             {
-                _dbConnection = new OleDbConnection(connectionString);
+                _dbConnection = new SqlCeConnection(connectionString);
                 _dbConnection.Open();
             }
             catch (Exception ex)

@@ -10,6 +10,8 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Win32;
 using System.Media;
+using GARTERO;
+using GARTERO.WWW;
 
 namespace Wizard
 {
@@ -1166,7 +1168,7 @@ namespace Wizard
         /// Adds one choice to the welcome table as a square button spanning two rows, with a bold
         /// name above a description. The button and both labels all call OptionClicked.
         /// </summary>
-        public void AddOption(RegOption opt)
+        public void AddOption(RegistrationScreenOption opt)
         {
             try
             {
@@ -1244,7 +1246,7 @@ namespace Wizard
             bool success = default;
             try
             {
-                var wb = new WebPoster("register/registration.aspx");
+                var wb = new WebPoster(CoreApplicationServices.GetUrl("register/registration.aspx"), null, null);
                 if (_IsUpgrade)
                 {
                     wb.WebParameters.Add(new WebParameter("action", "update"));
@@ -1293,7 +1295,7 @@ namespace Wizard
 
                 // Success needs both an empty error/description and a non-zero assoc_id in the
                 // reply. A null reply or any exception leaves success false and UserID as it was.
-                var xmlResult = wb.PostIt();
+                var xmlResult = wb.PostItAndReturnXml();
                 if (xmlResult is object)
                 {
                     // On failure, the server's error text comes back through ErrorDescription, and
@@ -1865,7 +1867,7 @@ namespace Wizard
                             // Contact details are saved before the web call, because WebRegister
                             // reads them back from UserInfo. They stay saved even if registration
                             // fails.
-                            var UserInfoBLL = new SaveUserInfo();
+                            var UserInfoBLL = new SaveUserInfo(modMain.modMain.AccessController);
                             // Save name + address details
                             UserInfoBLL.SetValue("UserName", txtName.Text);
                             UserInfoBLL.SetValue("Company", txtCompany.Text);
@@ -1906,9 +1908,9 @@ namespace Wizard
 
                             // The key, UserID, password and hash are written only after the server
                             // has accepted the registration.
-                            UserInfoBLL.SetValue("CDKey", _CDKey);
+                            UserInfoBLL.SetValue("LicenceCode", _CDKey);
                             UserInfoBLL.SetValue("UserID", UserID);
-                            UserInfoBLL.SetValue("Pwd", _Password);
+                            UserInfoBLL.SetValue("Password", _Password);
                             UserInfoBLL.SetHashCode(UserID.ToString());
                             if (_IsDemoOption)
                             {
@@ -1959,7 +1961,7 @@ namespace Wizard
                 DateTime Expiry = default;
                 if (LicForm.ShowMe(Msg, ref Expiry, this))
                 {
-                    var UserInfoBLL = new SaveUserInfo();
+                    var UserInfoBLL = new SaveUserInfo(modMain.modMain.AccessController);
                     UserInfoBLL.SetValue("LicenceExpiry", Expiry);
                     _IInvokedShutDown = true;
                     _Cancel = false;
@@ -2014,14 +2016,14 @@ namespace Wizard
         {
             try
             {
-                RegOption opt;
+                RegistrationScreenOption opt;
                 if (eventSender is Button button)
                 {
-                    opt = (RegOption)button.Tag;
+                    opt = (RegistrationScreenOption)button.Tag;
                 }
                 else if (eventSender is Label label)
                 {
-                    opt = (RegOption)label.Tag;
+                    opt = (RegistrationScreenOption)label.Tag;
                 }
                 else
                 {
@@ -2029,7 +2031,7 @@ namespace Wizard
                 }
 
                 // The option is read from the Tag of the button or label that was clicked.
-                // AddOption puts the same RegOption on all three controls.
+                // AddOption puts the same option on all three controls.
                 _IsDemoOption = opt.IsDemoOption;
                 _RegOption = opt.Value;
                 // Cleared on every click so that an earlier choice cannot leave the upgrade route
@@ -2055,7 +2057,7 @@ namespace Wizard
                     DateTime Expiry = default;
                     if (LicForm.ShowMe(Msg, ref Expiry, this))
                     {
-                        var UserInfoBLL = new SaveUserInfo();
+                        var UserInfoBLL = new SaveUserInfo(modMain.modMain.AccessController);
                         UserInfoBLL.SetValue("LicenceExpiry", Expiry);
                         _IInvokedShutDown = true;
                         _Cancel = false;

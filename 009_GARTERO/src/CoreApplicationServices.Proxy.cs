@@ -2,7 +2,6 @@ using GARTERO.WWW;
 
 namespace GARTERO
 {
-    // Built together with src/WWW (the licensing issue), which holds ProxyConfiguration and ProxyType.
     public static partial class CoreApplicationServices
     {
         /// <summary>
@@ -10,7 +9,7 @@ namespace GARTERO
         /// </summary>
         public static ProxyConfiguration GetProxyConfiguration()
         {
-            return _proxyConfiguration as ProxyConfiguration ?? new ProxyConfiguration { ProxyType = ProxyType.UseDefaultProxy };
+            return _proxyConfiguration ?? new ProxyConfiguration { ProxyType = ProxyType.UseDefaultProxy };
         }
     }
 }

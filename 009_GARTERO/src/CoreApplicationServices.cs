@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using GARTERO.IO;
 using GARTERO.Logging;
+using GARTERO.WWW;
 
 namespace GARTERO
 {
@@ -13,19 +14,24 @@ namespace GARTERO
 
     /// <summary>
     /// Services the host program hands to the library once at start: its logging, its message
-    /// boxes, the server it talks to and its product identity. Partial, so the licensing part
-    /// (AccessController, proxy settings) joins it in its own file.
+    /// boxes, the server it talks to, its product identity and its licence controller. Partial: the
+    /// proxy settings are returned in CoreApplicationServices.Proxy.cs.
     /// </summary>
     public static partial class CoreApplicationServices
     {
         private static string _serverUrl;
         private static string _settingsFolder;
-        private static object _proxyConfiguration;
-        private static object _accessController;
+        private static ProxyConfiguration _proxyConfiguration;
 
         public static ILogManager LogManager { get; private set; }
 
         public static ShowMessageBoxHandler MessageBoxHandler { get; private set; }
+
+        /// <summary>
+        /// The host's licence controller, through which the web and licence data classes reach
+        /// the user, the server clock and the licence database.
+        /// </summary>
+        public static IAccessController AccessController { get; private set; }
 
         /// <summary>
         /// Short product code, e.g. "PJX".
@@ -66,8 +72,8 @@ namespace GARTERO
         /// and there is no licence check object.
         /// </summary>
         public static void Initialize(ILogManager logManager, ShowMessageBoxHandler showMessageBox, string serverUrl, string settingsFolder,
-            object proxyConfiguration, string appType, int appMajor, int appMinor, int appRevision, string appName, string productName,
-            object accessController)
+            ProxyConfiguration proxyConfiguration, string appType, int appMajor, int appMinor, int appRevision, string appName, string productName,
+            IAccessController accessController)
         {
             LogManager = logManager;
             MessageBoxHandler = showMessageBox;
@@ -80,7 +86,7 @@ namespace GARTERO
             AppRevision = appRevision;
             AppName = appName;
             ProductName = productName;
-            _accessController = accessController;
+            AccessController = accessController;
         }
 
         /// <summary>

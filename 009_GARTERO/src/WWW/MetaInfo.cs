@@ -8,7 +8,7 @@ namespace GARTERO.WWW
     /// Reads and writes name/value rows in the MetaData table over a connection the caller opens
     /// and owns; this class never opens or closes it.
     /// </summary>
-    internal class MetaInfo
+    public class MetaInfo
     {
         private SqlCeConnection _connection;
 
@@ -17,7 +17,7 @@ namespace GARTERO.WWW
             _connection = connection;
         }
 
-        internal double LocalTimeOffset
+        public double LocalTimeOffset
         {
             get
             {
@@ -34,7 +34,7 @@ namespace GARTERO.WWW
             }
         }
 
-        internal DateTime ServerTime
+        public DateTime ServerTime
         {
             get
             {

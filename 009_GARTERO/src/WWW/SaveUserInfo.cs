@@ -12,27 +12,27 @@ namespace GARTERO.WWW
     /// Writes licensed-user details and feature settings into the local database, one row set per
     /// product version.
     /// </summary>
-    class SaveUserInfo
+    public class SaveUserInfo
     {
 
-        private AccessController _accessController;
+        private IAccessController _accessController;
 
-        public SaveUserInfo(AccessController accessController)
+        public SaveUserInfo(IAccessController accessController)
         {
             _accessController = accessController;
         }
 
         /// <summary>
-        /// Stores the code encrypted with DPAPI for the current Windows user, so only that user
-        /// account can decrypt the stored bytes.
+        /// Stores the code encrypted with DPAPI for this machine, with the scope and entropy that
+        /// the AccessController's hash check unprotects it with.
         /// </summary>
         public void SetHashCode(string code)
         {
             byte[] buff = Encoding.ASCII.GetBytes(code);
             // The same entropy bytes must be supplied to ProtectedData.Unprotect, or decryption
             // fails.
-            byte[] entropy = Encoding.ASCII.GetBytes("maryhadalittlelambburger?");
-            byte[] resultsBuffer = ProtectedData.Protect(buff, entropy, DataProtectionScope.CurrentUser);
+            byte[] entropy = Encoding.ASCII.GetBytes("ENTROPY_PLACEHOLDER");
+            byte[] resultsBuffer = ProtectedData.Protect(buff, entropy, DataProtectionScope.LocalMachine);
 
             using (SqlCeTransaction transaction = _accessController.DbConnection.Connection.BeginTransaction())
             {

@@ -84,9 +84,9 @@ namespace GARTERO.WWW
     /// </summary>
     public class SoftwareParameters : KeyedCollection<string, SoftwareParameter>
     {
-        private AccessController _accessController;
+        private IAccessController _accessController;
 
-        public SoftwareParameters(AccessController accessController)
+        public SoftwareParameters(IAccessController accessController)
         {
             _accessController = accessController;
         }

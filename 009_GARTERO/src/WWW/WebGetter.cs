@@ -485,8 +485,9 @@ namespace GARTERO.WWW
                 }
                 else
                 {
-                    // When there are neither fields nor JSON, the request is sent with no body and
-                    // keeps the form content type.
+                    // When there are neither fields nor JSON, the request is sent with an empty
+                    // body (Content-Length 0, which Mono does not add by itself) and keeps the form
+                    // content type.
                     if (!string.IsNullOrEmpty(JsonPayload))
                     {
                         request.ContentType = "application/json";
@@ -494,6 +495,10 @@ namespace GARTERO.WWW
                         {
                             writer.Write(JsonPayload);
                         }
+                    }
+                    else
+                    {
+                        request.ContentLength = 0;
                     }
                 }
                 // This header is added after the body has been written; the request has not been
