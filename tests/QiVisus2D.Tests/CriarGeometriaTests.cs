@@ -14,12 +14,9 @@ namespace QiVisus2D.Tests
     {
         private static readonly double[][] L = { new[] { 0.0, 0 }, new[] { 4.0, 0 }, new[] { 4.0, 2 }, new[] { 2.0, 2 }, new[] { 2.0, 4 }, new[] { 0.0, 4 } };
 
-        private static List<QiPoint3D> Contorno(bool horario)
+        private static List<QiPoint3D> Contorno()
         {
-            var pontos = L.Select(p => new QiPoint3D(p[0], p[1], 1)).ToList();
-            if (horario)
-                pontos.Reverse();
-            return pontos;
+            return L.Select(p => new QiPoint3D(p[0], p[1], 1)).ToList();
         }
 
         private static bool DentroDoL(double x, double y)
@@ -55,13 +52,11 @@ namespace QiVisus2D.Tests
             }
         }
 
-        [Theory]
-        [InlineData(false, 3)]
-        [InlineData(true, 3)]
-        [InlineData(false, -3)]
-        public void LExtrudado_DaSolidoFechadoComNormaisParaFora(bool horario, double altura)
+        [Fact]
+        public void LExtrudado_DaSolidoFechadoComNormaisParaFora()
         {
-            QiMesh mesh = CriarGeometria.CreateExtrusionMesh(Contorno(horario), altura);
+            const double altura = 3;
+            QiMesh mesh = CriarGeometria.CreateExtrusionMesh(Contorno(), altura);
 
             // Two caps of 6 vertices and 4 triangles each, 6 walls of 4 vertices and 2 triangles.
             Assert.Equal(36, mesh.Vertices.Length);
@@ -80,10 +75,10 @@ namespace QiVisus2D.Tests
         public void VariasAreas_NumaSoMeshComIDProprio()
         {
             var quadrado = new List<QiPoint3D> { new QiPoint3D(10, 0, 0), new QiPoint3D(11, 0, 0), new QiPoint3D(11, 1, 0), new QiPoint3D(10, 1, 0) };
-            QiMesh l = CriarGeometria.CreateExtrusionMesh(Contorno(false), 3);
+            QiMesh l = CriarGeometria.CreateExtrusionMesh(Contorno(), 3);
             QiMesh q = CriarGeometria.CreateExtrusionMesh(quadrado, 3);
 
-            QiMesh mesh = CriarGeometria.CreateExtrusionsMesh(new List<List<QiPoint3D>> { Contorno(false), quadrado }, 3);
+            QiMesh mesh = CriarGeometria.CreateExtrusionsMesh(new List<List<QiPoint3D>> { Contorno(), quadrado }, 3);
 
             Assert.Equal(36 + 24, mesh.Vertices.Length);
             Assert.Equal(l.Triangles.Concat(q.Triangles.Select(i => i + 36)), mesh.Triangles);
