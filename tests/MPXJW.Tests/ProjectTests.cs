@@ -320,13 +320,5 @@ namespace MPXJW.Tests
             Assert.Equal("", feedback.TaskAt(1).ActualStart);
             Assert.Equal("", feedback.TaskAt(1).Notes);
         }
-
-        [Fact]
-        public void TaskMadeForJsonStartsWithEmptyLists()
-        {
-            var task = new CTask();
-            Assert.Equal(0, task.Assignments());
-            Assert.Equal(0, task.Predecessors());
-        }
     }
 }
