@@ -44,6 +44,15 @@ namespace GARTEROShared.Tests
         }
 
         [Fact]
+        public void WallStartingInsideAnother_SplitsItAndBothPiecesKeepItsSide()
+        {
+            LineSet set = Fix((0, 0, 10, 0, ValidSidesEnum.Internal), (4, 0, 4, 5, ValidSidesEnum.External));
+
+            Assert.Equal(new[] { "(0,0)-(4,0) Internal", "(4,0)-(10,0) Internal", "(4,0)-(4,5) External" }, Describe(set));
+            Assert.All(set.Lines, l => Assert.Same(l, set.GetLine(l.ID)));
+        }
+
+        [Fact]
         public void TouchingCollinearLines_KeepTheirSides()
         {
             Assert.Equal(new[] { "(0,0)-(6,0) External", "(6,0)-(10,0) Internal" },
