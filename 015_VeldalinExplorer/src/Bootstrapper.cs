@@ -74,8 +74,6 @@ namespace Veldalin.Explorer
 
         protected override void InitializeShell()
         {
-            // WebView2 cleanup runs before the main window is shown.
-            CleanupWebView2.Execute();
             Application.Current.MainWindow.Show();
         }
     }

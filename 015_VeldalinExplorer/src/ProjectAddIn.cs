@@ -109,14 +109,18 @@ namespace Veldalin.Explorer
         }
 
         /// <summary>
-        /// Only rewrites Manifest when the key already exists; it never creates the registration.
+        /// Rewrites Manifest when the key exists; without it (a fresh install) the whole registration
+        /// is created.
         /// </summary>
         public void UpdateRegistryEntry(string dirPath)
         {
             using (RegistryKey addInRegistryKey = this.ProjectAddInRegistryKey())
             {
                 if (addInRegistryKey == null)
+                {
+                    CreateRegistryEntry(dirPath);
                     return;
+                }
                 addInRegistryKey.SetValue("Manifest", (object)_GetProjectAddInFilePath(dirPath));
             }
         }

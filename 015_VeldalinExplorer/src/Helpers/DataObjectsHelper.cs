@@ -31,7 +31,7 @@ namespace Veldalin.Explorer.Helpers
             }
         }
 
-        public static bool GetAnyDataPresent(this IDataObject dataObject, IEnumerable<string> formats)
+        public static bool GetAnyDataPresent(this IDataObject dataObject, params string[] formats)
         {
             return formats.Any(fmt => dataObject.GetDataPresent(fmt));
         }

@@ -8,7 +8,7 @@ namespace Veldalin.Explorer.Helpers
     /// </summary>
     public class RangeEnabledObservableCollection<T> : ObservableCollection<T>
     {
-        public void InsertRange(IEnumerable<T> items)
+        public void AddRange(IEnumerable<T> items)
         {
             // Throws if called from inside a CollectionChanged handler.
             CheckReentrancy();

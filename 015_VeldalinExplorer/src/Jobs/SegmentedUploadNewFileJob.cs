@@ -46,11 +46,11 @@ namespace Veldalin.Explorer.Jobs
 
             Dictionary<string, string> analytics = new Dictionary<string, string>()
             {
-                { "parentId", _parentId },
+                { "parentId", _parentId.ToString() },
                 { "step", "Upload New File - Segments" },
                 { "uploadTool", "Documents" },
                 { "uploadMethod", "SegmentedUploadNewFileJob" },
-                { "originalFileSize", originalFileSize },
+                { "originalFileSize", originalFileSize.ToString() },
                 { "originalPath", FilePath },
             };
 
@@ -111,7 +111,7 @@ namespace Veldalin.Explorer.Jobs
                 // TempFileSize must be set before the segmented upload, because Report ignores
                 // progress while it is 0.
                 TempFileSize = new FileInfo(tempPath).Length;
-                analytics.Add("tempFileSize", TempFileSize);
+                analytics.Add("tempFileSize", TempFileSize.ToString());
                 analytics.Add("tempFilePath", tempPath);
 
                 var fileName = Path.GetFileName(tempPath);

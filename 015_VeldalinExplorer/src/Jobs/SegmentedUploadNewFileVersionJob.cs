@@ -52,11 +52,11 @@ namespace Veldalin.Explorer.Jobs
 
             Dictionary<string, string> analytics = new Dictionary<string, string>()
             {
-                { "parentId", _parentId },
+                { "parentId", _parentId.ToString() },
                 { "step", "Upload New File Version by Segments" },
                 { "uploadTool", "Documents" },
                 { "uploadMethod", "SegmentedUploadNewFileVersionJob" },
-                { "originalFileSize", originalFileSize },
+                { "originalFileSize", originalFileSize.ToString() },
                 { "originalPath", FilePath },
             };
 
@@ -119,7 +119,7 @@ namespace Veldalin.Explorer.Jobs
                 // TempFileSize must be set before the segmented upload, because Report ignores
                 // progress while it is 0.
                 TempFileSize = new FileInfo(tempPath).Length;
-                analytics.Add("tempFileSize", TempFileSize);
+                analytics.Add("tempFileSize", TempFileSize.ToString());
                 analytics.Add("tempFilePath", tempPath);
 
                 // If the copy ends up empty, the job is marked Failed and returns without

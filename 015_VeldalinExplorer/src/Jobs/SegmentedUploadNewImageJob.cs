@@ -133,7 +133,7 @@ namespace Veldalin.Explorer.Jobs
                 // The copy is measured separately, because a copy can come out empty even when the
                 // source was not.
                 TempFileSize = new FileInfo(tempPath).Length;
-                analytics.Add("tempFileSize", TempFileSize);
+                analytics.Add("tempFileSize", TempFileSize.ToString());
                 analytics.Add("tempFilePath", tempPath);
 
                 // Get filename as read by the httpClient

@@ -124,7 +124,7 @@ namespace Veldalin.Explorer.Jobs
                 }
 
                 TempFileSize = new FileInfo(tempPath).Length;
-                analytics.Add("tempFileSize", TempFileSize);
+                analytics.Add("tempFileSize", TempFileSize.ToString());
                 analytics.Add("tempFilePath", tempPath);
 
                 // A size mismatch is only logged; the upload still goes ahead unless the copy is

@@ -129,7 +129,7 @@ namespace Veldalin.Explorer.Jobs
                 string fileName = Path.GetFileName(tempPath);
 
                 TempFileSize = new FileInfo(tempPath).Length;
-                analytics.Add("tempFileSize", TempFileSize);
+                analytics.Add("tempFileSize", TempFileSize.ToString());
                 analytics.Add("tempFilePath", tempPath);
                
 

@@ -50,11 +50,11 @@ namespace Veldalin.Explorer.Jobs
             // stopped.
             var analytics = new Dictionary<string, string>
             {
-                { "parentId", _parentId },
+                { "parentId", _parentId.ToString() },
                 { "step", "Upload New Image" },
                 { "uploadTool", "Photos" },
                 { "uploadMethod", "UploadNewImageJob" },
-                { "originalFileSize", originalFileSize },
+                { "originalFileSize", originalFileSize.ToString() },
                 { "originalPath", FilePath }
             };
 
@@ -116,7 +116,7 @@ namespace Veldalin.Explorer.Jobs
                 // was not.
                 TempFileSize = tempFileInfo.Length;
 
-                analytics.Add("tempFileSize", TempFileSize);
+                analytics.Add("tempFileSize", TempFileSize.ToString());
                 analytics.Add("tempFilePath", tempPath);
 
                 // The name registered with the image is taken from the temp copy, not from the

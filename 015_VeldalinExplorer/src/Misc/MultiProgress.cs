@@ -21,7 +21,7 @@ namespace Veldalin.Explorer.Misc
 
         private JobStatus _Status;
 
-        public ObservableCollection<INotifiesProgress> Children { get; } = new ObservableCollection<INotifiesProgress>();
+        public Explorer.Helpers.RangeEnabledObservableCollection<INotifiesProgress> Children { get; } = new Explorer.Helpers.RangeEnabledObservableCollection<INotifiesProgress>();
 
         protected MultiProgress()
         {

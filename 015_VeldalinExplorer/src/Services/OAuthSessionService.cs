@@ -41,7 +41,7 @@ namespace Veldalin.Explorer.Services
             {
                 // Refreshes only when the caller asks and the session has expired. Otherwise the
                 // current session is returned as is.
-                if (refresh && _session.IsExpired)
+                if (refresh && _session != null && _session.IsExpired)
                 {
                     try
                     {
@@ -63,12 +63,7 @@ namespace Veldalin.Explorer.Services
                         }
                         e.Error();
 
-                        Application.Current.Dispatcher.Invoke(
-                            () =>
-                            {
-                                ((MainWindow)Application.Current.MainWindow).PromptLogin();
-                            }
-                        );
+                        _PromptLogin();
                     }
                 }
 
@@ -78,6 +73,19 @@ namespace Veldalin.Explorer.Services
             {
                 _sessionAccessLock.Release();
             }
+        }
+
+        /// <summary>
+        /// Kept out of GetSession, so the session can be asked for where no window can be shown.
+        /// </summary>
+        private static void _PromptLogin()
+        {
+            Application.Current.Dispatcher.Invoke(
+                () =>
+                {
+                    ((MainWindow)Application.Current.MainWindow).PromptLogin();
+                }
+            );
         }
 
         private async Task _SetSession(OAuthSession newSession)

@@ -29,7 +29,7 @@ namespace Veldalin.Explorer.ViewModels
         private bool _isActive;
         private bool _strictFileUploading = false;
         private bool _isLoadingProjects;
-        private readonly ObservableCollection<ProjectVM> _projects = new ObservableCollection<ProjectVM>();
+        private readonly Explorer.Helpers.RangeEnabledObservableCollection<ProjectVM> _projects = new Explorer.Helpers.RangeEnabledObservableCollection<ProjectVM>();
         private readonly ProjectAndCompanyIdsMapper _companyIdHeaderSetter = ProjectAndCompanyIdsMapper.Singleton;
         private int _currentPage = 1;
         private bool _hasMore = true;

@@ -52,7 +52,7 @@ namespace Veldalin.Explorer.ViewModels
             // Shortcuts are changed only for per-user installs; the flags are saved either way.
             if (!IsMachineInstall)
             {
-                ShortcutHelper[] shortcutSuite = Constants.Shortcuts.GetShortcutHelpers(IsDesktopShortcutEnabled,
+                var shortcutSuite = Constants.Shortcuts.GetShortcutHelpers(IsDesktopShortcutEnabled,
                     IsStartMenuShortcutEnabled);
                 foreach (ShortcutHelper sh in shortcutSuite)
                 {

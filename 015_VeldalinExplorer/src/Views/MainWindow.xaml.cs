@@ -192,7 +192,7 @@ namespace Veldalin.Explorer.Views
             var project = ServiceLocator.Current.GetInstance<IApplicationStateService>().UserState.Project;
             var company = ServiceLocator.Current.GetInstance<IApplicationStateService>().UserState.Company;
 
-            var zone = await GetZoneByCompany(company.Id);
+            var zone = company == null ? "api.vendor.example" : await GetZoneByCompany(company.Id);
 
             if (ServerInfo.IsFedRamp)
             {

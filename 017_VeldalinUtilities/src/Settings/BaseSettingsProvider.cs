@@ -14,7 +14,7 @@ namespace Veldalin.Utilities.Settings
     /// setting the file does not hold takes its default value; values the program set are written
     /// into the file, beside the ones it already holds.
     /// </summary>
-    public abstract class BaseSettingsProvider<T> : SettingsProvider
+    public abstract class BaseSettingsProvider<T> : SettingsProvider, IApplicationSettingsProvider
     {
         private readonly string _company;
         private readonly string _product;
@@ -85,6 +85,27 @@ namespace Veldalin.Utilities.Settings
             new XDocument(new XElement("settings",
                 stored.Select(s => new XElement("setting", new XAttribute("name", s.Key), s.Value)))).Save(FilePath);
         }
+
+        /// <summary>
+        /// Drops the stored values, so every setting takes its default again.
+        /// </summary>
+        public void Reset(SettingsContext context)
+        {
+            if (File.Exists(FilePath))
+                File.Delete(FilePath);
+        }
+
+        /// <summary>
+        /// One file serves every version, so the previous version's value is the stored one and an
+        /// upgrade has nothing to carry over.
+        /// </summary>
+        public SettingsPropertyValue GetPreviousVersion(SettingsContext context, SettingsProperty property)
+        {
+            return GetPropertyValues(context, new SettingsPropertyCollection { property })[property.Name];
+        }
+
+        public void Upgrade(SettingsContext context, SettingsPropertyCollection properties)
+        { }
 
         private Dictionary<string, string> _Load()
         {

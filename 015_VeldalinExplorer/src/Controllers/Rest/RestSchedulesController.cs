@@ -4,7 +4,7 @@ using Veldalin.Api.Rest;
 using Veldalin.Api.Rest.Constants;
 using Veldalin.Api.Rest.Jobs;
 using Veldalin.Api.Rest.JobTasks;
-using Veldalin.Explorer.Controllers.Log;
+using Veldalin.Explorer.Logging;
 using Veldalin.Explorer.Helpers.Exceptions;
 using Veldalin.Explorer.MsProjectMisc;
 using Veldalin.Utilities.Queueing;

@@ -176,7 +176,7 @@ namespace Veldalin.Explorer.Views.Controls
 
         private void _NavigateToOAuthLogin()
         {
-            WebBrowser.Source = _viewModel.AuthorizeUrl;
+            WebBrowser.Source = AuthClient.GetAuthCodeUri(OAuthInfo.CallbackUri);
             WebBrowser.Visibility = Visibility.Visible;
         }
 

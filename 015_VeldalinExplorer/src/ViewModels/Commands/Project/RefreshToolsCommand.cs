@@ -136,7 +136,7 @@ namespace Veldalin.Explorer.ViewModels.Commands.Project
             // ToDictionary uses reference keys, so duplicate existing tools of one type stay
             // separate entries.
             return existingToUpdate.Zip(freshToUpdate,
-                                       (k,v) => new KeyValue<IToolVM, IToolVM>(k, v))
+                                       (k,v) => new KeyValuePair<IToolVM, IToolVM>(k, v))
                                    .ToDictionary(kvp => kvp.Key,
                                                   kvp => kvp.Value);
         }
