@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using MPXJW;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -129,6 +131,35 @@ namespace MPXJW.Tests
             var project = new CProject();
             project.ReadXML(file);
             Assert.Equal("Release", project.TaskAt(3).Name);
+        }
+
+        [Fact]
+        public void CustomFieldAliasesAndValuesSurviveMspdi()
+        {
+            CProject project = Build();
+            project.put_TaskFieldTextAliasAt(1, "Zone");
+            CTask task = project.TaskAt(0);
+            task.put_TextAt(1, "north");
+            task.put_DateAt(0, Minutes(Monday.AddDays(3)));
+            task.put_DurationAt(2, 90, 1);
+            string file = PathOf("custom.xml");
+            project.WriteXML(file);
+
+            var read = new CProject();
+            read.ReadXML(file);
+            CTask readTask = read.TaskAt(0);
+            Assert.Equal("north", readTask.get_TextAt(1));
+            Assert.Equal(Minutes(Monday.AddDays(3)), readTask.get_DateAt(0));
+            Assert.Equal("1.5h", readTask.get_DurationAt(2));
+
+            // 008 gives no alias back to the host; written again, the read project still names
+            // Text2 (field 188743734) "Zone".
+            string again = PathOf("again.xml");
+            read.WriteXML(again);
+            XNamespace ns = "http://schemas.microsoft.com/project";
+            XElement definition = XDocument.Load(again).Root.Element(ns + "ExtendedAttributes").Elements(ns + "ExtendedAttribute")
+                .Single(e => (string)e.Element(ns + "FieldID") == "188743734");
+            Assert.Equal("Zone", (string)definition.Element(ns + "Alias"));
         }
 
         [Fact]

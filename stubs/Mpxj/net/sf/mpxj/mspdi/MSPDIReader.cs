@@ -2,8 +2,11 @@
 // Microsoft Project (namespace http://schemas.microsoft.com/project). Written from the format; it
 // reads what MSPDIWriter writes: project properties, calendars (week days and hours, exceptions in
 // both the WeekDay and the Exceptions form, base calendars), tasks (the outline is rebuilt from the
-// outline levels; predecessor links by UID with type and lag; baselines 0 to 10), resources and
-// assignments (task and resource by UID, timephased work: type 1 planned, type 2 complete).
+// outline levels; predecessor links by UID with type and lag; baselines 0 to 10), resources,
+// assignments (task and resource by UID, timephased work: type 1 planned, type 2 complete) and the
+// numbered custom fields: the aliases of the project's ExtendedAttributes, the values of each task's
+// and resource's ExtendedAttribute elements by FieldID (fields the model does not hold are skipped).
+// Task splits are not read: MSPDI gives them only as gaps in the assignments' timephased work.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -90,6 +93,7 @@ namespace net.sf.mpxj.mspdi
             ReadProperties(project);
             defaultUnit = MspdiFormat.DurationUnit((int)(ReadDouble(project, "DurationFormat") ?? 7), TimeUnit.DAYS);
 
+            ReadCustomFieldAliases(file, project);
             var calendarsByUid = ReadCalendars(file, project);
             Integer defaultCalendar = ReadInteger(project, "CalendarUID");
             if (defaultCalendar != null) file.setDefaultCalendar(Find(calendarsByUid, defaultCalendar));
@@ -123,6 +127,40 @@ namespace net.sf.mpxj.mspdi
             if (Has(project, "MinutesPerDay")) p.setMinutesPerDay(ReadInteger(project, "MinutesPerDay"));
             if (Has(project, "MinutesPerWeek")) p.setMinutesPerWeek(ReadInteger(project, "MinutesPerWeek"));
             if (Has(project, "DaysPerMonth")) p.setDaysPerMonth(ReadInteger(project, "DaysPerMonth"));
+        }
+
+        private static void ReadCustomFieldAliases(ProjectFile file, XElement project)
+        {
+            foreach (XElement xml in Children(project, "ExtendedAttributes", "ExtendedAttribute"))
+            {
+                Integer id = ReadInteger(xml, "FieldID");
+                MspdiCustomFields.Field field = id == null ? null : MspdiCustomFields.Find(id.intValue());
+                string alias = Text(xml, "Alias");
+                if (field != null && alias != null) file.getCustomFields().GetOrCreate(field.Type).SetAlias(alias);
+            }
+        }
+
+        private void ReadExtendedAttributes(XElement xml, ProjectEntity entity, bool isTask)
+        {
+            foreach (XElement attribute in xml.Elements(Ns + "ExtendedAttribute"))
+            {
+                Integer id = ReadInteger(attribute, "FieldID");
+                MspdiCustomFields.Field field = id == null ? null : MspdiCustomFields.Find(id.intValue());
+                if (field == null || field.IsTask != isTask) continue;
+                object value;
+                switch (field.Kind)
+                {
+                    case MspdiCustomFields.Kind.Number: value = ReadNumber(attribute, "Value"); break;
+                    case MspdiCustomFields.Kind.Cost: value = ReadCost(attribute, "Value"); break;
+                    case MspdiCustomFields.Kind.Date: value = ReadDate(attribute, "Value"); break;
+                    case MspdiCustomFields.Kind.Duration:
+                        TimeUnit unit = MspdiFormat.DurationUnit((int)(ReadDouble(attribute, "DurationFormat") ?? -1), defaultUnit);
+                        value = ReadDuration(attribute, "Value", unit);
+                        break;
+                    default: value = Text(attribute, "Value"); break;
+                }
+                entity.Set(field.Name, value);
+            }
         }
 
         private Dictionary<int, ProjectCalendar> ReadCalendars(ProjectFile file, XElement project)
@@ -251,6 +289,7 @@ namespace net.sf.mpxj.mspdi
                 task.setTotalSlack(ReadTenths(xml, "TotalSlack", TimeUnit.MINUTES));
                 task.setHyperlink(Text(xml, "Hyperlink"));
                 task.setNotes(Text(xml, "Notes"));
+                ReadExtendedAttributes(xml, task, true);
 
                 foreach (XElement baseline in xml.Elements(Ns + "Baseline"))
                 {
@@ -336,6 +375,7 @@ namespace net.sf.mpxj.mspdi
                 Integer calendarUid = ReadInteger(xml, "CalendarUID");
                 if (calendarUid != null) resource.setCalendar(Find(calendars, calendarUid));
                 resource.setNotes(Text(xml, "Notes"));
+                ReadExtendedAttributes(xml, resource, false);
             }
             return byUid;
         }

@@ -2,9 +2,10 @@
 // format of Microsoft Project. Written from the format: project properties, calendars (week days,
 // hours, exceptions, base calendars), tasks (dates, durations, flags, costs, percentages, notes,
 // constraint, calendar, predecessor links, baselines 0 to 10), resources (type, rates, cost per use,
-// max units, calendar) and assignments with their planned and complete timephased work. Fields MSPDI
-// has no element for (Primavera activity fields, expenses, activity codes, custom fields) are not
-// written.
+// max units, calendar), the numbered custom fields of tasks and resources as ExtendedAttribute values
+// with their project-level definitions (FieldID, FieldName, Alias), and assignments with their
+// planned and complete timephased work. Primavera activity fields, expenses, activity codes, custom
+// field lookup tables and task splits are not written.
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
@@ -25,6 +26,7 @@ namespace net.sf.mpxj.mspdi
         private bool splitTimephasedAsDays = true;
         private bool writeTimephasedData;
         private ProjectProperties properties;
+        private HashSet<MspdiCustomFields.Field> usedFields;
 
         /// <summary>The Microsoft Project version the file is written for.</summary>
         public void setSaveVersion(SaveVersion value) { saveVersion = value; }
@@ -91,6 +93,7 @@ namespace net.sf.mpxj.mspdi
             foreach (ProjectCalendar calendar in file.getCalendars()) calendars.Add(Calendar(calendar));
             project.Add(calendars);
 
+            usedFields = new HashSet<MspdiCustomFields.Field>();
             var tasks = new XElement(Ns + "Tasks");
             foreach (Task task in file.getTasks()) tasks.Add(Task(task));
             project.Add(tasks);
@@ -98,6 +101,10 @@ namespace net.sf.mpxj.mspdi
             var resources = new XElement(Ns + "Resources");
             foreach (Resource resource in file.getResources()) resources.Add(Resource(resource));
             project.Add(resources);
+
+            // The definitions precede the calendars: one for each field given an alias or a value.
+            XElement definitions = ExtendedAttributes(file.getCustomFields());
+            if (definitions.HasElements) calendars.AddBeforeSelf(definitions);
 
             var assignments = new XElement(Ns + "Assignments");
             int uid = 0;
@@ -217,6 +224,7 @@ namespace net.sf.mpxj.mspdi
                 Add(link, "LagFormat", MspdiFormat.DurationFormat(lag == null ? TimeUnit.DAYS : lag.getUnits()));
                 xml.Add(link);
             }
+            AddExtendedAttributes(xml, task, MspdiCustomFields.TaskFields);
             for (int number = 0; number <= 10; number++)
             {
                 var baseline = new XElement(Ns + "Baseline");
@@ -248,6 +256,7 @@ namespace net.sf.mpxj.mspdi
             AddCost(xml, "CostPerUse", rates.getCostPerUse());
             Add(xml, "CalendarUID", resource.getCalendar()?.getUniqueID());
             Add(xml, "Notes", resource.getNotes());
+            AddExtendedAttributes(xml, resource, MspdiCustomFields.ResourceFields);
             return xml;
         }
 
@@ -278,6 +287,54 @@ namespace net.sf.mpxj.mspdi
                 AddTimephased(xml, uid, 2, assignment.getTimephasedActualWork());
             }
             return xml;
+        }
+
+        private XElement ExtendedAttributes(CustomFieldContainer customFields)
+        {
+            var aliases = new Dictionary<MspdiCustomFields.Field, string>();
+            foreach (CustomField customField in customFields)
+            {
+                MspdiCustomFields.Field field = MspdiCustomFields.Of(customField.getFieldType());
+                if (field != null) aliases[field] = customField.getAlias();
+            }
+            var xml = new XElement(Ns + "ExtendedAttributes");
+            foreach (MspdiCustomFields.Field field in MspdiCustomFields.TaskFields.Concat(MspdiCustomFields.ResourceFields))
+            {
+                string alias;
+                if (!aliases.TryGetValue(field, out alias) && !usedFields.Contains(field)) continue;
+                var definition = new XElement(Ns + "ExtendedAttribute");
+                Add(definition, "FieldID", field.Id);
+                Add(definition, "FieldName", field.Name);
+                Add(definition, "Alias", alias);
+                xml.Add(definition);
+            }
+            return xml;
+        }
+
+        private void AddExtendedAttributes(XElement xml, ProjectEntity entity, IEnumerable<MspdiCustomFields.Field> fields)
+        {
+            foreach (MspdiCustomFields.Field field in fields)
+            {
+                object value = entity.Get(field.Name);
+                if (value == null) continue;
+                var attribute = new XElement(Ns + "ExtendedAttribute");
+                Add(attribute, "FieldID", field.Id);
+                switch (field.Kind)
+                {
+                    case MspdiCustomFields.Kind.Cost:
+                        AddCost(attribute, "Value", (Number)value);
+                        break;
+                    case MspdiCustomFields.Kind.Duration:
+                        AddDuration(attribute, "Value", (Duration)value);
+                        Add(attribute, "DurationFormat", MspdiFormat.DurationFormat(((Duration)value).getUnits()));
+                        break;
+                    default:
+                        Add(attribute, "Value", value);
+                        break;
+                }
+                xml.Add(attribute);
+                usedFields.Add(field);
+            }
         }
 
         private void AddTimephased(XElement xml, int uid, int type, java.util.List items)
