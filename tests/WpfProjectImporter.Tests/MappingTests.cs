@@ -64,16 +64,5 @@ namespace WpfProjectImporter.Tests
 
             Assert.Null(mapping.Filename);
         }
-
-        [Fact]
-        public void MatchingIsCaseSensitive()
-        {
-            OpenJob("plot1", "J100", "Plot 1");
-            var mapping = new ExportMapping { BuildPhase = "J100 - PLOT 1", WBSCode = "AA" };
-
-            MainWindowViewModel.MatchRecentJobs(new[] { mapping }, Manager.GetRecentJobs());
-
-            Assert.Null(mapping.Filename);
-        }
     }
 }

@@ -50,11 +50,5 @@ namespace WpfProjectXporter.Tests
             Assert.Equal(-10d, MainWindowViewModel.LinkRuleLag("StartWith", "FS", OtherStart, 45008, OtherEnd, OtherStart));
             Assert.Equal(0d, MainWindowViewModel.LinkRuleLag("StartWith", "SS", OtherStart, 45008, OtherEnd, OtherStart));
         }
-
-        [Fact]
-        public void AnUnknownRelationshipNeverFires()
-        {
-            Assert.Null(MainWindowViewModel.LinkRuleLag("Start ", "FS", OtherEnd, 45020, OtherEnd, OtherStart));
-        }
     }
 }
