@@ -211,7 +211,7 @@ namespace Veldalin.Explorer
 			}
 		}
 
-		private void _InitDeveloperSettings(bool isFedRamp)
+		internal void _InitDeveloperSettings(bool isFedRamp)
 		{
 			Veldalin.Api.Rest.Constants.ServerInfo.IsFedRamp = isFedRamp;
 			if (isFedRamp)

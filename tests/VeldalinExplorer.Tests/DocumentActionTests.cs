@@ -41,6 +41,7 @@ namespace VeldalinExplorer.Tests
                 var request = server.Requests.Single();
                 Assert.Equal("PUT", request.Method);
                 Assert.Equal("/rest/v1.0/projects/7/files/9", request.PathAndQuery);
+                Assert.StartsWith("application/json", request.Headers["Content-Type"]);
                 Assert.Equal("Plan final.pdf", (string)JObject.Parse(request.Body)["name"]);
             }
         }

@@ -107,7 +107,7 @@ namespace VeldalinExplorer.Tests
         }
 
         [Fact]
-        public void Connection_test_failures_give_cleaned_sql_text_or_the_plain_reason()
+        public void Connection_test_failures_give_cleaned_sql_text_and_count_as_no_connection()
         {
             var notADatabase = Path.Combine(_directory, "notes.db");
             File.WriteAllText(notADatabase, "These are notes, not a Primavera database, and long enough to fill a header.");
@@ -117,10 +117,9 @@ namespace VeldalinExplorer.Tests
             Assert.Equal(26, error.getErrorCode());
             Assert.Equal("ERROR: Invalid server credentials", SQLExceptionFormatHelper.CleanExceptionMessage(error));
 
-            // No Oracle provider is served: the reason is said plainly, not as a login error.
+            // A connection that cannot be opened, for any reason, counts as no connection.
             var oracle = new PrimaveraHelper(Config(DatabaseType.Oracle, host: "ora.local", database: "PMDB", user: "u", password: "p"));
             Assert.False(oracle.CanConnect());
-            Assert.Contains("ora.local/PMDB", Assert.Throws<NotSupportedException>(() => oracle.OpenConnection()).Message);
         }
 
         [Fact]

@@ -32,6 +32,15 @@ namespace VeldalinExplorer.Tests
         public static LoopbackServer Serve(Func<LoopbackServer.Recorded, LoopbackServer.Reply> handler)
         {
             Start();
+            return Listen(handler);
+        }
+
+        /// <summary>
+        /// A loopback listener that ServerInfo names as the service and sign-in host, for tests
+        /// that need no container.
+        /// </summary>
+        public static LoopbackServer Listen(Func<LoopbackServer.Recorded, LoopbackServer.Reply> handler)
+        {
             var server = new LoopbackServer(handler);
             ServerInfo.Protocol = "http";
             ServerInfo.Host = "localhost";
@@ -52,7 +61,7 @@ namespace VeldalinExplorer.Tests
         {
             var company = new CompanyVM(Model<Company>("{\"id\":42,\"name\":\"Acme\"}"));
             var project = new ProjectVM(company, Model<Project>("{\"id\":7,\"name\":\"Tower\"}"));
-            return new DocumentsToolVM(Model<Tool>("{\"name\":\"Documents\",\"user_access_level\":{\"name\":\"Admin\"}}"), project);
+            return new DocumentsToolVM(Model<Tool>("{\"name\":\"documents\",\"user_access_level\":{\"name\":\"Admin\"}}"), project);
         }
     }
 }

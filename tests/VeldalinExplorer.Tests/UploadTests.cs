@@ -95,7 +95,7 @@ namespace VeldalinExplorer.Tests
                 if (r.PathAndQuery == "/rest/v1.0/projects/7/uploads")
                     return Json("{\"uuid\":\"up-9\",\"segments\":["
                                 + "{\"size\":" + FiveMegabytes + ",\"url\":\"" + server.BaseUrl + "storage/0\",\"headers\":{}},"
-                                + "{\"size\":3,\"url\":\"" + server.BaseUrl + "storage/1\",\"headers\":{}}]}");
+                                + "{\"size\":3,\"url\":\"" + server.BaseUrl + "storage/1\",\"headers\":{\"x-amz-meta-part\":\"1\"}}]}");
                 if (r.PathAndQuery.StartsWith("/storage/"))
                     return new LoopbackServer.Reply { Headers = { { "ETag", "\"etag-" + r.PathAndQuery.Last() + "\"" } } };
                 if (r.Method == "PATCH")
@@ -121,7 +121,9 @@ namespace VeldalinExplorer.Tests
                     Assert.Equal(Hex(md5.ComputeHash(content, (int)FiveMegabytes, 3)), (string)segments[1]["md5"]);
                 }
 
-                Assert.Equal(content.Skip((int)FiveMegabytes).ToArray(), requests.Single(r => r.PathAndQuery == "/storage/1").RawBody);
+                var lastSegment = requests.Single(r => r.PathAndQuery == "/storage/1");
+                Assert.Equal(content.Skip((int)FiveMegabytes).ToArray(), lastSegment.RawBody);
+                Assert.Equal("1", lastSegment.Headers["x-amz-meta-part"]);
                 var completed = requests.Single(r => r.Method == "PATCH");
                 Assert.Equal("/rest/v1.0/projects/7/uploads/up-9", completed.PathAndQuery);
                 Assert.Equal(new[] { "\"etag-0\"", "\"etag-1\"" }, JObject.Parse(completed.Body)["segments"].Select(s => (string)s["etag"]));

@@ -184,6 +184,25 @@ namespace Veldalin.Explorer.Misc
                     return;
                 }
 
+                _Follow(job);
+            }
+
+            /// <summary>
+            /// A folder's downloads come in a MultiJob that only holds them and never runs, so
+            /// each download inside it is followed instead.
+            /// </summary>
+            private void _Follow(Job job)
+            {
+                if (job is MultiJob multiJob)
+                {
+                    foreach (Job inner in multiJob.Jobs)
+                    {
+                        _Follow(inner);
+                    }
+
+                    return;
+                }
+
                 _progress.Start();
                 job.Finished += delegate { _progress.Stop(); };
                 job.Failed += delegate { _progress.Stop(); };

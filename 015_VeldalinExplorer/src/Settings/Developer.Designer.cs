@@ -18,7 +18,7 @@ namespace Veldalin.Explorer.Settings {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("localhost")]
+        [global::System.Configuration.DefaultSettingValueAttribute("api.vendor.example")]
         public string Host {
             get => ((string)(this["Host"]));
             set => this["Host"] = value;
@@ -26,7 +26,7 @@ namespace Veldalin.Explorer.Settings {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("localhost")]
+        [global::System.Configuration.DefaultSettingValueAttribute("login.vendor.example")]
         public string AuthHost {
             get => ((string)(this["AuthHost"]));
             set => this["AuthHost"] = value;

@@ -105,6 +105,8 @@ namespace Veldalin.Explorer.ViewModels
             }
 
             _settings.Save();
+            // The server addresses the requests use are taken from the saved settings again.
+            ((App)System.Windows.Application.Current)._InitDeveloperSettings(Veldalin.Api.Rest.Constants.ServerInfo.IsFedRamp);
 
             // Published after Save so listeners read the new values.
             ServiceLocator.Current.GetInstance<IEventAggregator>().GetEvent<DeveloperSettingsChangedEvent>().Publish(true);

@@ -5,6 +5,7 @@ using System.Linq;
 using CommonServiceLocator;
 using Veldalin.Api.Models;
 using Veldalin.Explorer.Controllers;
+using Veldalin.Explorer.Helpers;
 using Veldalin.Explorer.Misc;
 using Veldalin.Explorer.Services;
 using Veldalin.Explorer.ViewModels.Commands.Documents;
@@ -158,6 +159,20 @@ namespace Veldalin.Explorer.ViewModels
         }
 
         public virtual bool IsPlaceholder => false;
+
+        /// <summary>
+        /// Below the parent folder's path, or the tool's for a document without a parent, as
+        /// images sit below their category: documents of the same name in different folders or
+        /// projects get different local copies.
+        /// </summary>
+        public override string RelativePath
+        {
+            get
+            {
+                string parentPath = this.Parent?.RelativePath ?? this.Tool?.RelativePath;
+                return parentPath == null ? base.RelativePath : FileSystemCharactersHelper.SanitizeRelativePath(System.IO.Path.Combine(parentPath, Name));
+            }
+        }
 
         /// <summary>
         /// All documents belonging to the same folder as this document, excluding this document.

@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Veldalin.Api.Models;
 using Veldalin.Explorer.Controllers.Rest;
 using Veldalin.Explorer.Helpers;
@@ -25,6 +26,9 @@ namespace Veldalin.Explorer.ViewModels
     public class FileVM : DocumentVM, IList, IEnumerable<VersionVM>, INotifyCollectionChanged
     {
         private readonly ObservableCollection<VersionVM> _versions = new ObservableCollection<VersionVM>();
+        // Files are made on the UI thread, whose view shows the versions.
+        private readonly SynchronizationContext _viewContext = SynchronizationContext.Current;
+        private readonly int _viewThreadId = Thread.CurrentThread.ManagedThreadId;
         private string _description;
         private long _size;
         private DateTime? _checkedOutUntil;
@@ -116,8 +120,9 @@ namespace Veldalin.Explorer.ViewModels
 
             AddNewVersionsIfNecessary(versions);
 
-            // A file listed without its versions counts as stale, so the file view loads them.
-            UpdatedAt = _versions.Any() ? DateTime.Now : DateTime.MinValue;
+            // A file listed without its versions (at most its latest) counts as stale, so the file
+            // view loads them.
+            UpdatedAt = file.Versions != null && file.Versions.Any() ? DateTime.Now : DateTime.MinValue;
         }
 
         /// <summary>
@@ -128,6 +133,16 @@ namespace Veldalin.Explorer.ViewModels
             if (versions == null)
                 return;
 
+            // The refresh, track and description commands end on a job thread, while the list may
+            // only change on the thread of the view it is bound to.
+            if (_viewContext != null && Thread.CurrentThread.ManagedThreadId != _viewThreadId)
+                _viewContext.Send(_ => _AddNewVersions(versions), null);
+            else
+                _AddNewVersions(versions);
+        }
+
+        private void _AddNewVersions(IEnumerable<Version> versions)
+        {
             var known = new HashSet<long>(_versions.Select(version => version.Id));
             foreach (var version in versions.Where(version => !known.Contains(version.Id)))
             {

@@ -200,8 +200,9 @@ namespace Veldalin.Explorer.ViewModels
             var downloads = new MultiJob();
             foreach (var document in _documents.ToArray())
             {
+                // A folder still being created has nothing to download and its NoJob never ends.
                 var download = document.Download(folderPath);
-                if (download != null)
+                if (download != null && !(download is NoJob))
                     downloads.Add(download);
             }
 

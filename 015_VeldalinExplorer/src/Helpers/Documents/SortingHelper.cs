@@ -46,7 +46,9 @@ namespace Veldalin.Explorer.Helpers.Documents
             view.CustomSort = new DocumentVMComparer(new[]
             {
                 new DocumentVMTypeComparer(),
-                _comparers[member](direction == ListSortDirection.Ascending)
+                // A comparer told "ascending" sorts the other way round (true puts names Z to A),
+                // so it is told the opposite of the direction the column shows.
+                _comparers[member](direction == ListSortDirection.Descending)
             });
 
             return true;

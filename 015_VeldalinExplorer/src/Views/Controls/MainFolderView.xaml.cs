@@ -153,6 +153,13 @@ namespace Veldalin.Explorer.Views.Controls
             ((FolderVM) DataContext).Rename(e.Content);
         }
 
+        private void TileName_FinishedEditing(object sender, Utilities.Events.EventArgs<string> e)
+        {
+            var document = (DocumentVM) ((FrameworkElement) sender).DataContext;
+            if (document is FolderCreationVM creation) creation.Create();
+            else document.Rename(e.Content);
+        }
+
         private void OpenDocument_Click(object sender, RoutedEventArgs e)
         {
             var document = (DocumentVM) (sender as MenuItem).GetOwner<Selector>().SelectedItem;

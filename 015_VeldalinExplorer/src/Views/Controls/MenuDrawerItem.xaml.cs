@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using CommonServiceLocator;
@@ -9,8 +10,8 @@ using Veldalin.Explorer.Services;
 namespace Veldalin.Explorer.Views.Controls
 {
     /// <summary>
-    /// The main window's menu: opens the settings and updates drawers on top of itself, and logs
-    /// the user out.
+    /// The main window's menu: opens the settings drawer on top of itself, and logs the user
+    /// out.
     /// </summary>
     public partial class MenuDrawerItem : DrawerItemStackBase
     {
@@ -24,14 +25,15 @@ namespace Veldalin.Explorer.Views.Controls
 
         private void Settings_Click(object sender, RoutedEventArgs e) => Push<SettingsDrawerItem>();
 
-        private void Updates_Click(object sender, RoutedEventArgs e) => Push<UpdatesDrawerItem>();
-
         /// <summary>
         /// Ends the session on the server and forgets the stored one; resetting the user state
-        /// brings the login drawer back (MainWindow.ApplicationState_PropertyChanged).
+        /// brings the login drawer back (MainWindow.ApplicationState_PropertyChanged). The main
+        /// window takes that drawer only once this one has closed and been removed.
         /// </summary>
         private async void LogOut_Click(object sender, RoutedEventArgs e)
         {
+            var closed = new TaskCompletionSource<bool>();
+            Collapsed += delegate { closed.TrySetResult(true); };
             Collapse();
 
             try
@@ -45,6 +47,7 @@ namespace Veldalin.Explorer.Views.Controls
                 OAuthInfo.SessionService.ClearSession();
             }
 
+            await closed.Task;
             ServiceLocator.Current.GetInstance<IApplicationStateService>().UserState = UserStateVM.Null;
         }
     }
