@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using Veldalin.Api.Rest.Constants;
 using Veldalin.Explorer.Constants;
 using Veldalin.Explorer.Helpers;
+using Veldalin.Explorer.Helpers.LocalFileSystem;
 using Veldalin.Explorer.Services;
 using Veldalin.Explorer.ServiceObjects;
 using Veldalin.Explorer.ViewModels;
@@ -173,6 +174,35 @@ namespace Veldalin.Explorer.Views
             // Releases mouse capture and keyboard focus before the menu drawer opens.
             FocusHelper.Reset((Button)sender);
             this.Push<MenuDrawerItem>();
+        }
+
+        /// <summary>
+        /// Adds a placeholder category in editing; entering its name creates it (as "New Folder"
+        /// does for documents).
+        /// </summary>
+        private void NewImageCategory_Click(object sender, RoutedEventArgs e)
+        {
+            var tool = (ImagesToolVM)((FrameworkElement)sender).DataContext;
+            tool.Add(new ImageCategoryCreationVM(tool));
+        }
+
+        private static ImageVM[] _SelectedImages(object sender)
+            => ((MenuItem)sender).GetOwner<DataGrid>().SelectedItems.OfType<ImageVM>().ToArray();
+
+        private void OpenImages_Click(object sender, RoutedEventArgs e)
+        {
+            foreach (var image in _SelectedImages(sender)) image.Open();
+        }
+
+        private void DownloadImages_Click(object sender, RoutedEventArgs e)
+        {
+            var images = _SelectedImages(sender);
+            BrowseHelper.Folder(path => { foreach (var image in images) image.Download(path); });
+        }
+
+        private void DeleteImages_Click(object sender, RoutedEventArgs e)
+        {
+            PromptsHelper.DeleteRange(_SelectedImages(sender));
         }
 
         private void _Remove(DrawerItem item)

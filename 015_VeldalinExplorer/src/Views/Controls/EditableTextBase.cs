@@ -22,7 +22,8 @@ namespace Veldalin.Explorer.Views.Controls
             nameof(IsEditing), typeof(bool), typeof(EditableTextBase),
             new PropertyMetadata(false, OnIsEditingChanged));
 
-        private readonly TextBlock _textBlock = new TextBlock { TextTrimming = TextTrimming.CharacterEllipsis, VerticalAlignment = VerticalAlignment.Center };
+        // A transparent background keeps an empty text (such as an unset schedule id) clickable.
+        private readonly TextBlock _textBlock = new TextBlock { TextTrimming = TextTrimming.CharacterEllipsis, VerticalAlignment = VerticalAlignment.Center, Background = System.Windows.Media.Brushes.Transparent };
         private readonly TextBox _textBox = new TextBox();
         private bool _cancelled;
 

@@ -68,6 +68,15 @@ namespace Veldalin.Explorer.Views.Controls
             _CreateSubfolder((FolderVM) DataContext, f => new TileFolderCreationVM(f));
         }
 
+        /// <summary>
+        /// Searches this folder; the results become the current context.
+        /// </summary>
+        private void Search_Click(object sender, RoutedEventArgs e)
+        {
+            if (string.IsNullOrWhiteSpace(SearchQuery.Text)) return;
+            _ContextState.Set(new DocumentSearchResultsVM(SearchQuery.Text, (FolderVM) DataContext));
+        }
+
         private void Upload_Click(object sender, RoutedEventArgs e)
         {
             BrowseHelper.Files(paths => { ((FolderVM) DataContext).UploadAndCopy(paths); });
