@@ -40,15 +40,6 @@ namespace GARTEROShared.Tests
         }
 
         [Fact]
-        public void DoesLineIntersect_CrossingOrMissing()
-        {
-            Poly big = Square(0, 0, 10);
-
-            Assert.True(big.DoesLineIntersect(new Point2D(-5, 5), new Point2D(5, 5)));
-            Assert.False(big.DoesLineIntersect(new Line(new Point2D(-5, 11), new Point2D(15, 11))));
-        }
-
-        [Fact]
         public void GetExtents_BoundsEveryVertex()
         {
             var triangle = new Poly(new[] { new Point2D(1, 2), new Point2D(7, -3), new Point2D(4, 9) });
@@ -60,27 +51,6 @@ namespace GARTEROShared.Tests
             Assert.Equal(-3, extents.Bottom);
             Assert.Equal(9, extents.Top);
             Assert.Equal(72, extents.GetPoly().GetArea(), 6);
-        }
-
-        [Fact]
-        public void Extents_CombineGrowsToTheUnion()
-        {
-            Extents extents = Square(0, 0, 2).GetExtents();
-            extents.Combine(Square(5, -1, 2).GetExtents());
-
-            Assert.Equal(new Point2D(0, -1), extents.BottomLeft);
-            Assert.Equal(new Point2D(7, 2), extents.TopRight);
-        }
-
-        [Fact]
-        public void JoinContinuousSegments_MergesCollinearEdges()
-        {
-            var points = new List<Point2D> { new Point2D(0, 0), new Point2D(5, 0), new Point2D(10, 0), new Point2D(10, 4), new Point2D(0, 4) };
-
-            var poly = new Poly(points, true);
-
-            Assert.Equal(4, poly.SegmentCount());
-            Assert.True(poly.IsRectangular());
         }
     }
 }

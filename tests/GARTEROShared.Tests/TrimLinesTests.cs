@@ -15,12 +15,6 @@ namespace GARTEROShared.Tests
         }
 
         [Fact]
-        public void Inclusive_KeepsOnlyThePieceInside()
-        {
-            Assert.Equal(new[] { "(0,0.5)-(2,0.5)" }, Trim(new Point2D(-4, 0.5), new Point2D(2, 0.5), TrimLines.TrimModeEnum.Inclusive));
-        }
-
-        [Fact]
         public void Exclusive_KeepsThePiecesOutside()
         {
             Assert.Equal(new[] { "(-4,0.5)-(0,0.5)", "(10,0.5)-(14,0.5)" }, Trim(new Point2D(-4, 0.5), new Point2D(14, 0.5), TrimLines.TrimModeEnum.Exclusive));

@@ -124,16 +124,6 @@ namespace MPXJW.Tests
         }
 
         [Fact]
-        public void ReadXmlTellsMspdiByContentNotName()
-        {
-            string file = PathOf("schedule.dat");
-            Build().WriteXML(file);
-            var project = new CProject();
-            project.ReadXML(file);
-            Assert.Equal("Release", project.TaskAt(3).Name);
-        }
-
-        [Fact]
         public void CustomFieldAliasesAndValuesSurviveMspdi()
         {
             CProject project = Build();

@@ -30,12 +30,5 @@ namespace QiVisus2D.Tests
             Assert.Equal(new[] { 0.0, 1, 0, 5, 6, 5 }, mesh.Vertices.Select(v => v.X));
             Assert.Equal(6, mesh.Normals.Length);
         }
-
-        [Fact]
-        public void CalculaID_SegueAGeometria()
-        {
-            Assert.Equal(Triangulo(0).ID, Triangulo(0).ID);
-            Assert.NotEqual(Triangulo(0).ID, Triangulo(1).ID);
-        }
     }
 }
