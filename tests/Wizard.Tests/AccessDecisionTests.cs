@@ -69,10 +69,8 @@ namespace Wizard.Tests
         public void ExpiredFullLicenceAsksForANewCodeThatTheServerRefuses()
         {
             using (var server = new Loopback(r => Tuple.Create(r.Method == "POST" ? 200 : 401, r.Method == "POST" ? "<Licence><Associate Result=\"REFUSED\" /></Licence>" : "")))
-            using (var host = new Host(initialize: false))
+            using (var host = new Host(server.Url))
             {
-                host.SetServerUrl(server.Url);
-                host.Controller.Initialize();
                 DateTime expiry = DateTime.Now.AddDays(-1);
                 host.Register(7, "TESTCODE", expiry, 7);
                 string info = null, refusal = null;

@@ -26,7 +26,9 @@ namespace Wizard.Tests
 
         private readonly string _folder;
 
-        public Host(bool initialize = true, string accessCode = "ACCESS_CODE_PLACEHOLDER")
+        /// <param name="serverUrl">Points the wizard's registration server at this machine, in the
+        /// registry value it reads, before the controller is initialized.</param>
+        public Host(string serverUrl = null, string accessCode = "ACCESS_CODE_PLACEHOLDER")
         {
             _folder = Path.Combine(Path.GetTempPath(), "WizardTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_folder);
@@ -40,26 +42,19 @@ namespace Wizard.Tests
             Controller.AccessCode = accessCode;
             Controller.AddRegistrationOption("Evaluation", "Try it for a few days.", 1, true);
             Controller.AddRegistrationOption("Full version", "Register with a CD key.", 2, false);
-            if (initialize)
+            if (serverUrl != null)
             {
-                Controller.Initialize();
+                using (var key = Registry.CurrentUser.CreateSubKey(RegistryPath))
+                {
+                    key.SetValue("ServerUrl", serverUrl);
+                }
             }
+            Controller.Initialize();
         }
 
         public AccessController Controller { get; }
 
         public string RegistryPath { get; }
-
-        /// <summary>
-        /// Points the wizard's registration server at this machine, in the registry value it reads.
-        /// </summary>
-        public void SetServerUrl(string url)
-        {
-            using (var key = Registry.CurrentUser.CreateSubKey(RegistryPath))
-            {
-                key.SetValue("ServerUrl", url);
-            }
-        }
 
         /// <summary>
         /// Stores a registration as the wizard's finish step stores it.

@@ -12,19 +12,11 @@ namespace Wizard.Tests
     /// </summary>
     public class WebTests
     {
-        private static Host HostFor(Loopback server)
-        {
-            var host = new Host(initialize: false);
-            host.SetServerUrl(server.Url);
-            host.Controller.Initialize();
-            return host;
-        }
-
         [Fact]
         public void ConnectionTestPostsAndTakesTheServersTime()
         {
             using (var server = new Loopback(r => Tuple.Create(200, "<?xml version=\"1.0\"?><reply><success>true</success><server_time>2031-02-03T04:05:06</server_time></reply>")))
-            using (var host = HostFor(server))
+            using (var host = new Host(server.Url))
             {
                 Assert.True(host.Controller.TestWebConnection(false));
 
@@ -41,7 +33,7 @@ namespace Wizard.Tests
         {
             int status = 500;
             using (var server = new Loopback(r => Tuple.Create(status, status == 200 ? "<reply><success>false</success></reply>" : "broken")))
-            using (var host = HostFor(server))
+            using (var host = new Host(server.Url))
             {
                 Assert.False(host.Controller.TestWebConnection(false));
 
@@ -67,7 +59,7 @@ namespace Wizard.Tests
             using (var server = new Loopback(r => r.Method == "POST"
                 ? Tuple.Create(200, "<Licence><Associate Result=\"REFUSED\" LicenceDate=\"2099-01-01\" /></Licence>")
                 : Tuple.Create(401, "not this user")))
-            using (var host = HostFor(server))
+            using (var host = new Host(server.Url))
             {
                 DateTime expiry = DateTime.Now.AddDays(-2);
                 host.Register(7, "TESTCODE", expiry, 7);
@@ -87,7 +79,7 @@ namespace Wizard.Tests
         public void GetterSkipsTheXmlPrologAndReportsAFailedFetch()
         {
             using (var server = new Loopback(r => r.Path == "/ok" ? Tuple.Create(200, "<?xml version=\"1.0\"?><!-- c --><root><a /></root>") : Tuple.Create(404, "gone")))
-            using (HostFor(server))
+            using (new Host(server.Url))
             {
                 var getter = new WebGetter(CoreApplicationServices.GetUrl("ok"), "u", "p");
                 Assert.Equal("root", getter.GetItAndReturnXml().Name);
@@ -104,7 +96,7 @@ namespace Wizard.Tests
         {
             var id = Guid.NewGuid();
             using (var server = new Loopback(r => Tuple.Create(200, "{\"ID\":\"" + id + "\",\"RedemptionData\":\"plan.pdf\",\"TokenType\":\"print\"}")))
-            using (var host = HostFor(server))
+            using (var host = new Host(server.Url))
             {
                 host.Register(7, "TESTCODE", DateTime.Now.AddDays(-2), 7);
 
@@ -126,7 +118,7 @@ namespace Wizard.Tests
         public void DemoUsersAreToldTokensAreNotAvailableWithoutARequest()
         {
             using (var server = new Loopback(r => Tuple.Create(200, "[]")))
-            using (var host = HostFor(server))
+            using (var host = new Host(server.Url))
             {
                 host.Register(5, "DEMO", DateTime.Now.AddDays(-3), 5);
 

@@ -80,8 +80,7 @@ namespace ZentaViaCoreBases.Tests
         {
             using (var excel = new OfficeOpenXml.ExcelPackage())
             {
-                var ws = excel.Workbook.Worksheets.Add("Relatório");
-                object[][] linhas = {
+                Preencher(excel.Workbook.Worksheets.Add("Relatório"), 50,
                     L("Serviço: RO-1234 - PAVIMENTO Unidade: m2"),
                     L("Materiais", "Unid.", "Consumo", "Custo Unitário"),
                     L("M0001 AREIA", "m3", 1.5, 100.0),
@@ -91,11 +90,7 @@ namespace ZentaViaCoreBases.Tests
                     L("Materiais", "Unid.", "Consumo", "Custo Unitário"),
                     L("M0002 BRITA", "m3", 2.0, 90.0),
                     L("Produção da Equipe", "X"),
-                    L("rodapé"), L("rodapé"), L("rodapé"),
-                };
-                for (int r = 0; r < linhas.Length; r++)
-                    for (int c = 0; c < linhas[r].Length; c++)
-                        ws.Cells[50 + r, c + 1].Value = linhas[r][c];
+                    L("rodapé"), L("rodapé"), L("rodapé"));
 
                 var v = ImportaBases.GerarDadosDerMg("DER_MG", excel, "2026", "JANEIRO", ImportOpcoes.Onerado, 0, 0, "BELO HORIZONTE", Legado);
 

@@ -7,12 +7,7 @@ namespace ZentaViaCoreBases.Tests
     /// </summary>
     static class Planilhas
     {
-        public static ExcelPackage Nova(params object[][] linhas)
-        {
-            var pck = new ExcelPackage();
-            Preencher(pck.Workbook.Worksheets.Add("Plan1"), 1, linhas);
-            return pck;
-        }
+        public static ExcelPackage Nova(params object[][] linhas) => NovaAPartir(1, linhas);
 
         /// <summary>Workbook whose first sheet has the given rows starting at row <paramref name="primeira"/>.</summary>
         public static ExcelPackage NovaAPartir(int primeira, params object[][] linhas)
@@ -22,7 +17,7 @@ namespace ZentaViaCoreBases.Tests
             return pck;
         }
 
-        static void Preencher(ExcelWorksheet ws, int primeira, object[][] linhas)
+        public static void Preencher(ExcelWorksheet ws, int primeira, params object[][] linhas)
         {
             for (int r = 0; r < linhas.Length; r++)
                 for (int c = 0; c < linhas[r].Length; c++)
