@@ -21,7 +21,7 @@ namespace Veldalin.Explorer.Misc
 
         public DownloadRequestWrapper(Job request)
         {
-            _jobs = _Flatten(request).ToArray();
+            _jobs = Flatten(request).ToArray();
 
             foreach (var job in _jobs)
                 job.PropertyChanged += _Job_PropertyChanged;
@@ -88,13 +88,13 @@ namespace Veldalin.Explorer.Misc
         }
 
         /// <summary>
-        /// A folder's downloads come as a MultiJob holding the downloads already queued, so the
-        /// wrapper follows those and not the container.
+        /// A folder's downloads come as a MultiJob that only holds the downloads already queued
+        /// and never runs, so those are followed and not the container.
         /// </summary>
-        private static IEnumerable<Job> _Flatten(Job request)
+        internal static IEnumerable<Job> Flatten(Job request)
         {
             if (request is MultiJob multiJob)
-                return multiJob.Jobs.SelectMany(_Flatten);
+                return multiJob.Jobs.SelectMany(Flatten);
 
             return new[] { request };
         }

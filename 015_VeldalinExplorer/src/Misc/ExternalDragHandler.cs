@@ -187,26 +187,15 @@ namespace Veldalin.Explorer.Misc
                 _Follow(job);
             }
 
-            /// <summary>
-            /// A folder's downloads come in a MultiJob that only holds them and never runs, so
-            /// each download inside it is followed instead.
-            /// </summary>
             private void _Follow(Job job)
             {
-                if (job is MultiJob multiJob)
+                foreach (Job download in DownloadRequestWrapper.Flatten(job))
                 {
-                    foreach (Job inner in multiJob.Jobs)
-                    {
-                        _Follow(inner);
-                    }
-
-                    return;
+                    _progress.Start();
+                    download.Finished += delegate { _progress.Stop(); };
+                    download.Failed += delegate { _progress.Stop(); };
+                    download.Cancelled += delegate { _progress.Stop(); };
                 }
-
-                _progress.Start();
-                job.Finished += delegate { _progress.Stop(); };
-                job.Failed += delegate { _progress.Stop(); };
-                job.Cancelled += delegate { _progress.Stop(); };
             }
 
             public void Stop()

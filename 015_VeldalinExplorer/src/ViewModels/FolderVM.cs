@@ -230,7 +230,6 @@ namespace Veldalin.Explorer.ViewModels
                 }
 
                 string copyPath = Path.Combine(FileSystemHelper.GetTempDir(), uniqueName);
-                Directory.CreateDirectory(Path.GetDirectoryName(copyPath));
                 System.IO.File.Copy(path, copyPath, true);
                 UploadAndMove(copyPath);
             }

@@ -9,8 +9,6 @@ namespace Veldalin.Explorer.Helpers.Exceptions
     {
         public static void Info(this Exception ex) => BugsnagHelper.Info(ex);
 
-        public static void Warning(this Exception ex) => BugsnagHelper.Warning(ex);
-
         public static void Error(this Exception ex) => BugsnagHelper.Error(ex);
 
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media;
+using Veldalin.Explorer.Views.Helpers;
 
 namespace Veldalin.Explorer.Views.Controls
 {
@@ -82,7 +82,7 @@ namespace Veldalin.Explorer.Views.Controls
 
             if (_dropDownScrollViewer == null && GetTemplateChild("PART_Popup") is Popup popup && popup.Child != null)
             {
-                _dropDownScrollViewer = _FindScrollViewer(popup.Child);
+                _dropDownScrollViewer = popup.Child as ScrollViewer ?? popup.Child.GetChildOfType<ScrollViewer>();
                 if (_dropDownScrollViewer != null)
                 {
                     _dropDownScrollViewer.ScrollChanged += DropDownScrollViewer_ScrollChanged;
@@ -140,25 +140,6 @@ namespace Veldalin.Explorer.Views.Controls
 
             var property = item.GetType().GetProperty(DisplayMemberPath);
             return property?.GetValue(item)?.ToString() ?? string.Empty;
-        }
-
-        private static ScrollViewer _FindScrollViewer(DependencyObject root)
-        {
-            if (root is ScrollViewer viewer)
-            {
-                return viewer;
-            }
-
-            for (int i = 0; i < VisualTreeHelper.GetChildrenCount(root); i++)
-            {
-                var found = _FindScrollViewer(VisualTreeHelper.GetChild(root, i));
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-
-            return null;
         }
     }
 }

@@ -51,14 +51,11 @@ namespace Veldalin.Api.Models
     }
 
     /// <summary>
-    /// A search result's document and the folders above it, root first, so the result can be
-    /// found in the folder tree.
+    /// The folders above a search result's document, so the result can be found in the folder
+    /// tree.
     /// </summary>
     public class SelfAndAncestors
     {
-        [JsonProperty("self")]
-        public Document Self { get; private set; }
-
         [JsonProperty("ancestors")]
         public List<Folder> Ancestors { get; private set; } = new List<Folder>();
     }
