@@ -25,8 +25,6 @@ namespace GARTERO
 
         public static ILogManager LogManager { get; private set; }
 
-        public static ShowMessageBoxHandler MessageBoxHandler { get; private set; }
-
         /// <summary>
         /// The host's licence controller, through which the web and licence data classes reach
         /// the user, the server clock and the licence database.
@@ -39,14 +37,6 @@ namespace GARTERO
         public static string AppType { get; private set; }
 
         public static int AppMajor { get; private set; }
-
-        public static int AppMinor { get; private set; }
-
-        public static int AppRevision { get; private set; }
-
-        public static string AppName { get; private set; }
-
-        public static string ProductName { get; private set; }
 
         /// <summary>
         /// Product code followed by the major version, e.g. "PJX3": the key of this version's
@@ -69,23 +59,19 @@ namespace GARTERO
         /// <summary>
         /// serverUrl, settingsFolder, proxyConfiguration and accessController may be null:
         /// GetUrl then has no server, settings go to the roaming folder, the default proxy is used
-        /// and there is no licence check object.
+        /// and there is no licence check object. Nothing in the library reads the message box
+        /// handler, the minor and revision numbers or the two names.
         /// </summary>
         public static void Initialize(ILogManager logManager, ShowMessageBoxHandler showMessageBox, string serverUrl, string settingsFolder,
             ProxyConfiguration proxyConfiguration, string appType, int appMajor, int appMinor, int appRevision, string appName, string productName,
             IAccessController accessController)
         {
             LogManager = logManager;
-            MessageBoxHandler = showMessageBox;
             _serverUrl = serverUrl;
             _settingsFolder = settingsFolder;
             _proxyConfiguration = proxyConfiguration;
             AppType = appType;
             AppMajor = appMajor;
-            AppMinor = appMinor;
-            AppRevision = appRevision;
-            AppName = appName;
-            ProductName = productName;
             AccessController = accessController;
         }
 

@@ -56,10 +56,11 @@ namespace QiVisusCore.BaseOrcamento
         /// </summary>
         public double GetValorCalculado()
         {
+            string f = Formula ?? "";
             int pos = 0;
-            double valor = Soma(Formula ?? "", ref pos);
-            Espacos(Formula ?? "", ref pos);
-            if (pos < (Formula ?? "").Length)
+            double valor = Soma(f, ref pos);
+            Espacos(f, ref pos);
+            if (pos < f.Length)
                 throw new FormatException("Fórmula de transporte inválida: " + Formula);
             return double.IsNaN(valor) || double.IsInfinity(valor) ? 0 : valor;
         }

@@ -26,24 +26,18 @@ namespace QiVisusCore.BaseOrcamento
         public double FatorInterfecrenciaTrafico { get; set; }
         public List<QiAssociacaoBase> ListAssociados { get; set; }
 
-        /// <summary>
-        /// Set by Delete(): the composition no longer belongs to its base.
-        /// </summary>
-        public bool Excluida { get; private set; }
-
         public QiComposicao()
         {
             ListAssociados = new List<QiAssociacaoBase>();
         }
 
         /// <summary>
-        /// Drops the composition: its associations are released and it is marked as deleted.
+        /// Drops the composition: its associations are released and it is marked inactive.
         /// </summary>
         public void Delete()
         {
             ListAssociados.Clear();
             Ativo = false;
-            Excluida = true;
         }
     }
 }
