@@ -1,6 +1,7 @@
 // Stand-in for LaunchDarkly.Sdk's Context, ContextKind, ContextBuilder and ContextMultiBuilder
-// (not served by any registry): the evaluation context the caller describes (a kind, a key, the
-// anonymous flag and attributes), single or multi-kind.
+// (not served by any registry): the evaluation context the caller describes, single or multi-kind.
+// The offline client reads none of it: a context keeps only its kind, by which a multi-kind context
+// holds one context of each kind.
 using System;
 using System.Collections.Generic;
 
@@ -27,38 +28,22 @@ namespace LaunchDarkly.Sdk
 
     public sealed class Context
     {
-        private Context(ContextKind kind, string key, bool anonymous, IReadOnlyDictionary<string, object> attributes, IReadOnlyList<Context> contexts)
+        internal Context(ContextKind kind)
         {
             Kind = kind;
-            Key = key;
-            Anonymous = anonymous;
-            Attributes = attributes;
-            MultiKindContexts = contexts;
         }
 
         internal ContextKind Kind { get; }
-        internal string Key { get; }
-        internal bool Anonymous { get; }
-        internal IReadOnlyDictionary<string, object> Attributes { get; }
-        internal IReadOnlyList<Context> MultiKindContexts { get; }
 
         public static ContextBuilder Builder(string key) => new ContextBuilder(key);
 
         public static ContextMultiBuilder MultiBuilder() => new ContextMultiBuilder();
-
-        internal static Context Single(ContextKind kind, string key, bool anonymous, Dictionary<string, object> attributes)
-            => new Context(kind, key, anonymous, new Dictionary<string, object>(attributes), new Context[0]);
-
-        internal static Context Multi(List<Context> contexts)
-            => new Context(ContextKind.Of("multi"), null, false, new Dictionary<string, object>(), contexts.ToArray());
     }
 
     public sealed class ContextBuilder
     {
         private readonly string _key;
-        private readonly Dictionary<string, object> _attributes = new Dictionary<string, object>();
         private ContextKind _kind = ContextKind.Default;
-        private bool _anonymous;
 
         internal ContextBuilder(string key)
         {
@@ -71,27 +56,17 @@ namespace LaunchDarkly.Sdk
             return this;
         }
 
-        public ContextBuilder Anonymous(bool anonymous)
-        {
-            _anonymous = anonymous;
-            return this;
-        }
+        public ContextBuilder Anonymous(bool anonymous) => this;
 
-        public ContextBuilder Set(string attributeName, string value) => SetValue(attributeName, value);
+        public ContextBuilder Set(string attributeName, string value) => this;
 
-        public ContextBuilder Set(string attributeName, long value) => SetValue(attributeName, value);
-
-        private ContextBuilder SetValue(string attributeName, object value)
-        {
-            _attributes[attributeName] = value;
-            return this;
-        }
+        public ContextBuilder Set(string attributeName, long value) => this;
 
         public Context Build()
         {
             if (string.IsNullOrEmpty(_key))
                 throw new InvalidOperationException("A context needs a key.");
-            return Context.Single(_kind, _key, _anonymous, _attributes);
+            return new Context(_kind);
         }
     }
 
@@ -115,7 +90,7 @@ namespace LaunchDarkly.Sdk
         {
             if (_contexts.Count == 0)
                 throw new InvalidOperationException("A multi-kind context needs at least one context.");
-            return _contexts.Count == 1 ? _contexts[0] : Context.Multi(_contexts);
+            return _contexts.Count == 1 ? _contexts[0] : new Context(ContextKind.Of("multi"));
         }
     }
 }

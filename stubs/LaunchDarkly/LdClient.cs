@@ -8,19 +8,12 @@ namespace LaunchDarkly.Sdk.Client
 {
     public sealed class Configuration
     {
-        internal Configuration(string mobileKey, bool offline)
+        internal Configuration()
         {
-            MobileKey = mobileKey;
-            Offline = offline;
         }
 
-        internal string MobileKey { get; }
-
-        /// <summary>What the caller asked for; this stand-in stays offline either way.</summary>
-        internal bool Offline { get; }
-
         public static ConfigurationBuilder Builder(string mobileKey, ConfigurationBuilder.AutoEnvAttributes autoEnvAttributes)
-            => new ConfigurationBuilder(mobileKey);
+            => new ConfigurationBuilder();
     }
 
     public sealed class ConfigurationBuilder
@@ -31,47 +24,34 @@ namespace LaunchDarkly.Sdk.Client
             Disabled
         }
 
-        private readonly string _mobileKey;
-        private bool _offline;
-
-        internal ConfigurationBuilder(string mobileKey)
+        internal ConfigurationBuilder()
         {
-            _mobileKey = mobileKey;
         }
 
-        public ConfigurationBuilder Offline(bool offline)
-        {
-            _offline = offline;
-            return this;
-        }
+        /// <summary>What the caller asks for; this stand-in stays offline either way.</summary>
+        public ConfigurationBuilder Offline(bool offline) => this;
 
-        public Configuration Build() => new Configuration(_mobileKey, _offline);
+        public Configuration Build() => new Configuration();
     }
 
     public sealed class LdClient : IDisposable
     {
-        private LdClient(Configuration configuration, Context context)
+        private LdClient()
         {
-            Configuration = configuration;
-            Context = context;
         }
-
-        internal Configuration Configuration { get; }
-
-        /// <summary>The context last identified.</summary>
-        internal Context Context { get; private set; }
 
         public static LdClient Init(Configuration configuration, Context initialContext, TimeSpan maxWaitTime)
         {
             if (configuration == null)
                 throw new ArgumentNullException(nameof(configuration));
-            return new LdClient(configuration, initialContext);
+            return new LdClient();
         }
 
-        /// <summary>Switches to the context; returns false, as no flag values can be fetched offline.</summary>
+        /// <summary>Returns false, as no flag values can be fetched offline.</summary>
         public bool Identify(Context context, TimeSpan maxWaitTime)
         {
-            Context = context ?? throw new ArgumentNullException(nameof(context));
+            if (context == null)
+                throw new ArgumentNullException(nameof(context));
             return false;
         }
 

@@ -39,7 +39,7 @@ namespace Microsoft.Office.Core
 
         public CommandBar Add(object Name = null, object Position = null, object MenuBar = null, object Temporary = null)
         {
-            var bar = new CommandBar { Name = Convert.ToString(Name), Position = Position is MsoBarPosition position ? position : MsoBarPosition.msoBarTop };
+            var bar = new CommandBar { Name = Convert.ToString(Name) };
             _bars.Add(bar);
             return bar;
         }
@@ -48,7 +48,6 @@ namespace Microsoft.Office.Core
     public class CommandBar
     {
         public string Name { get; set; }
-        public MsoBarPosition Position { get; set; }
         public bool Visible { get; set; }
         public CommandBarControls Controls { get; } = new CommandBarControls();
     }

@@ -38,7 +38,7 @@ namespace Microsoft.Office.Core
         {
             if (_properties.Exists(p => string.Equals(p.Name, Name, StringComparison.OrdinalIgnoreCase)))
                 throw new ArgumentException("A document property named " + Name + " exists already.");
-            var property = new DocumentProperty(this, Name, Type is MsoDocProperties type ? type : MsoDocProperties.msoPropertyTypeString, Value);
+            var property = new DocumentProperty(this, Name, Value);
             _properties.Add(property);
             return property;
         }
@@ -58,16 +58,14 @@ namespace Microsoft.Office.Core
     {
         private readonly DocumentProperties _parent;
 
-        internal DocumentProperty(DocumentProperties parent, string name, MsoDocProperties type, object value)
+        internal DocumentProperty(DocumentProperties parent, string name, object value)
         {
             _parent = parent;
             Name = name;
-            Type = type;
             Value = value;
         }
 
         public string Name { get; }
-        public MsoDocProperties Type { get; }
         public dynamic Value { get; set; }
 
         public void Delete()

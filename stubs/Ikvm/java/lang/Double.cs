@@ -22,11 +22,6 @@ namespace java.lang
             return (int)value;
         }
 
-        public override long longValue()
-        {
-            return (long)value;
-        }
-
         public override double doubleValue()
         {
             return value;

@@ -20,11 +20,6 @@ namespace java.lang
             return value;
         }
 
-        public override long longValue()
-        {
-            return value;
-        }
-
         public override double doubleValue()
         {
             return value;

@@ -5,8 +5,6 @@ namespace java.lang
     {
         public abstract int intValue();
 
-        public abstract long longValue();
-
         public abstract double doubleValue();
     }
 }

@@ -21,12 +21,6 @@ namespace java.time
             return value;
         }
 
-        public int getYear() { return value.Year; }
-
-        public int getMonthValue() { return value.Month; }
-
-        public int getDayOfMonth() { return value.Day; }
-
         public LocalDateTime atStartOfDay()
         {
             return LocalDateTime.FromDateTime(value);
@@ -35,16 +29,6 @@ namespace java.time
         public int compareTo(LocalDate other)
         {
             return value.CompareTo(other.value);
-        }
-
-        public bool isBefore(LocalDate other)
-        {
-            return value < other.value;
-        }
-
-        public bool isAfter(LocalDate other)
-        {
-            return value > other.value;
         }
 
         public override bool Equals(object obj)

@@ -76,11 +76,6 @@ namespace java.time
             return value > other.value;
         }
 
-        public int compareTo(LocalDateTime other)
-        {
-            return value.CompareTo(other.value);
-        }
-
         public string format(format.DateTimeFormatter formatter)
         {
             return formatter.Format(value);

@@ -39,13 +39,6 @@ namespace java.time
 
         public int getMinute() { return value.Minutes; }
 
-        public int getSecond() { return value.Seconds; }
-
-        public int compareTo(LocalTime other)
-        {
-            return value.CompareTo(other.value);
-        }
-
         public override bool Equals(object obj)
         {
             return obj is LocalTime o && o.value == value;

@@ -59,11 +59,6 @@ namespace java.util
             return o;
         }
 
-        public bool contains(object o)
-        {
-            return items.Contains(o);
-        }
-
         public object[] toArray()
         {
             return items.ToArray();

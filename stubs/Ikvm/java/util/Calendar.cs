@@ -4,12 +4,8 @@ namespace java.util
 {
     public abstract class Calendar
     {
-        public const int YEAR = 1;
-        public const int MONTH = 2;
-        public const int DAY_OF_MONTH = 5;
         public const int HOUR_OF_DAY = 11;
         public const int MINUTE = 12;
-        public const int SECOND = 13;
         public const int MILLISECOND = 14;
         public const int ZONE_OFFSET = 15;
         public const int DST_OFFSET = 16;
@@ -52,12 +48,8 @@ namespace java.util
             System.DateTime local = System.TimeZoneInfo.ConvertTimeFromUtc(utc, zone);
             switch (field)
             {
-                case YEAR: return local.Year;
-                case MONTH: return local.Month - 1;
-                case DAY_OF_MONTH: return local.Day;
                 case HOUR_OF_DAY: return local.Hour;
                 case MINUTE: return local.Minute;
-                case SECOND: return local.Second;
                 case MILLISECOND: return local.Millisecond;
                 case ZONE_OFFSET: return (int)zone.BaseUtcOffset.TotalMilliseconds;
                 case DST_OFFSET: return (int)(zone.GetUtcOffset(utc) - zone.BaseUtcOffset).TotalMilliseconds;

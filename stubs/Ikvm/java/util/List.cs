@@ -24,7 +24,6 @@ namespace java.util
         /// <summary>Removes the item at <paramref name="index"/> and returns it.</summary>
         object remove(int index);
 
-        bool contains(object o);
 
         Iterator iterator();
 

@@ -3,26 +3,13 @@ namespace net.sf.mpxj
 {
     public sealed class CustomFieldValueDataType
     {
-        public static readonly CustomFieldValueDataType DATE = new CustomFieldValueDataType(4, "Date");
-        public static readonly CustomFieldValueDataType NUMERIC = new CustomFieldValueDataType(5, "Numeric");
-        public static readonly CustomFieldValueDataType DURATION = new CustomFieldValueDataType(6, "Duration");
-        public static readonly CustomFieldValueDataType COST = new CustomFieldValueDataType(9, "Cost");
-        public static readonly CustomFieldValueDataType TEXT = new CustomFieldValueDataType(2, "Text");
+        public static readonly CustomFieldValueDataType TEXT = new CustomFieldValueDataType("Text");
 
-        private static readonly CustomFieldValueDataType[] Values = { DATE, NUMERIC, DURATION, COST, TEXT };
-
-        private readonly int value;
         private readonly string name;
 
-        private CustomFieldValueDataType(int value, string name)
+        private CustomFieldValueDataType(string name)
         {
-            this.value = value;
             this.name = name;
-        }
-
-        public int getValue()
-        {
-            return value;
         }
 
         public override string ToString()

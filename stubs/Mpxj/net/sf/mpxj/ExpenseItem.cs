@@ -5,7 +5,6 @@ namespace net.sf.mpxj
 {
     public sealed class ExpenseItem
     {
-        private readonly Task task;
         private readonly string name;
         private readonly Number plannedCost;
         private readonly Number pricePerUnit;
@@ -13,14 +12,11 @@ namespace net.sf.mpxj
 
         private ExpenseItem(Builder builder)
         {
-            task = builder.task;
             name = builder.name;
             plannedCost = builder.plannedCost;
             pricePerUnit = builder.pricePerUnit;
             accrueType = builder.accrueType;
         }
-
-        public Task getTask() { return task; }
 
         public string getName() { return name; }
 
@@ -32,7 +28,6 @@ namespace net.sf.mpxj
 
         public class Builder
         {
-            internal readonly Task task;
             internal string name;
             internal Number plannedCost;
             internal Number pricePerUnit;
@@ -40,7 +35,6 @@ namespace net.sf.mpxj
 
             public Builder(Task task)
             {
-                this.task = task;
             }
 
             public Builder Name(string value) { name = value; return this; }

@@ -3,8 +3,6 @@ namespace net.sf.mpxj
 {
     public sealed class Priority
     {
-        public const int MEDIUM = 500;
-
         private readonly int value;
 
         private Priority(int value)

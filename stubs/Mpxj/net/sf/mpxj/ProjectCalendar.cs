@@ -18,8 +18,6 @@ namespace net.sf.mpxj
             this.parentFile = parentFile;
         }
 
-        public ProjectFile getParentFile() { return parentFile; }
-
         public Integer getUniqueID() { return uniqueID; }
         public void setUniqueID(Integer value) { uniqueID = value; }
 

@@ -1,25 +1,16 @@
-// Stand-in for MPXJ's net.sf.mpxj.ProjectDateFormat: how dates are shown, by the MPX date format code.
+// Stand-in for MPXJ's net.sf.mpxj.ProjectDateFormat: how dates are shown.
 namespace net.sf.mpxj
 {
     public sealed class ProjectDateFormat
     {
-        public static readonly ProjectDateFormat DD_MM_YY_HH_MM = new ProjectDateFormat(0, "dd/MM/yy HH:mm");
-        public static readonly ProjectDateFormat DD_MM_YY = new ProjectDateFormat(1, "dd/MM/yy");
+        public static readonly ProjectDateFormat DD_MM_YY_HH_MM = new ProjectDateFormat("dd/MM/yy HH:mm");
 
-        private static readonly ProjectDateFormat[] Values = { DD_MM_YY_HH_MM, DD_MM_YY };
 
-        private readonly int value;
         private readonly string name;
 
-        private ProjectDateFormat(int value, string name)
+        private ProjectDateFormat(string name)
         {
-            this.value = value;
             this.name = name;
-        }
-
-        public int getValue()
-        {
-            return value;
         }
 
         public override string ToString()

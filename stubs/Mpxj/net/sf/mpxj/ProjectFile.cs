@@ -51,14 +51,14 @@ namespace net.sf.mpxj
         public void setDefaultCalendar(ProjectCalendar value) { defaultCalendar = value; }
 
         /// <summary>
-        /// Creates a top-level task at the end of the task list; it gets the next free ID and
-        /// unique ID unless the project's config turns that off.
+        /// Creates a top-level task at the end of the task list; it gets the next free ID, and the
+        /// next free unique ID unless the project's config turns that off.
         /// </summary>
         public Task AddTask()
         {
             Task task = NewTask();
             if (config.getAutoTaskUniqueID()) task.setUniqueID(Integer.valueOf(NextId(tasks, "UniqueID")));
-            if (config.getAutoTaskID()) task.setID(Integer.valueOf(NextId(tasks, "ID")));
+            task.setID(Integer.valueOf(NextId(tasks, "ID")));
             childTasks.add(task);
             return task;
         }
@@ -102,31 +102,19 @@ namespace net.sf.mpxj
             return null;
         }
 
-        /// <summary>Creates a calendar with the next free unique ID unless the config turns that off.</summary>
+        /// <summary>Creates a calendar with the next free unique ID.</summary>
         public ProjectCalendar AddCalendar()
         {
             var calendar = new ProjectCalendar(this);
-            if (config.getAutoCalendarUniqueID())
+            int next = 1;
+            foreach (ProjectCalendar existing in calendars)
             {
-                int next = 1;
-                foreach (ProjectCalendar existing in calendars)
-                {
-                    int uid = existing.getUniqueID()?.intValue() ?? 0;
-                    if (uid >= next) next = uid + 1;
-                }
-                calendar.setUniqueID(Integer.valueOf(next));
+                int uid = existing.getUniqueID()?.intValue() ?? 0;
+                if (uid >= next) next = uid + 1;
             }
+            calendar.setUniqueID(Integer.valueOf(next));
             calendars.add(calendar);
             return calendar;
-        }
-
-        public ProjectCalendar GetCalendarByUniqueID(Integer uniqueID)
-        {
-            foreach (ProjectCalendar calendar in calendars)
-            {
-                if (uniqueID != null && uniqueID.Equals(calendar.getUniqueID())) return calendar;
-            }
-            return null;
         }
 
         private static int NextId(java.util.List items, string field)

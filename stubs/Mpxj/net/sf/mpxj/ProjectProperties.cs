@@ -71,7 +71,6 @@ namespace net.sf.mpxj
         public void setFinishDate(LocalDateTime value) { Set("FinishDate", value); }
 
         public LocalDateTime getPlannedStart() { return (LocalDateTime)Get("PlannedStart"); }
-        public void setPlannedStart(LocalDateTime value) { Set("PlannedStart", value); }
 
         public LocalDateTime getCurrentDate() { return (LocalDateTime)Get("CurrentDate"); }
         public void setCurrentDate(LocalDateTime value) { Set("CurrentDate", value); }
@@ -112,10 +111,8 @@ namespace net.sf.mpxj
         public AccrueType getDefaultFixedCostAccrual() { return (AccrueType)Get("DefaultFixedCostAccrual"); }
         public void setDefaultFixedCostAccrual(AccrueType value) { Set("DefaultFixedCostAccrual", value); }
 
-        public ProjectDateFormat getDateFormat() { return (ProjectDateFormat)Get("DateFormat"); }
         public void setDateFormat(ProjectDateFormat value) { Set("DateFormat", value); }
 
-        public ProjectDateFormat getBarTextDateFormat() { return (ProjectDateFormat)Get("BarTextDateFormat"); }
         public void setBarTextDateFormat(ProjectDateFormat value) { Set("BarTextDateFormat", value); }
 
         /// <summary>The project's default calendar.</summary>

@@ -25,9 +25,6 @@ namespace net.sf.mpxj
         /// <summary>The predecessor: the task the link's owner follows.</summary>
         public Task getTargetTask() { return predecessorTask; }
 
-        /// <summary>The successor: the task whose predecessor list holds the link.</summary>
-        public Task getSourceTask() { return successorTask; }
-
         public RelationType getType() { return type; }
 
         public Duration getLag() { return lag; }

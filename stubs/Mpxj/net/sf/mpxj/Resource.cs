@@ -68,18 +68,9 @@ namespace net.sf.mpxj
 
         // Numbered custom fields, counted from 1.
         public string getText(int index) { return (string)Get(Task.Custom("Text", index, 30)); }
-        public void SetText(int index, string value) { Set(Task.Custom("Text", index, 30), value); }
-
         public Number getNumber(int index) { return (Number)Get(Task.Custom("Number", index, 20)); }
-        public void SetNumber(int index, Number value) { Set(Task.Custom("Number", index, 20), value); }
-
         public LocalDateTime getDate(int index) { return (LocalDateTime)Get(Task.Custom("Date", index, 10)); }
-        public void SetDate(int index, LocalDateTime value) { Set(Task.Custom("Date", index, 10), value); }
-
         public Duration getDuration(int index) { return (Duration)Get(Task.Custom("Duration", index, 10)); }
-        public void SetDuration(int index, Duration value) { Set(Task.Custom("Duration", index, 10), value); }
-
-        public string getOutlineCode(int index) { return (string)Get(Task.Custom("Outline Code", index, 10)); }
         public void SetOutlineCode(int index, string value) { Set(Task.Custom("Outline Code", index, 10), value); }
 
         private static LocalDateTime Now()

@@ -7,7 +7,6 @@ namespace net.sf.mpxj
         public static readonly TaskType FIXED_DURATION = new TaskType(1, "Fixed Duration");
         public static readonly TaskType FIXED_WORK = new TaskType(2, "Fixed Work");
 
-        private static readonly TaskType[] Values = { FIXED_UNITS, FIXED_DURATION, FIXED_WORK };
 
         private readonly int value;
         private readonly string name;

@@ -4,10 +4,6 @@ namespace net.sf.mpxj.mspdi
 {
     public sealed class SaveVersion
     {
-        public static readonly SaveVersion Project2002 = new SaveVersion(9);
-        public static readonly SaveVersion Project2003 = new SaveVersion(11);
-        public static readonly SaveVersion Project2007 = new SaveVersion(12);
-        public static readonly SaveVersion Project2010 = new SaveVersion(14);
         public static readonly SaveVersion Project2013 = new SaveVersion(15);
         public static readonly SaveVersion Project2016 = new SaveVersion(16);
 
