@@ -22,8 +22,7 @@ namespace NorteNex
     {
         private static readonly string AppName = "NorteNex";
         private static readonly string LicenseFileName = "license.dat";
-        // The activation server's address is the ActivationUrl setting (default https://licensing.example/activate/).
-        private static string _activationUrl => Properties.Settings.Default.ActivationUrl;
+        private static readonly string _activationUrl = "https://licensing.example/activate/";
         private static readonly string LicenseDirectory = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), AppName);
         private static readonly string LicenseFilePath = System.IO.Path.Combine(LicenseDirectory, LicenseFileName); // هاردکد شده به AppName
         private static readonly string BackupLicenseFileName = "license.bak";

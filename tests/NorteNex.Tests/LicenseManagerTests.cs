@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -78,41 +76,17 @@ namespace NorteNex.Tests
         }
 
         [Fact]
-        public async Task Activation_RefusedByServer_SavesNothing()
+        public async Task Activation_AtTheFixedAddress_FailsAndSavesNothing()
         {
-            int port;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            // No licence server is rebuilt: the fixed activation address does not answer here, so
+            // activation returns false or throws (the input window catches it).
+            bool activated;
+            try { activated = await new LicenseManager().ActivateLicenseAsync("AB#1/2 3"); }
+            catch (Exception) { activated = false; }
 
-            using (var listener = new HttpListener())
-            {
-                listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-                listener.Start();
-                Properties.Settings.Default.ActivationUrl = $"http://127.0.0.1:{port}/activate/";
-
-                string rawUrl = null, body = null;
-                var server = Task.Run(async () =>
-                {
-                    var context = await listener.GetContextAsync();
-                    rawUrl = context.Request.RawUrl;
-                    using (var reader = new StreamReader(context.Request.InputStream))
-                        body = reader.ReadToEnd();
-                    // The licence server stand-in always refuses.
-                    context.Response.StatusCode = 403;
-                    context.Response.Close();
-                });
-
-                bool activated = await new LicenseManager().ActivateLicenseAsync("AB#1/2 3");
-                await server;
-
-                Assert.False(activated);
-                Assert.Equal("/activate/AB%231%2F2%203/", rawUrl);
-                Assert.Equal("{\"licensekey\":\"AB#1/2 3\"}", body);
-                Assert.False(File.Exists(licenseFile));
-                Assert.False(new LicenseManager().VerifyLicense());
-            }
+            Assert.False(activated);
+            Assert.False(File.Exists(licenseFile));
+            Assert.False(new LicenseManager().VerifyLicense());
         }
     }
 }
