@@ -137,12 +137,9 @@ namespace QiVisus2D
             IniciarOperacao(ModoEdicao.lancarObjBIM_Area);
         }
 
-        /// <summary>
-        /// Counting connections by AI needs the recognition service, which this build does not
-        /// reach: the user is told so.
-        /// </summary>
         public void AddObjetoBIMConexaoComIA(System.Windows.Window owner)
         {
+            // Stand-in: the AI recognition service is outside code that is not rebuilt; the user is told it is not available.
             System.Windows.MessageBox.Show(owner, "O serviço de reconhecimento por IA não está disponível.", "Quantificar IA");
         }
 

@@ -116,7 +116,7 @@ namespace Veldalin.Explorer.Jobs
 
                 var fileName = Path.GetFileName(tempPath);
 
-                // If the copy ends up empty, the job is marked Failed and returns without
+                // If the copy ends up empty, the job is marked Error and returns without
                 // throwing, unlike the empty-source case above.
                 if (TempFileSize == 0)
                 {

@@ -219,7 +219,7 @@ namespace Veldalin.Explorer.Jobs
                     imageResponse.ThrowJobFailedExceptionWithContext("SegmentedUploadNewImageJob", this);
                 }
 
-                // Result and Finished are set only after every check has passed.
+                // Result and Status Complete are set only after every check has passed.
                 this.Progress = 100;
                 this.Result = imageResponse.Object;
                 this.Status = Constants.JobStatus.Complete;

@@ -17,7 +17,7 @@ namespace Veldalin.Explorer.Jobs
     using Constants = Veldalin.Utilities.Constants;
     /// <summary>
     /// Uploads one local photo into a project's image category and sets Result to the created
-    /// Image. Every failure after the job starts ends with Status Failed. Some failure paths throw
+    /// Image. Every failure after the job starts ends with Status Error. Some failure paths throw
     /// and some return quietly.
     /// </summary>
     public class UploadNewImageJob : BaseUploadJob<Image>
