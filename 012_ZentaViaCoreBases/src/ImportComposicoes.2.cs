@@ -483,6 +483,7 @@ namespace ZentaViaCore.Bases
                             string custo = FuncoesGerais.ValidaDados(worksheet.Cells, row, ColunaCustoInsumo);
                             double produtivo = ImportInsumos.GetValorCelula_Double(worksheet.Cells, row, coluna_produtivo);
                             double improdutivo = ImportInsumos.GetValorCelula_Double(worksheet.Cells, row, coluna_improdutivo);
+                            string tipoInsumo = classInsumo;
 
                             if (classInsumo == "Outro")
                             {
@@ -492,7 +493,7 @@ namespace ZentaViaCore.Bases
                                 // "code/composition". Each composition gets its own priced input
                                 // even when the source code repeats.
                                 codigoInsumo = codigoInsumo + "/" + ListaComposicao.Last().Codigo;
-                                classInsumo = "Mao_obra";
+                                tipoInsumo = "Mao_obra";
                             }
                             else if (classInsumo == "Transporte")
                             {
@@ -535,7 +536,7 @@ namespace ZentaViaCore.Bases
                             // first occurrence. Compositions are never registered as inputs.
                             if (classInsumo != "COMPOSICAO" && !ListaInsumos.Any(x => x.Codigo == codigoInsumo))
                             {
-                                var insumo = GerarInsumo(classInsumo, codigoInsumo, descricaoInsumo, unidadeInsumo, custo);
+                                var insumo = GerarInsumo(tipoInsumo, codigoInsumo, descricaoInsumo, unidadeInsumo, custo);
                                 ListaInsumos.Add(insumo);
                                 if (isEquipamento)
                                 {

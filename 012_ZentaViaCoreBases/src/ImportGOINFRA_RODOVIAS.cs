@@ -109,6 +109,7 @@ namespace ZentaViaCore.Bases
                         string unidadeInsumo = FuncoesGerais.ValidaDados(planilha.Cells, _i, ColunaUnidadeInsumo);
                         string precoInsumo = FuncoesGerais.ValidaDados(planilha.Cells, _i, ColunaCustoInsumo);
                         double EncargosMO = 0;
+                        string tipoInsumo = tipoCusto;
                         // Each cost type keeps its coefficient and price in different columns,
                         // overriding the defaults read above.
                         if (tipoCusto == "Equipamento")
@@ -133,9 +134,9 @@ namespace ZentaViaCore.Bases
                             precoInsumo = FuncoesGerais.ValidaDados(planilha.Cells, _i, 31);
                             // Appends the integer part of the price to the code, e.g. price
                             // "12,50" gives code "X - 12", so different prices make different
-                            // inputs; the type is then recorded as labour.
+                            // inputs; the input is recorded as labour, the section keeps its type.
                             codigoInsumo += " - " + precoInsumo.Split(',')[0];
-                            tipoCusto = "Mao_obra";
+                            tipoInsumo = "Mao_obra";
                         }
                         else if (tipoCusto == "Material" || tipoCusto == "COMPOSICAO")
                         {
@@ -190,7 +191,7 @@ namespace ZentaViaCore.Bases
                             insumo.Descricao = descricaoInsumo;
                             insumo.Unidade = Unidades.Padrao(unidadeInsumo);
                             insumo.Preco = Numeros.OnlyNumbers(precoInsumo, 0);
-                            insumo.TipoCusto = tipoCusto;
+                            insumo.TipoCusto = tipoInsumo;
                             insumo.OrigemPreco = "";
                             insumo.Tabela = Tabela;
                             if(tipoCusto == "Mao_obra")

@@ -54,6 +54,9 @@ namespace ZentaViaCoreBases.Tests
                 L("Base: DER-ES", "", "", "", "", "1001"),
                 L("Serviços", "Código", "Unid", "Consumo", "Custo"),
                 L("ARGAMASSA", "2002", "m3", 0.5, 300.0),
+                L("Itens de incidência", "Código", "Unid", "Consumo", "Custo"),
+                L("FERRAMENTAS", "INC1", "%", 5.0, 12.5),
+                L("EPI", "INC2", "%", 3.0, 3.4),
                 L("Material", "Código", "Unid", "Consumo", "Custo"),
                 L("CIMENTO", "3003", "kg", 8.0, 0.75),
                 L("Serviço:", "1002 - COMPOSIÇÃO SEM PRODUÇÃO", "", "", "", "", "", "", "", "", "Unidade:", "m2"),
@@ -69,7 +72,12 @@ namespace ZentaViaCoreBases.Tests
                 Assert.Equal("m3", escavacao.Unidade);
                 var argamassa = escavacao.ListAssociados[0];
                 Assert.Equal(("2002", "COMPOSICAO", 0.5), (argamassa.Codigo, argamassa.Tipo, argamassa.Multiplicador));
-                var cimento = escavacao.ListAssociados[1];
+                // Every row of an incidence section is one unit of labour, coded "code/composition".
+                Assert.Equal(new[] { ("INC1/1001", "vb", 1.0), ("INC2/1001", "vb", 1.0) },
+                    escavacao.ListAssociados.Skip(1).Take(2).Select(a => (a.Codigo, a.Unidade, a.Multiplicador)));
+                Assert.Equal(new[] { ("INC1/1001", "Mao_obra", 12.5), ("INC2/1001", "Mao_obra", 3.4) },
+                    v.listInsumos.Where(i => i.Codigo.StartsWith("INC")).Select(i => (i.Codigo, i.TipoCusto, i.Preco)));
+                var cimento = escavacao.ListAssociados[3];
                 Assert.Equal(("3003", "INSUMO", 8.0), (cimento.Codigo, cimento.Tipo, cimento.Multiplicador));
                 Assert.Equal(0.75, v.listInsumos.Single(i => i.Codigo == "3003").Preco, 6);
             }
