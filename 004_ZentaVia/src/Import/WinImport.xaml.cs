@@ -105,6 +105,7 @@ namespace ZentaVia.Import
                     else
                     {
                         rb_CDHU.IsEnabled = false;
+                        IsPlanilhaCDHU = false;
                     }
 
                     rb_CDHU.IsChecked = false;
