@@ -130,9 +130,9 @@ namespace oracle.jdbc.diagnostics {
 						this.initValues();
 					}
 					try {
-						// The key is cast to string here, so a non-string first parameter throws
-						// an invalid cast rather than an IOException.
-						handler = new java.util.logging.FileHandler(getFilename(this.localPattern, ((string)parameters[0])), this.localLimit, this.localCount, this.localAppend);
+						// The key is converted to its string form here, so any first parameter
+						// names a file.
+						handler = new java.util.logging.FileHandler(getFilename(this.localPattern, global::java.lang.String.valueOf(parameters[0])), this.localLimit, this.localCount, this.localAppend);
 						// Each child copies the parent's formatter, filter, level, encoding and
 						// error manager at creation; later changes on the parent do not reach
 						// existing children.
