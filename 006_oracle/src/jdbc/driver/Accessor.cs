@@ -608,10 +608,10 @@ using oracle.jdbc.logging.annotations;
         {
             var nullableValue = isNullable ? 1 : 0;
             var formValue = columnFormOfUse;
-            // Refuses reuse only for a driver-defined accessor with no external type and no prior
-            // describe type, and only when the new type differs. In every other case the describe
-            // data is reapplied.
-            if (!statement.columnsDefinedByUser && externalType == 0 && describeType == 0 && descType != describeType)
+            // Refuses reuse only for a driver-defined accessor with no external type, and only
+            // when the new type differs from the prior describe type. In every other case the
+            // describe data is reapplied.
+            if (!statement.columnsDefinedByUser && externalType == 0 && descType != describeType)
             {
                 return false;
             }
