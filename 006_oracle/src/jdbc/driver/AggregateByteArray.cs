@@ -187,21 +187,28 @@ internal class AggregateByteArray : SimpleByteArray
     [LineNumberTable(new byte[] { 114, 107 })]
     internal override void updateDigest(MessageDigest digest, long offset, int length)
     {
-        // Always goes to the fixed array, even for offsets in the extension.
-        base.updateDigest(digest, offset, length);
+        // Routed by starting offset, like the other range methods.
+        if (offset < bytes.Length)
+        {
+            base.updateDigest(digest, offset, length);
+        }
+        else
+        {
+            extension.updateDigest(digest, offset - bytes.Length, length);
+        }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(new byte[] { 122, 107, 139 })]
     internal override byte[] getBlockBasic(long offset, int[] offsetLength)
     {
-        // Unlike the other methods, the extension branch gets the unshifted offset.
+        // Like the other methods, the extension branch gets the shifted offset.
         if (offset < bytes.Length)
         {
             return base.getBlockBasic(offset, offsetLength);
         }
 
-        return extension.getBlockBasic(offset, offsetLength);
+        return extension.getBlockBasic(offset - bytes.Length, offsetLength);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
