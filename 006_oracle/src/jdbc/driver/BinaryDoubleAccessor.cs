@@ -182,8 +182,11 @@ namespace oracle.jdbc.driver
                 "java.sql.SQLException"})]
         internal override object getObject(int i, java.util.Map map)
         {
-            // Unlike the other getObject, this one has no null check, so a null column gives a
-            // Double of 0.0.
+            // Like the other getObject, a null column gives null.
+            if (this.isNull(i))
+            {
+                return null;
+            }
             object obj;
             obj = new java.lang.Double(this.getDouble(i));
             return obj;
