@@ -204,9 +204,9 @@ internal partial class BinaryFloatAccessor : Accessor
             return null;
         }
 
-        // Float.toString gives forms such as "1.5" or "1.0E10", so this parse can throw for any
-        // fractional or exponent text.
-        return (new BigInteger(getString(param)));
+        // Float.toString gives forms such as "1.5" or "1.0E10", so the text is parsed as a decimal
+        // and then truncated toward zero.
+        return (new BigDecimal(getString(param)).toBigInteger());
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
