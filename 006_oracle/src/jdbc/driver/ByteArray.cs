@@ -721,7 +721,7 @@ namespace oracle.jdbc.driver
             int num2 = 1;
             int num3 = 0;
             char[] array3 = chars;
-            int num4 = array3.Length;
+            int num4 = num;
             for (int i = 0; i < num4; i++)
             {
                 int num5 = array3[i];
