@@ -33,7 +33,7 @@ namespace oracle.jdbc.driver
             for (int i = 0; i < num; i++)
             {
                 int num2 = unchecked((sbyte)array[i]);
-                cachedHashCode = (((cachedHashCode << 1) & ((cachedHashCode < 0) ? 1 : 0)) ^ num2);
+                cachedHashCode = (((cachedHashCode << 1) | ((cachedHashCode < 0) ? 1 : 0)) ^ num2);
             }
         }
 
