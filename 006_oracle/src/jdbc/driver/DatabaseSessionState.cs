@@ -120,6 +120,7 @@ namespace oracle.jdbc.driver
 			if (flag && overflow != null)
 			{
 				fullOverflow = overflow;
+				deltaOverflows = (List)new ArrayList();
 			}
 			else if (!flag && overflow != null)
 			{
