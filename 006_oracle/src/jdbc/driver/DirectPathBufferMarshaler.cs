@@ -430,7 +430,7 @@ namespace oracle.jdbc.driver
           remaining--;
           tempBuf1 = null;
         }
-        int bytesRead = -1;
+        int bytesRead = 0;
         while (remaining > 0)
         {
           bytesRead = stream.read(streamBuffer, streamBufferWritePos, remaining);
