@@ -1209,11 +1209,11 @@ namespace oracle.jdbc.driver
 					long firstRow = currentRow;
 					// 1001 is the JDBC reverse fetch direction; the refresh window then ends at
 					// the current row instead of starting there. With a fetch size of 10 and the
-					// current row at 25, rows 15 onward are refreshed; the lower bound never falls
+					// current row at 25, rows 16 onward are refreshed; the lower bound never falls
 					// below 0.
 					if (((global::oracle.jdbc.OracleResultSet)this).getFetchDirection() == 1001)
 					{
-						firstRow = global::java.lang.Math.max(0L, currentRow - getFetchSize());
+						firstRow = global::java.lang.Math.max(0L, currentRow - getFetchSize() + 1L);
 					}
 					refreshRows(firstRow, getFetchSize());
 				}
