@@ -70,7 +70,7 @@ internal class IntervaldsAccessor : oracle.jdbc.driver.Accessor
 		num |= ivalue[1] << 16;
 		num |= ivalue[2] << 8;
 		num |= ivalue[3];
-		num -= INTERVALDAYOFFSET;
+		num = unchecked((int)num - INTERVALDAYOFFSET);
 		// Hours, minutes and seconds are each biased by 60. A stored byte of 72 decodes to 12.
 		long num2 = (sbyte)ivalue[4] - INTERVALDSOFFSET;
 		long num3 = (sbyte)ivalue[5] - INTERVALDSOFFSET;
