@@ -150,14 +150,19 @@ namespace oracle.jdbc.driver
 			protected internal INTERVALDS convert(Duration source, OracleConnection connection, object option, object context)
 			{
 				long seconds = source.getSeconds();
-				// The sign is taken from the whole seconds alone, so a span of zero seconds gets
-				// sign 0, and its nanos and every field are then zeroed by the multiplications
-				// below.
-				int sign = global::IKVM.Runtime.ByteCodeHelper.f2i(Math.signum((float)seconds));
+				int nanos = source.getNano();
+				if (seconds < 0L && nanos > 0)
+				{
+					seconds += 1L;
+					nanos = 1000000000 - nanos;
+				}
+				// The sign is taken from the whole duration, so only a zero span gets sign 0, and
+				// every field is then zeroed by the multiplications below.
+				int sign = source.isNegative() ? -1 : (source.isZero() ? 0 : 1);
 				// The remaining steps work on the magnitude, and the sign is put back on each
 				// field, so division and remainder never see a negative value.
 				seconds = Math.abs(seconds);
-				int nanos = Math.abs(source.getNano());
+				nanos = Math.abs(nanos);
 				// The day count is narrowed to int after the division, so spans beyond the int
 				// range of days do not keep their value.
 				int days = sign * (int)(seconds / 86400L);
