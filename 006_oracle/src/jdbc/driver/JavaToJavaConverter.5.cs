@@ -50,15 +50,14 @@ namespace oracle.jdbc.driver
                 135, 104, 110, 110, 109, 139, 139 })]
             protected internal global::oracle.sql.INTERVALYM convert(global::java.time.Period period, global::oracle.jdbc.driver.OracleConnection connection, object obj1, object obj2)
             {
-                // A period with a positive day count has no year-month interval form, so it fails
+                // A period with a nonzero day count has no year-month interval form, so it fails
                 // with error 132 instead of losing the days.
-                if (period.getDays() > 0)
+                if (period.getDays() != 0)
                 {
                     throw (global::java.sql.SQLException)global::oracle.jdbc.driver.DatabaseError.createSqlException((global::oracle.jdbc.@internal.OracleConnection)connection, 132, global::java.lang.Object.instancehelper_getClass(period).getName() + " to " + global::ikvm.@internal.ClassLiteral<global::java.time.Period>.Value.getName()).fillInStackTrace();
                 }
                 // Only years and months reach the encoded value; the days check above rejects
-                // positive day counts, but a negative day count is not rejected and is silently
-                // dropped here.
+                // any nonzero day count.
                 var years = period.getYears();
                 var months = period.getMonths();
                 // The encoded interval is always five bytes: four for the year and one for the
@@ -180,9 +179,9 @@ namespace oracle.jdbc.driver
                 112, 140, 31, 14, 133, 181, 102, 100, 103, 103, 166 })]
             protected internal global::System.String convert(global::java.time.Period period, global::oracle.jdbc.driver.OracleConnection connection, object obj1, object obj2)
             {
-                // Same rule as the interval converter: a positive day count cannot be carried by
+                // Same rule as the interval converter: a nonzero day count cannot be carried by
                 // year-month text, so it fails with error 132.
-                if (period.getDays() > 0)
+                if (period.getDays() != 0)
                 {
                     throw (global::java.sql.SQLException)global::oracle.jdbc.driver.DatabaseError.createSqlException((global::oracle.jdbc.@internal.OracleConnection)connection, 132, global::java.lang.Object.instancehelper_getClass(period).getName() + " to " + global::ikvm.@internal.ClassLiteral<global::System.String>.Value.getName()).fillInStackTrace();
                 }
@@ -423,9 +422,9 @@ namespace oracle.jdbc.driver
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 168, 223, 108, 105, 106, 107, 140, 115, 40, 167, 102 })]
             protected internal global::oracle.sql.CLOB convert(global::java.io.Reader paramReader, global::oracle.jdbc.driver.OracleConnection paramOracleConnection, object paramObject1, object paramObject2)
             {
-                // The connection's createNClob result is cast to CLOB. This only succeeds if the
+                // The connection's createClob result is cast to CLOB. This only succeeds if the
                 // object it returns is also a CLOB.
-                global::oracle.sql.CLOB localCLOB = (global::oracle.sql.CLOB)(object)paramOracleConnection.createNClob();
+                global::oracle.sql.CLOB localCLOB = (global::oracle.sql.CLOB)(object)paramOracleConnection.createClob();
                 global::java.io.Writer localWriter = localCLOB.setCharacterStream(1L);
                 // With no limit given, Long.MaxValue acts as "no limit" and the reader is copied
                 // to its end.
@@ -666,9 +665,8 @@ namespace oracle.jdbc.driver
             [global::IKVM.Attributes.LineNumberTable(2473)]
             protected internal global::System.String convert(global::java.sql.SQLXML paramSQLXML, global::oracle.jdbc.driver.OracleConnection paramOracleConnection, object paramObject1, object paramObject2)
             {
-                // The XML text is taken from toString on the SQLXML object rather than from
-                // getString.
-                return global::java.lang.Object.instancehelper_toString(paramSQLXML);
+                // The XML text is taken from getString on the SQLXML object.
+                return paramSQLXML.getString();
             }
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::IKVM.Attributes.LineNumberTable(2469)]
