@@ -422,9 +422,15 @@ namespace oracle.jdbc.driver
 				}
 			}
 			numElements--;
-			// Every purge notifies the statement through the explicit exit, whichever list it was
-			// on.
-			entry.statement.exitExplicitCacheToClose();
+			// Every purge notifies the statement through the exit matching the list it was on.
+			if (entry.onImplicit)
+			{
+				entry.statement.exitImplicitCacheToClose();
+			}
+			else
+			{
+				entry.statement.exitExplicitCacheToClose();
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
