@@ -62,6 +62,7 @@ namespace oracle.jdbc.driver
 					stmt.lastBoundDataOffsets[bindPosition] = position;
 					bindDataLengths[bindDataIndex] = length + 2;
 					stmt.lastBoundDataLengths[bindPosition] = length + 2;
+					bindData.put(new byte[] { (byte)(length & 0xFF), (byte)(length >> 8) });
 					bindData.put(value);
 				}
 				else
