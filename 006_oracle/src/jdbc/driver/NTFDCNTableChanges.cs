@@ -41,10 +41,10 @@ namespace oracle.jdbc.driver
 			// yields a string.
 			tableName = charset.toStringWithReplacement(nameBytes, 0, nameLength);
 			objectNumber = buffer.getInt();
-			// An ALTER record carries no row list, so the row count and row arrays are read only
-			// for other operations; reading them for ALTER would consume bytes belonging to the
-			// next record.
-			if (!opcode.contains(global::oracle.jdbc.dcn.TableChangeDescription.TableOperation.ALTER))
+			// An ALTER or all-rows record carries no row list, so the row count and row arrays are
+			// read only for other operations; reading them for those would consume bytes belonging
+			// to the next record.
+			if (!opcode.contains(global::oracle.jdbc.dcn.TableChangeDescription.TableOperation.ALTER) && !opcode.contains(global::oracle.jdbc.dcn.TableChangeDescription.TableOperation.ALL_ROWS))
 			{
 				numberOfRows = buffer.getShort();
 				rowOpcode = new global::oracle.jdbc.dcn.RowChangeDescription.RowOperation[numberOfRows];
