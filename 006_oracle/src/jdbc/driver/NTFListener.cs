@@ -217,8 +217,13 @@ namespace oracle.jdbc.driver
 				selector.close();
 				ssChannel.close();
 			}
-			catch (java.io.IOException)
+			catch (java.io.IOException ioException)
 			{
+				if (connectionCreationExceptionArr != null &&
+				    connectionCreationExceptionArr.Length > 0)
+				{
+					connectionCreationExceptionArr[0] = ioException;
+				}
 			}
 		}
 
