@@ -291,9 +291,9 @@ namespace oracle.jdbc.driver
 				while (remaining > 0L)
 				{
 					// The count is capped both by the LOB's preferred buffer size and by the chars
-					// still owed. The int cast is applied only inside Math.min, where remaining is
-					// at least 1.
-					int count = reader.read(cbuf, 0, Math.min(bufferSize, (int)remaining));
+					// still owed. The int cast is applied only to the smaller of the two, which
+					// never exceeds bufferSize.
+					int count = reader.read(cbuf, 0, (int)Math.min((long)bufferSize, remaining));
 					if (count == -1)
 					{
 						break;
@@ -444,7 +444,7 @@ namespace oracle.jdbc.driver
 			{
 				while (remaining > 0L)
 				{
-					int count = stream.read(array, 0, Math.min(bufferSize, (int)remaining));
+					int count = stream.read(array, 0, (int)Math.min((long)bufferSize, remaining));
 					if (count == -1)
 					{
 						break;
