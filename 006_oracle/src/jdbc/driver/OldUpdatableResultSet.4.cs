@@ -29,7 +29,7 @@ namespace oracle.jdbc.driver
 				{
 					// Each read asks for no more than the LOB buffer size or the chars still to
 					// copy, whichever is smaller.
-					int charsRead = reader.read(buffer, 0, global::java.lang.Math.min(bufferSize, (int)remaining));
+					int charsRead = reader.read(buffer, 0, (int)global::java.lang.Math.min((long)bufferSize, remaining));
 					if (charsRead == -1)
 					{
 						break;
@@ -307,11 +307,14 @@ namespace oracle.jdbc.driver
 				global::java.sql.SQLWarning next;
 				// This driver's own warnings come first and the wrapped result's chain is attached
 				// to the last of them. Example: own chain A→B plus wrapped C returns A→B→C.
-				for (current = sqlWarning; current.getNextWarning() != null; current = next)
+				for (current = sqlWarning; current.getNextWarning() != null && current.getNextWarning() != warnings; current = next)
 				{
 					next = current.getNextWarning();
 				}
-				current.setNextWarning(warnings);
+				if (current.getNextWarning() != warnings)
+				{
+					current.setNextWarning(warnings);
+				}
 				return sqlWarning;
 			}
 		}
