@@ -693,7 +693,7 @@ namespace oracle.jdbc.driver
 					// The range check runs on the buffered value read through getLong, before
 					// narrowing; a value outside the accepted range raises an error instead of
 					// being truncated by the cast below.
-					if (@long > 65537L || @long < -65538L)
+					if (@long > short.MaxValue || @long < short.MinValue)
 					{
 						throw DatabaseError.createSqlException(((OracleResultSet)this).getConnectionDuringExceptionHandling(), 26, "getShort").fillInStackTrace();
 					}
