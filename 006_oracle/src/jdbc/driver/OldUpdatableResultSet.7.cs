@@ -162,6 +162,7 @@ namespace oracle.jdbc.driver
 				if (flag2)
 				{
 					Datum datumAt = getRowBufferDatumAt(x);
+					setIsNull(datumAt == null);
 					bool flag3 = datumAt != null;
 					if (!flag3)
 					{
