@@ -98,6 +98,7 @@ internal abstract partial class OracleCallableStatement : oracle.jdbc.driver.Ora
             // reset to 0.
             case -4:
             case -3:
+            case -2:
             case -1:
             case 1:
             case 12:
