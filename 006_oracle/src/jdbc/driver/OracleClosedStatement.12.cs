@@ -54,11 +54,11 @@ namespace oracle.jdbc.driver {
         }
         [IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public virtual object getZENBENORData(int parameterIndex, oracle.sql.ZENBENORDataFactory factory) {
-            return getZENBENORData(parameterIndex, factory);
+            throw (java.sql.SQLException)java.lang.Throwable.instancehelper_fillInStackTrace(DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), errorCode));
         }
         [IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public virtual object getCustomDatum(int parameterIndex, oracle.sql.CustomDatumFactory factory) {
-            return getCustomDatum(parameterIndex, factory);
+            throw (java.sql.SQLException)java.lang.Throwable.instancehelper_fillInStackTrace(DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), errorCode));
         }
         public virtual void setWrapper(object wrapper) {
             // The cast sends the call to the overload that takes an OracleStatementWrapper. An
