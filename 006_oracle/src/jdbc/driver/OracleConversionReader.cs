@@ -160,13 +160,14 @@ namespace oracle.jdbc.driver
                                 default:
                                     throw DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 23);
                             }
-                            // A chunk that produced no chars returns false even before end of
-                            // data, so read reports -1 early.
+                            // A chunk that produced no chars goes on to read the next chunk
+                            // before returning.
                             if (count > 0)
                             {
                                 pos = 0;
                                 return true;
                             }
+                            return needChars();
                         }
                     }
                     catch (SQLException ex)
