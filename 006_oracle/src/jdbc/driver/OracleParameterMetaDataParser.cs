@@ -113,9 +113,8 @@ namespace oracle.jdbc.driver
                 int num2 = 0;
                 for (int index = 0; index < columnNames.Length; ++index)
                 {
-                    // This assumes bindStatusForInsert has at least as many entries as there are
-                    // recorded columns.
-                    if (num1 == 0 || (int)(sbyte)bindStatusForInsert[index] == 1)
+                    // Columns beyond the length of bindStatusForInsert count as unmarked.
+                    if (num1 == 0 || (index < bindStatusForInsert.Length && (int)(sbyte)bindStatusForInsert[index] == 1))
                     {
                         // num3 holds the count before the increment, so the separator is written
                         // before every selected column except the first.
@@ -237,15 +236,15 @@ namespace oracle.jdbc.driver
                         {
                             if (this.bindStatusForInsert == null)
                             {
-                                // The first allocation holds at least 50 entries; bindCount >> 1
-                                // only wins once bindCount reaches 100 or more, e.g. a first
-                                // marked bind at index 120 gives 60 entries.
-                                int size = global::System.Math.Max(50, bindCount >> 1);
+                                // The first allocation holds at least 50 entries; bindCount << 1
+                                // only wins once bindCount reaches 25 or more, e.g. a first
+                                // marked bind at index 120 gives 240 entries.
+                                int size = global::System.Math.Max(50, bindCount << 1);
                                 this.bindStatusForInsert = new byte[size];
                             }
                             else if (bindCount >= this.bindStatusForInsert.Length)
                             {
-                                byte[] grown = new byte[this.bindStatusForInsert.Length << 1];
+                                byte[] grown = new byte[global::System.Math.Max(this.bindStatusForInsert.Length << 1, bindCount + 1)];
                                 global::System.Array.Copy(this.bindStatusForInsert, 0, grown, 0, this.bindStatusForInsert.Length);
                                 this.bindStatusForInsert = grown;
                             }
