@@ -556,7 +556,7 @@ namespace oracle.jdbc.driver
 			}
 			// The temporary BLOB is registered in tempLobsToFree so it is released later. It is
 			// also remembered per position in lastBoundBlobs before its locator is bound.
-			global::oracle.sql.BLOB blob = global::oracle.sql.BLOB.createTemporary(base.connection, true, global::oracle.jdbc.driver.OraclePreparedStatement.BIND_METADATA_PER_POSITION_SIZE);
+			global::oracle.sql.BLOB blob = global::oracle.sql.BLOB.createTemporary(base.connection, true, global::oracle.sql.BLOB.DURATION_SESSION);
 			// LOB offsets are 1-based, so writing at 1 fills the BLOB from its start.
 			blob.putBytes(1L, x);
 			base.addToTempLobsToFree(blob);
