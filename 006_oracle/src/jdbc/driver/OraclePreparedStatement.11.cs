@@ -290,11 +290,11 @@ internal abstract partial class OraclePreparedStatement : oracle.jdbc.driver.Ora
             throw error.fillInStackTrace();
         }
 
-        // If the stream ends early, chars past offset stay as zero characters and are still part
-        // of the bound string.
+        // If the stream ends early, only the offset chars actually read are part of the bound
+        // string.
         char[] chars = new char[length];
         DBConversion.asciiBytesToJavaChars(bytes, offset, chars);
-        basicBindString(parameterIndex, new System.Text.StringBuilder().Append(chars).ToString());
+        basicBindString(parameterIndex, new System.Text.StringBuilder().Append(chars, 0, offset).ToString());
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
