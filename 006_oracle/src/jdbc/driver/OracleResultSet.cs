@@ -240,7 +240,7 @@ namespace oracle.jdbc.driver
 
 				internal override ResultSetType downgrade()
 				{
-					return FORWARD_READ_ONLY;
+					return INSENSITIVE_READ_ONLY;
 				}
 
 				static ResultSetType_4()
