@@ -91,9 +91,9 @@ namespace oracle.jdbc.driver
 			case 111:
 				return 2006;
 			case 183:
-				return -103;
-			case 182:
 				return -104;
+			case 182:
+				return -103;
 			case 104:
 			case 208:
 				return -8;
@@ -123,14 +123,14 @@ namespace oracle.jdbc.driver
 
 		// Turns a 1-based user column number into an index into the describe array, skipping any
 		// leading columns that come before the user's; e.g. with an offset of 1, column 1 reads
-		// entry 2. Numbers outside 1 to the user column count throw.
+		// entry 1. Numbers outside 1 to the user column count throw.
 		internal virtual int getValidColumnIndex(int column)
 		{
 			if (column <= 0 || column > statement.getNumberOfUserColumns())
 			{
 				throw (SQLException)DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 3, "getValidColumnIndex").fillInStackTrace();
 			}
-			return column + offsetOfFirstUserColumn;
+			return column + offsetOfFirstUserColumn - 1;
 		}
 
 		internal virtual Accessor[] getDescription()
