@@ -33,7 +33,7 @@ namespace oracle.jdbc.driver
             // repeated reads of the same cursor column do not describe the cursor again.
             if (currentStmt != null && currentStmt.refCursorRowNumber == paramInt && !currentStmt.isClosed())
             {
-                resultSet = currentStmt.createResultSet();
+                resultSet = (OracleResultSet)currentStmt.currentResultSet;
             }
             else
             {
