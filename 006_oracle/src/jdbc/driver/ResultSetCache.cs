@@ -332,7 +332,7 @@ namespace oracle.jdbc.driver
                 state = paramResultSetCacheState;
                 // Wakes the threads blocked in registerConnection that are waiting for startup to
                 // finish.
-                if (paramResultSetCacheState == ResultSetCacheState.STARTED) java.lang.Object.instancehelper_notifyAll(this);
+                if (paramResultSetCacheState == ResultSetCacheState.STARTED || paramResultSetCacheState == ResultSetCacheState.STARTUP_FAILED) java.lang.Object.instancehelper_notifyAll(this);
             }
         }
 
@@ -507,7 +507,7 @@ namespace oracle.jdbc.driver
         internal void registerConnection(OracleConnection paramOracleConnection)
         {
             // The first connection moves the state to STARTING. Later callers wait until
-            // setState(STARTED) notifies them; any other state returns at once.
+            // setState(STARTED) or setState(STARTUP_FAILED) notifies them; any other state returns at once.
             if (state == ResultSetCacheState.INIT)
             {
                 setState(ResultSetCacheState.STARTING);
