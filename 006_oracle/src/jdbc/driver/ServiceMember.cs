@@ -243,16 +243,31 @@ namespace oracle.jdbc.driver
 			ConcurrentHashMap concurrentHashMap = connections;
 			connections = new ConcurrentHashMap();
 			Iterator iterator = concurrentHashMap.keySet().iterator();
+			SQLException firstException = null;
 			while (iterator.hasNext())
 			{
-				// abort() is called before close(); if either throws a SQLException, the remaining
-				// connections are skipped and connCount is not reset.
+				// abort() is called before close(); if either throws a SQLException, the first one
+				// is kept and thrown after the remaining connections have been handled.
 				oracle.jdbc.@internal.OracleConnection oracleConnection = (oracle.jdbc.@internal.OracleConnection)iterator.next();
-				((oracle.jdbc.OracleConnection)oracleConnection).abort();
-				((Connection)oracleConnection).close();
+				try
+				{
+					((oracle.jdbc.OracleConnection)oracleConnection).abort();
+					((Connection)oracleConnection).close();
+				}
+				catch (SQLException ex)
+				{
+					if (firstException == null)
+					{
+						firstException = ex;
+					}
+				}
 			}
 			connCount = 0;
 			concurrentHashMap.clear();
+			if (firstException != null)
+			{
+				throw firstException;
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(73)]
