@@ -295,6 +295,7 @@ namespace oracle.jdbc.driver
 				return "oracle.sql.TIMESTAMPTZ";
 			case -15:
 			case -9:
+			case 1:
 			case 12:
 				return "java.lang.String";
 			case -13:
