@@ -114,12 +114,13 @@ namespace oracle.jdbc.driver
 		internal bool initBindsDefinition(T4CTTIoac[] bindsSent)
 		{
 			bool definitionChanged = false;
-			// A different bind count forces a full resend; the new array is local only, so the
-			// caller's array is not resized here.
+			// A different bind count forces a full resend; the new array replaces the one this
+			// call marshals from.
 			if (bindsSent.Length != numberOfBindPositions)
 			{
 				definitionChanged = true;
 				bindsSent = new T4CTTIoac[numberOfBindPositions];
+				this.oacdefBindsSent = bindsSent;
 			}
 
 			short[] indicators = bindIndicators;
@@ -1205,7 +1206,7 @@ namespace oracle.jdbc.driver
 				for (int i = 0; i < numberOfBindPositions; i++)
 					maxLen[i] = oacdefBindsSent[i].oacmxl;
 				if (((numberOfBindPositions > 0) && (bindIndicators != null)))
-					marshalBinds(maxLen, false);
+					nonFatalIOExceptions = marshalBinds(maxLen, false);
 
 				return;
 			}
