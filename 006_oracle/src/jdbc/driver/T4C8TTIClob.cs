@@ -198,6 +198,7 @@ namespace oracle.jdbc.driver
 			{
 				clobUCS2Flag = 1;
 			}
+			littleEndianClob = false;
 			if (((locator[7] & 64) == 64))
 			{
 				littleEndianClob = true;
