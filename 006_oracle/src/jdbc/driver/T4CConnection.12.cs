@@ -535,7 +535,7 @@ namespace oracle.jdbc.driver
             for (int index = 0; index < count; index++)
             {
                 registrations[index] = new NTFAQRegistration(jdbcRegIds[index], useSsl != 0, true, instanceName, userName, host, port,
-                    options[index], queueNames[index], versionNumber, listenerExceptions);
+                    index < options.Length ? options[index] : null, queueNames[index], versionNumber, listenerExceptions);
             }
             // Registrations reach the manager only after every object has been built.
             for (int index = 0; index < registrations.Length; index++)
