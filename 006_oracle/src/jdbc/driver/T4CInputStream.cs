@@ -59,13 +59,13 @@ namespace oracle.jdbc.driver
 			{
 				// getRow can return a negative value. It is clamped to 0 so that the buffer index
 				// below is never negative.
-				int num = base.statement.currentResultSet.getRow();
+				int num = base.statement.currentResultSet.getRow() - 1;
 				if (num < 0)
 				{
 					num = 0;
 				}
 				// Rows at or past validRows hold no fetched data, so they are reported as null
-				// instead of being read out of range. For example, with validRows = 3, row 3 is
+				// instead of being read out of range. For example, with validRows = 3, row 4 is
 				// null.
 				if (num >= base.statement.validRows)
 				{
