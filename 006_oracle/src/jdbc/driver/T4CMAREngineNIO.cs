@@ -488,6 +488,7 @@ namespace oracle.jdbc.driver
 					sAtts.payloadDataBufferForWrite.putShort((short) absValue);
 				}
 			}
+			bytesReadyToGo = true;
 		}
 		
 		/// <exception cref="java.io.IOException">
@@ -593,6 +594,7 @@ namespace oracle.jdbc.driver
 			}
 			valueToUNV(value, tmpBuffer10);
 			sAtts.payloadDataBufferForWrite.put(tmpBuffer10, 0, (tmpBuffer10[0] & 0x7F) + 1);
+			bytesReadyToGo = true;
 		}
 		
 		/// <exception cref="java.io.IOException">
@@ -603,6 +605,7 @@ namespace oracle.jdbc.driver
 			if (value == 0)
 			{
 				sAtts.payloadDataBufferForWrite.put((byte) 0);
+				bytesReadyToGo = true;
 				return;
 			}
 			if ((sbyte) types.rep[3] != 1)
@@ -621,6 +624,7 @@ namespace oracle.jdbc.driver
 			}
 			tmpBuffer10[0] = (byte) length;
 			sAtts.payloadDataBufferForWrite.put(tmpBuffer10, 0, tmpBuffer10[0] + 1);
+			bytesReadyToGo = true;
 		}
 		
 		/// <exception cref="java.io.IOException">
@@ -631,6 +635,7 @@ namespace oracle.jdbc.driver
 			if (value == 0)
 			{
 				sAtts.payloadDataBufferForWrite.put((byte) 0);
+				bytesReadyToGo = true;
 				return;
 			}
 			if ((sbyte) types.rep[3] != 1)
@@ -645,6 +650,7 @@ namespace oracle.jdbc.driver
 			}
 			tmpBuffer10[0] = (byte) length;
 			sAtts.payloadDataBufferForWrite.put(tmpBuffer10, 0, tmpBuffer10[0] + 1);
+			bytesReadyToGo = true;
 		}
 		
 		/// <exception cref="java.io.IOException">
