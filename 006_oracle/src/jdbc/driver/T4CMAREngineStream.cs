@@ -621,7 +621,7 @@ namespace oracle.jdbc.driver
 			case 4:
 			{
 				this.inStream.read(this.tmpBuffer4, 0, 4);
-				value = ((int)(sbyte)this.tmpBuffer4[0] << 24) & -16777216;
+				value = ((long)(sbyte)this.tmpBuffer4[0] << 24) & 4278190080L;
 				value |= (long)(((int)(sbyte)this.tmpBuffer4[1] << 16) & 16711680);
 				value |= (long)(((int)(sbyte)this.tmpBuffer4[2] << 8) & 65280);
 				value |= (long)(this.tmpBuffer4[3] & 255);
