@@ -228,7 +228,7 @@ namespace oracle.jdbc.driver
                         // Prefetch is chosen in this order: inherit the size from the matching old
                         // accessor, else use the define size when LOB prefetch is on and the
                         // define matches the LOB type, else turn prefetch off.
-                        if (originalAccessors != null)
+                        if ((originalAccessors != null) && (originalIndex < originalAccessors.Length) && (originalAccessors[originalIndex] != null))
                         {
                             accessors[index].setPrefetchLength(originalAccessors[originalIndex].lobPrefetchSizeForThisColumn);
                         }
@@ -275,7 +275,7 @@ namespace oracle.jdbc.driver
                         break;
                     }
                     accessors[index] = new T4CClobAccessor(this.statement, maxLength, uds.udsnull, (int) uds.udsoac.oacflg, (int) uds.udsoac.oacpre, (int) uds.udsoac.oacscl, uds.udsoac.oacfl2, uds.udsoac.oacmal, uds.udsoac.oaccsfrm, definedType, definedSize, this.meg);
-                    if (originalAccessors != null)
+                    if ((originalAccessors != null) && (originalIndex < originalAccessors.Length) && (originalAccessors[originalIndex] != null))
                     {
                         accessors[index].setPrefetchLength(originalAccessors[originalIndex].lobPrefetchSizeForThisColumn);
                     }
@@ -291,7 +291,7 @@ namespace oracle.jdbc.driver
                 }
                 case 0x72:
                     accessors[index] = new T4CBfileAccessor(this.statement, maxLength, uds.udsnull, (int) uds.udsoac.oacflg, (int) uds.udsoac.oacpre, (int) uds.udsoac.oacscl, uds.udsoac.oacfl2, uds.udsoac.oacmal, uds.udsoac.oaccsfrm, definedType, definedSize, this.meg);
-                    if (originalAccessors != null)
+                    if ((originalAccessors != null) && (originalIndex < originalAccessors.Length) && (originalAccessors[originalIndex] != null))
                     {
                         accessors[index].setPrefetchLength(originalAccessors[originalIndex].lobPrefetchSizeForThisColumn);
                     }
@@ -474,8 +474,8 @@ namespace oracle.jdbc.driver
                 t4C8TTIuds.unmarshal();
                 string thisColumnName = this.meg.conv.CharBytesToString(t4C8TTIuds.getColumName(), (int) t4C8TTIuds.getColumNameByteLength());
                 // The loop index i is both the position in the old array and the describe order,
-                // and colOffset + i is the slot in the new array. This assumes the old array, when
-                // given, has at least numuds entries.
+                // and colOffset + i is the slot in the new array. Old entries that are missing or
+                // null are treated as having no matching old accessor.
                 checkSum = this.fillupAccessors(original_accessors, accessorArray, i, this.colOffset + i, t4C8TTIuds, thisColumnName, checkSum);
             }
             this.statement.checkSum = checkSum;
