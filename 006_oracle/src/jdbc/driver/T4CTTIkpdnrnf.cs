@@ -83,6 +83,10 @@ namespace oracle.jdbc.driver
 		[LineNumberTable(120), Throws(new string[] {"java.sql.SQLException"}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getNotificationQueue()
 		{
+			if (this.notificationQueue == null)
+			{
+				return null;
+			}
 			// Uses the whole array; receive sized it to the length that was read.
 			return this.mar.conv.CharBytesToString(this.notificationQueue, this.notificationQueue.Length);
 		}
