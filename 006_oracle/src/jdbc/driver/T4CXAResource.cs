@@ -1245,7 +1245,7 @@ namespace oracle.jdbc.driver
 					// rollback.
 					if (errorCode == 24756)
 					{
-						kputxrec(paramXid, 2, timeout + 120, paramSQLException);
+						kputxrec(paramXid, 4, timeout + 120, paramSQLException);
 					}
 					else if (errorCode == 24780)
 					{
