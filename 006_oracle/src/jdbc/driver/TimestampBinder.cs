@@ -152,21 +152,20 @@ namespace oracle.jdbc.driver
 				{
 					num = 7;
 				}
-			}
-			// This runs for null values as well, so a null in the binary-transfer path appends a
-			// zero-length entry and its indicator is then set back to 0.
-			if (flag2)
-			{
-				bytesFromTranslation.put(array, 0, num);
-				indicatorArray[indicatorIndex] = 0;
-				dataLength[dataArraySubRange] = num;
-				stmt.lastBoundDataLengths[sqlKind] = num;
-				indicatorArray[indicatorSubRange] = (short)num;
-			}
-			else
-			{
-				indicatorArray[indicatorIndex] = 0;
-				indicatorArray[indicatorSubRange] = (short)num;
+				// Only a present value is appended and given a length; a null keeps indicator -1.
+				if (flag2)
+				{
+					bytesFromTranslation.put(array, 0, num);
+					indicatorArray[indicatorIndex] = 0;
+					dataLength[dataArraySubRange] = num;
+					stmt.lastBoundDataLengths[sqlKind] = num;
+					indicatorArray[indicatorSubRange] = (short)num;
+				}
+				else
+				{
+					indicatorArray[indicatorIndex] = 0;
+					indicatorArray[indicatorSubRange] = (short)num;
+				}
 			}
 			if (stmt.connection.checksumMode.needToCalculateBindChecksum())
 			{
