@@ -1091,8 +1091,8 @@ namespace oracle.jdbc.driver.json.binary
 			})]
 			private void writeTreeSegmentSize()
 			{
-				// Tree sizes above 65536 are written in 4 bytes, matching header flag 4096.
-				if (this.treeSegmentSize > 65536)
+				// Tree sizes of 65536 or more are written in 4 bytes, matching header flag 4096.
+				if (this.treeSegmentSize >= 65536)
 				{
 					this.writeInt(this.treeSegmentSize);
 				}
@@ -1273,7 +1273,7 @@ namespace oracle.jdbc.driver.json.binary
 						op |= 16;
 					}
 				}
-				if (this.treeSegmentSize > 65536)
+				if (this.treeSegmentSize >= 65536)
 				{
 					op |= 32;
 				}
@@ -1715,7 +1715,7 @@ namespace oracle.jdbc.driver.json.binary
 					// 'b'] and keyHeapSize 3.
 					int num2 = this.writeString(s, this.keyHeap, this.keyHeapSize + 1);
 					int num3 = num2 - this.keyHeapSize - 1;
-					if (num3 > 256)
+					if (num3 >= 256)
 					{
 						throw oracle.jdbc.driver.json.binary.OracleJsonExceptions.cwn.create(getExceptionFactory(), new object[] { s });
 					}
@@ -1816,7 +1816,7 @@ namespace oracle.jdbc.driver.json.binary
 				{
 					num = (short)(num | 2048);
 				}
-				if (this.treeSegmentSize > 65536)
+				if (this.treeSegmentSize >= 65536)
 				{
 					num = (short)(num | 4096);
 				}
@@ -2550,9 +2550,9 @@ namespace oracle.jdbc.driver.json.binary
 			private void writeNumberAsString(java.math.BigDecimal num)
 			{
 				byte[] bytes = java.lang.String.instancehelper_getBytes(num.toString(), java.nio.charset.StandardCharsets.UTF_8);
-				// The number's text must fit in 256 bytes, and it is stored as UTF-8 with a
+				// The number's text must fit in 255 bytes, and it is stored as UTF-8 with a
 				// one-byte length.
-				if (bytes.Length > 256)
+				if (bytes.Length >= 256)
 				{
 					throw new java.lang.IllegalArgumentException();
 				}
