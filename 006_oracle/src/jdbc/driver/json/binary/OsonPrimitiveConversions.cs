@@ -661,7 +661,7 @@ namespace oracle.jdbc.driver.json.binary
 			// the top digit raises exponent, which is then range-checked.
 			if (length > 19)
 			{
-				p = 20;
+				p = 19;
 				length = 19;
 				if ((sbyte) digits[p] >= 50)
 				{
