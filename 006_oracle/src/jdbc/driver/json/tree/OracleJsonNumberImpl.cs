@@ -25,7 +25,7 @@ namespace oracle.jdbc.driver.json.tree
         /// </summary>
         [LineNumberTable(34)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual bool isIntegral() => bigDecimalValue().scale() == 0;
+        public virtual bool isIntegral() => bigDecimalValue().scale() <= 0;
 
         /// <summary>
         /// Narrowing keeps only the low 32 bits of the integer part, so large values wrap instead
