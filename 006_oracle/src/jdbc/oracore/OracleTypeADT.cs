@@ -91,9 +91,18 @@ namespace oracle.jdbc.oracore
 								global::java.sql.Blob blob = callableStatement.getBlob(5);
 								global::java.io.InputStream inputStream = blob.getBinaryStream();
 								// The image buffer is sized from the BLOB length, and the cast to
-								// int assumes the image is under 2 GB. A single read fills it.
+								// int assumes the image is under 2 GB. Reads repeat until it is full.
 								array = new byte[(int)blob.length()];
-								inputStream.read(array);
+								int readOffset = 0;
+								while (readOffset < array.Length)
+								{
+									int readCount = inputStream.read(array, readOffset, array.Length - readOffset);
+									if (readCount < 0)
+									{
+										break;
+									}
+									readOffset += readCount;
+								}
 								inputStream.close();
 								((global::oracle.sql.BLOB)blob).freeTemporary();
 							}
@@ -338,7 +347,16 @@ namespace oracle.jdbc.oracore
 								global::java.sql.Blob blob = callableStatement.getBlob(6);
 								global::java.io.InputStream inputStream = blob.getBinaryStream();
 								array = new byte[(int)blob.length()];
-								inputStream.read(array);
+								int readOffset = 0;
+								while (readOffset < array.Length)
+								{
+									int readCount = inputStream.read(array, readOffset, array.Length - readOffset);
+									if (readCount < 0)
+									{
+										break;
+									}
+									readOffset += readCount;
+								}
 								inputStream.close();
 								((global::oracle.sql.BLOB)blob).freeTemporary();
 							}
