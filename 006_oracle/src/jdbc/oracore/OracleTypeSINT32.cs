@@ -169,11 +169,10 @@ namespace oracle.jdbc.oracore
 				return new NUMBER(num);
 			case 2:
 				return new BigDecimal(num);
-			// Mode 3 computes NUMBER bytes but then falls out of the switch, so it reaches the
-			// error below like any other mode.
+			// Mode 3 returns the NUMBER bytes of the decoded int; any other mode reaches the
+			// error below.
 			case 3:
-				NUMBER.toBytes(num);
-				break;
+				return NUMBER.toBytes(num);
 			}
 			throw DatabaseError.createSqlException(base.getConnectionDuringExceptionHandling(), 23).fillInStackTrace();
 		}
