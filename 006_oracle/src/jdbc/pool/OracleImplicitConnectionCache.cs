@@ -401,8 +401,11 @@ namespace oracle.jdbc.pool
 
         protected internal virtual void updateDatabaseInstance(string dbUniqName, string instanceName, int percent, int flag)
         {
-            if (databaseInstancesList == null)
-                databaseInstancesList = new LinkedList();
+            lock (this)
+            {
+                if (databaseInstancesList == null)
+                    databaseInstancesList = new LinkedList();
+            }
             lock (databaseInstancesList)
             {
                 int size = databaseInstancesList.size();
@@ -1644,9 +1647,9 @@ namespace oracle.jdbc.pool
             if (databaseInstancesList != null)
             {
                 int size;
-                if ((size = databaseInstancesList.size()) > 0)
+                lock (databaseInstancesList)
                 {
-                    lock (databaseInstancesList)
+                    if ((size = databaseInstancesList.size()) > 0)
                     {
                         for (int i = 0; i < size; i++)
                         {
@@ -1700,11 +1703,14 @@ namespace oracle.jdbc.pool
                 databaseUniqName = String.instancehelper_intern(String.instancehelper_toLowerCase(String.instancehelper_trim(text)));
                 pooledConnection.dataSourceDbUniqNameKey = databaseUniqName;
             }
-            if (databaseInstancesList == null)
-                databaseInstancesList = new LinkedList();
-            int size = databaseInstancesList.size();
+            lock (this)
+            {
+                if (databaseInstancesList == null)
+                    databaseInstancesList = new LinkedList();
+            }
             lock (databaseInstancesList)
             {
+                int size = databaseInstancesList.size();
                 bool found = false;
                 for (int j = 0; j < size; j++)
                 {
@@ -1957,9 +1963,9 @@ namespace oracle.jdbc.pool
             }
             if (databaseInstancesList != null)
             {
-                if ((size = databaseInstancesList.size()) > 0)
+                lock (databaseInstancesList)
                 {
-                    lock (databaseInstancesList)
+                    if ((size = databaseInstancesList.size()) > 0)
                     {
                         object[] instances = databaseInstancesList.toArray();
                         for (int i = 0; i < size; i++)
