@@ -820,7 +820,7 @@ namespace oracle.jdbc.pool
 				// A first length byte of 128 or more starts a two-byte length. Its masked bits
 				// form the high byte and the next stream byte is the low byte. For example, 0x81
 				// followed by 0x10 gives (0x01 << 8) + 16 = 272.
-				length = ((length & 0x8f) << 8) + stream.read();
+				length = ((length & 0x7f) << 8) + stream.read();
 			  }
 			  byte[] data = new byte[length];
 			  // A single read call may fill fewer than length bytes. Any bytes not filled stay
