@@ -475,9 +475,9 @@ namespace oracle.jdbc.proxy
 		{
 			try
 			{
-				// This named overload records through preForAll with the length boxed like the
+				// This named overload records through preForSetStreams with the length boxed like the
 				// other integer arguments.
-				preForAll(methodObject311, this, new object[] { arg0, arg1, java.lang.Integer.valueOf(arg2) });
+				preForSetStreams(methodObject311, this, new object[] { arg0, arg1, java.lang.Integer.valueOf(arg2) });
 				((oracle.jdbc.@internal.OracleCallableStatement)@delegate).setUnicodeStream(arg0, arg1, arg2);
 				postForAll(methodObject311);
 				return;
