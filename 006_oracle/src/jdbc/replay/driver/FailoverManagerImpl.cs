@@ -127,7 +127,10 @@ namespace oracle.jdbc.replay.driver {
         // default of 900, replay is refused once 900 * 1000 = 900000 ms (15 minutes) have passed
         // since beginRequest.
         if (this.requestStartTime + this.replayInitiationTimeout * 1000L < currentTimeMillis)
+        {
+            this.closePhysicalConnection((Connection) conn);
             this.disableReplayAndThrowException((Method) null, 377, "Replay disabled because ReplayInitiationTimeout is exceeded", recEx);
+        }
         // The proxy is pointed at the new connection before the callback runs, so the callback and
         // every replayed call go through the same proxy the application holds.
         this.connectionProxy.setDelegate(conn);
@@ -141,6 +144,10 @@ namespace oracle.jdbc.replay.driver {
             try
             {
                 initializationCallback.initialize((Connection) this.connectionProxy);
+            }
+            catch (SQLRecoverableException)
+            {
+                throw;
             }
             catch (SQLException)
             {
@@ -427,7 +434,7 @@ namespace oracle.jdbc.replay.driver {
             // The walk starts before the tail because the last call runs outside the replay
             // markers. It goes backward so that only the newest entry of each proxy gets a
             // checksum.
-            for (FailoverManagerImpl.CallHistoryEntry entry = this.tail.prevEntry; entry != null; entry = entry.prevEntry)
+            for (FailoverManagerImpl.CallHistoryEntry entry = this.tail == null ? null : this.tail.prevEntry; entry != null; entry = entry.prevEntry)
             {
                 if (!hashSet.contains(entry.jdbcProxy))
                 {
