@@ -537,7 +537,7 @@ namespace oracle.jdbc.replay.driver
                             {
                                 didReplayingLastCallDisableReplay = true;
                             }
-                            disableReplayInternal(entry.method, 384, "Replay disabled by server Continuity Management", null);
+                            disableReplayInternal((entry == null ? null : entry.method), 384, "Replay disabled by server Continuity Management", null);
                             return;
                         }
                         if ((directives & DIRECTIVE_EMPTY_QUEUE) == DIRECTIVE_EMPTY_QUEUE)
@@ -577,7 +577,7 @@ namespace oracle.jdbc.replay.driver
                 {
                     // No new context, but the entry already has one from an earlier update of the
                     // same call. Keep it rather than overwrite it with "not queued".
-                    if (entry.replayContext != null)
+                    if (entry != null && entry.replayContext != null)
                     {
                         return;
                     }
@@ -588,7 +588,7 @@ namespace oracle.jdbc.replay.driver
             }
             else
             {
-                disableReplayInternal(entry.method, 383, "Replay disabled because getting replay context failed", null);
+                disableReplayInternal((entry == null ? null : entry.method), 383, "Replay disabled because getting replay context failed", null);
             }
             // Non-SQL failures from reading the context are rethrown only after the
             // replay-disabling branches above have run.
@@ -899,7 +899,7 @@ namespace oracle.jdbc.replay.driver
             callCausingReplayError = method;
 
             // Queue generations start again from zero for the next request.
-            for (int q = 0; q < activeQueues; q++)
+            for (int q = 0; q < queueEmptyCounts.Length; q++)
             {
                 queueEmptyCounts[q] = 0;
             }
@@ -2240,10 +2240,10 @@ namespace oracle.jdbc.replay.driver
         internal virtual void addActiveQueues(int highestQueueId)
         {
             // Grows the per-queue empty counters to cover the highest queue id the server has
-            // reported. The growth is rounded down to an even number. For example, with 2 counters
-            // and highestQueueId 5, growth is (5 + 1 - 2) / 2 * 2 = 4, so there are 6 counters
+            // reported. The growth is rounded up to an even number. For example, with 2 counters
+            // and highestQueueId 5, growth is (5 + 1 - 2 + 1) / 2 * 2 = 4, so there are 6 counters
             // afterwards.
-            int growth = (highestQueueId + 1 - queueEmptyCounts.Length) / 2 * 2;
+            int growth = (highestQueueId + 1 - queueEmptyCounts.Length + 1) / 2 * 2;
             int newLength = queueEmptyCounts.Length + growth;
             int[] newCounts = new int[newLength];
             System.Array.Copy(queueEmptyCounts, 0, newCounts, 0, queueEmptyCounts.Length);
