@@ -426,10 +426,9 @@ namespace oracle.jdbc.rowset
 			}
 			else
 			{
-				// The zone object returned by getDefault has its ID replaced by the session zone
-				// name before the calendar is built on it.
-				global::java.util.TimeZone timeZone = global::java.util.TimeZone.getDefault();
-				timeZone.setID(sessionTimeZone);
+				// The zone object is looked up by the session zone name before the calendar is
+				// built on it.
+				global::java.util.TimeZone timeZone = global::java.util.TimeZone.getTimeZone(sessionTimeZone);
 				result = global::java.util.Calendar.getInstance(timeZone);
 			}
 			return result;
@@ -505,7 +504,9 @@ namespace oracle.jdbc.rowset
 			if (obj is global::java.util.Date)
 			{
 				global::java.util.Date date = (global::java.util.Date)obj;
-				return new global::java.sql.Time(date.getHours(), date.getMinutes(), date.getSeconds());
+				global::java.util.Calendar calendar = global::java.util.Calendar.getInstance();
+				calendar.setTime(date);
+				return new global::java.sql.Time(calendar.get(global::java.util.Calendar.HOUR_OF_DAY), calendar.get(global::java.util.Calendar.MINUTE), calendar.get(global::java.util.Calendar.SECOND));
 			}
 			if (obj is global::oracle.sql.TIMESTAMP)
 			{
