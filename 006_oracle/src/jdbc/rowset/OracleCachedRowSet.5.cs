@@ -444,9 +444,8 @@ namespace oracle.jdbc.rowset
 		public virtual java.sql.RowId getRowId(int i)
 		{
 			object value = getObject(i);
-			// The type test is false for null, so a null column raises error 4 here rather than
-			// returning null.
-			if (value is java.sql.RowId)
+			// A null value is returned as null. Any other non-RowId value raises error 4.
+			if (value == null || value is java.sql.RowId)
 			{
 				return (value != null) ? ((java.sql.RowId)value) : null;
 			}
