@@ -606,6 +606,9 @@ namespace oracle.jdbc.rowset
 			int num2 = 1;
 			int num3 = 1;
 			int num4 = 1;
+			bool scanCompleted = false;
+			try
+			{
 			while (oracleCachedRowSet.next())
 			{
 				if (oracleCachedRowSet.rowInserted())
@@ -631,6 +634,23 @@ namespace oracle.jdbc.rowset
 				{
 					OracleRow currentRow3 = oracleCachedRowSet.getCurrentRow();
 					num4 = ((deleteRow(oracleCachedRowSet, currentRow3) && num4 != 0) ? 1 : 0);
+				}
+			}
+			scanCompleted = true;
+			}
+			finally
+			{
+				if (!scanCompleted)
+				{
+					oracleCachedRowSet.setShowDeleted(num != 0);
+					insertStmt.close();
+					updateStmt.close();
+					deleteStmt.close();
+					connection.rollback();
+					if (!oracleCachedRowSet.isConnectionStayingOpen())
+					{
+						connection.close();
+					}
 				}
 			}
 			// Inserts, updates and deletes share one transaction and are committed only when every
