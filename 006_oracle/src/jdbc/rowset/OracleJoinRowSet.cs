@@ -300,7 +300,7 @@ namespace oracle.jdbc.rowset
 					{
 						object value = this.getObject(matchColumnIndexes[index]);
 						object innerValue = innerRS.getObject(innerMatchColumnIndexes[index]);
-						if (!java.lang.Object.instancehelper_equals(value, innerValue))
+						if (value == null || !java.lang.Object.instancehelper_equals(value, innerValue))
 						{
 							matches = false;
 							break;
