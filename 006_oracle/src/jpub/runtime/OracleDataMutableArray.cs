@@ -387,7 +387,7 @@ namespace oracle.jpub.runtime
 		public virtual object getObjectElement(long l)
 		{
 			object returnObject = this.getLazyArray()[(int)l];
-			if (returnObject == null && this.oracleDataFactory != null)
+			if (returnObject == null)
 			{
 				object jdbcObj = this.getLazyOracleArray()[(int)l];
 				returnObject = global::oracle.jpub.runtime.OracleDataUtil.convertToObject(jdbcObj, (global::System.Int32)this.sqlType, this.oracleDataFactory);
@@ -540,8 +540,9 @@ namespace oracle.jpub.runtime
 			{
 				this.getLazyOracleArray();
 			}
+			object[] lazyArray = this.getLazyArray();
 			this.resetOracleElement(l);
-			this.getLazyArray()[(int)l] = obj;
+			lazyArray[(int)l] = obj;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
