@@ -216,12 +216,17 @@ namespace oracle.jpub.runtime
 				// The character set is cached in static fields and rebuilt only when the id
 				// differs from the last one used, so repeated conversions on the same connection
 				// reuse one CharacterSet.
-				if (num3 != (int)oracle.jpub.runtime.Util.lastCsId)
+				oracle.sql.CharacterSet cs;
+				lock (typeof(oracle.jpub.runtime.Util))
 				{
-					oracle.jpub.runtime.Util.lastCsId = (short)num3;
-					oracle.jpub.runtime.Util.lastCS = oracle.sql.CharacterSet.make((int)oracle.jpub.runtime.Util.lastCsId);
+					if (num3 != (int)oracle.jpub.runtime.Util.lastCsId)
+					{
+						oracle.jpub.runtime.Util.lastCsId = (short)num3;
+						oracle.jpub.runtime.Util.lastCS = oracle.sql.CharacterSet.make((int)oracle.jpub.runtime.Util.lastCsId);
+					}
+					cs = oracle.jpub.runtime.Util.lastCS;
 				}
-				return new oracle.sql.CHAR((string)obj, oracle.jpub.runtime.Util.lastCS);
+				return new oracle.sql.CHAR((string)obj, cs);
 			}
 			else if (obj is Character)
 			{
@@ -236,12 +241,17 @@ namespace oracle.jpub.runtime
 					num4 = ((oracle.jdbc.@internal.OracleConnection)c).getDbCsId();
 				}
 				int num5 = num4;
-				if (num5 != (int)oracle.jpub.runtime.Util.lastCsId)
+				oracle.sql.CharacterSet cs;
+				lock (typeof(oracle.jpub.runtime.Util))
 				{
-					oracle.jpub.runtime.Util.lastCsId = (short)num5;
-					oracle.jpub.runtime.Util.lastCS = oracle.sql.CharacterSet.make((int)oracle.jpub.runtime.Util.lastCsId);
+					if (num5 != (int)oracle.jpub.runtime.Util.lastCsId)
+					{
+						oracle.jpub.runtime.Util.lastCsId = (short)num5;
+						oracle.jpub.runtime.Util.lastCS = oracle.sql.CharacterSet.make((int)oracle.jpub.runtime.Util.lastCsId);
+					}
+					cs = oracle.jpub.runtime.Util.lastCS;
 				}
-				return new oracle.sql.CHAR(((Character)obj).toString(), oracle.jpub.runtime.Util.lastCS);
+				return new oracle.sql.CHAR(((Character)obj).toString(), cs);
 			}
 			else if (obj is java.math.BigDecimal)
 			{
