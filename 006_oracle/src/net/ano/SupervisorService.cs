@@ -49,8 +49,8 @@ namespace oracle.net.ano
 
 			P = array;
 			S = 0;
-			// Exactly two reply entries must match Q, or x throws 321.
-			T = 2;
+			// Every one of the four entries of Q must be matched by the reply, or x throws 321.
+			T = 4;
 			Q = new int[]
 			{
 				4,
