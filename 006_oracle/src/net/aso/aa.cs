@@ -30,7 +30,7 @@ namespace oracle.net.aso
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void update(byte[] data, int offset, int length)
 		{
-			digest.update(data, 0, length);
+			digest.update(data, offset, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,7 +39,7 @@ namespace oracle.net.aso
 			int length = 0;
 			try
 			{
-				length = digest.digest(output, 0, digest.getDigestLength());
+				length = digest.digest(output, offset, digest.getDigestLength());
 			}
 			catch (DigestException)
 			{
