@@ -58,9 +58,9 @@ namespace oracle.net.aso
 			this.encryptSchedule1 = this.MakeSubkeys(first, direction);
 			this.encryptSchedule2 = this.MakeSubkeys(second, inverse);
 			this.encryptSchedule3 = this.MakeSubkeys(third, direction);
-			this.decryptSchedule1 = this.MakeSubkeys(first, direction);
-			this.decryptSchedule2 = this.MakeSubkeys(second, inverse);
-			this.decryptSchedule3 = this.MakeSubkeys(third, direction);
+			this.decryptSchedule1 = this.MakeSubkeys(third, inverse);
+			this.decryptSchedule2 = this.MakeSubkeys(second, direction);
+			this.decryptSchedule3 = this.MakeSubkeys(first, inverse);
 			this.scheduleStale = false;
 		}
 
@@ -252,7 +252,7 @@ namespace oracle.net.aso
 		{
 			if (this.scheduleStale)
 			{
-				this.BuildSchedules(this.key3, this.key2, this.key1, 1);
+				this.BuildSchedules(this.key1, this.key2, this.key3, 0);
 			}
 			return this.Crypt(bArray, 1);
 		}
