@@ -12,6 +12,8 @@ namespace oracle.net.aso
 
 		private Cipher cipher;
 
+		private bool encryptMode;
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal am()
 		{
@@ -27,6 +29,7 @@ namespace oracle.net.aso
 				DESedeKeySpec keySpec = new DESedeKeySpec(this.keyBytes);
 				SecretKey secretKey = SecretKeyFactory.getInstance("DESede").generateSecret(keySpec);
 				this.cipher = Cipher.getInstance("DESede/ECB/NoPadding");
+				this.encryptMode = encrypt;
 				if (encrypt)
 				{
 					this.cipher.init(Cipher.ENCRYPT_MODE, secretKey);
@@ -56,7 +59,7 @@ namespace oracle.net.aso
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public byte[] f(byte[] bArray)
 		{
-			if (this.cipher == null)
+			if (this.cipher == null || this.encryptMode)
 			{
 				this.InitCipher(false);
 			}
@@ -78,7 +81,7 @@ namespace oracle.net.aso
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public byte[] g(byte[] bArray)
 		{
-			if (this.cipher == null)
+			if (this.cipher == null || !this.encryptMode)
 			{
 				this.InitCipher(true);
 			}
