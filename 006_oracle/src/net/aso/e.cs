@@ -29,8 +29,8 @@ namespace oracle.net.aso
 		{
 			streaming = false;
 			keySize = 0;
-			useCbc = true;
-			streaming = true;
+			useCbc = cbc;
+			streaming = stream;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
