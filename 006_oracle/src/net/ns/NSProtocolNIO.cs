@@ -546,7 +546,7 @@ namespace oracle.net.ns
 			while (remaining > 0)
 			{
 				int chunkSize;
-				if (remaining >= 1703910)
+				if (remaining > 1703910)
 				{
 					chunkSize = 1703910;
 				}
@@ -638,9 +638,12 @@ namespace oracle.net.ns
 				readBuffer.limit(Math.min(readBuffer.capacity(), totalDataLength - bytesCopied));
 				while (readBuffer.hasRemaining())
 				{
-					// Loops until the buffer is full; a closed channel returning -1 is not checked
-					// here.
-					this.sAtts.socketChannel.read(readBuffer);
+					// Loops until the buffer is full; a closed channel returning -1 ends the read
+					// with an error.
+					if (this.sAtts.socketChannel.read(readBuffer) < 0)
+					{
+						throw new NetException(0);
+					}
 				}
 				readBuffer.rewind();
 				readBuffer.get(array, offset + bytesCopied, readBuffer.limit());
