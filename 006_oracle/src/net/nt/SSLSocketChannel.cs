@@ -244,9 +244,12 @@ namespace oracle.net.nt
           wrapped = true;
         if (sslEngineResult.getHandshakeStatus() == SSLEngineResult.HandshakeStatus.NEED_TASK)
           this.runTasks();
+        if (!this.flushWriteBuffer())
+          return;
+        ((Buffer) this.writeBuffer).clear();
       }
-      // Sends whatever the last wrap produced. A partial send leaves bytes in writeBuffer, which
-      // write() retries.
+      // Each record is sent right after it is wrapped. A partial send leaves bytes in writeBuffer,
+      // which write() retries.
       this.flushWriteBuffer();
     }
     
