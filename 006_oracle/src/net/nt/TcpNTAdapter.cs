@@ -711,9 +711,9 @@ namespace oracle.net.nt
 						}
 						else
 						{
-							// This branch returns an Integer, while the plain-socket branch and
-							// option 101 return strings.
-							result = global::java.lang.Integer.valueOf(this.socketChannel.getSoTimeout());
+							// This branch returns a string, like the plain-socket branch and
+							// option 101.
+							result = global::java.lang.Integer.toString(this.socketChannel.getSoTimeout());
 						}
 						return result;
 					}
