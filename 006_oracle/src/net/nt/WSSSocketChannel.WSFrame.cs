@@ -170,7 +170,10 @@ public partial class WSSSocketChannel : SocketChannelWrapper
 					}
 					// A channel read may return fewer bytes than asked, so reading repeats until
 					// the declared length is filled.
-					socketChannel.read(payloadBuffer);
+					if (socketChannel.read(payloadBuffer) < 0)
+					{
+						throw new java.io.EOFException("WebSocket : Unexpected end of stream");
+					}
 				}
 				payloadBuffer.flip();
 			}
