@@ -99,12 +99,27 @@ public partial class WSSSocketChannel : SocketChannelWrapper
 		})]
 		internal virtual void receiveHandshakeResponse(java.nio.channels.SocketChannel sc)
 		{
-			// The response is taken from a single read of at most 1024 bytes. Only what arrives in
-			// that read is parsed.
-			java.nio.ByteBuffer byteBuffer = java.nio.ByteBuffer.allocate(1024);
-			sc.read(byteBuffer);
-			byteBuffer.flip();
-			string text = java.lang.String.newhelper(byteBuffer.array(), byteBuffer.arrayOffset(), byteBuffer.limit(), java.nio.charset.StandardCharsets.ISO_8859_1);
+			// The response is read one byte at a time up to and including the blank line that ends
+			// the headers, so no bytes after it are consumed.
+			java.nio.ByteBuffer byteBuffer = java.nio.ByteBuffer.allocate(1);
+			java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
+			int matched = 0;
+			while (matched < 4)
+			{
+				byteBuffer.clear();
+				if (sc.read(byteBuffer) < 0)
+				{
+					throw new java.io.EOFException("WebSocket: connection closed during handshake");
+				}
+				if (byteBuffer.position() == 0)
+				{
+					continue;
+				}
+				int b = byteBuffer.get(0);
+				byteArrayOutputStream.write(b);
+				matched = ((b == ((matched % 2 == 0) ? 13 : 10)) ? (matched + 1) : ((b == 13) ? 1 : 0));
+			}
+			string text = java.lang.String.newhelper(byteArrayOutputStream.toByteArray(), java.nio.charset.StandardCharsets.ISO_8859_1);
 			java.io.BufferedReader bufferedReader = new java.io.BufferedReader((java.io.Reader)new java.io.StringReader(text));
 			string text2 = bufferedReader.readLine();
 			validateStatus(text2);
@@ -253,9 +268,9 @@ public partial class WSSSocketChannel : SocketChannelWrapper
 			java.util.regex.Matcher matcher = pattern.matcher(charSequence);
 			if (matcher.matches())
 			{
-				// Lines that do not match are skipped. Property keys are case-sensitive, so
-				// lookups below need the exact header-name case.
-				hdrs.setProperty(matcher.group(1), matcher.group(2));
+				// Lines that do not match are skipped. Header names are stored in lower case, so
+				// lookups below use lower-case names.
+				hdrs.setProperty(java.lang.String.instancehelper_toLowerCase(matcher.group(1), java.util.Locale.ROOT), matcher.group(2));
 			}
 		}
 
@@ -269,7 +284,7 @@ public partial class WSSSocketChannel : SocketChannelWrapper
 		})]
 		private void validateResponseHeaders(java.util.Properties headers)
 		{
-			string property = headers.getProperty("Connection");
+			string property = headers.getProperty("connection");
 			// A missing header is null, which equalsIgnoreCase treats as unequal, so the check
 			// fails.
 			if (!java.lang.String.instancehelper_equalsIgnoreCase("upgrade", property))
@@ -278,14 +293,14 @@ public partial class WSSSocketChannel : SocketChannelWrapper
 					.toString();
 				throw new java.io.IOException(text);
 			}
-			string property2 = headers.getProperty("Upgrade");
+			string property2 = headers.getProperty("upgrade");
 			if (!java.lang.String.instancehelper_equalsIgnoreCase("websocket", property2))
 			{
 				string text2 = new java.lang.StringBuilder().append("WebSocket: value of the header Upgrade is  ").append(property2).append(" (expected 'websocket')")
 					.toString();
 				throw new java.io.IOException(text2);
 			}
-			string property3 = headers.getProperty("Sec-WebSocket-Accept");
+			string property3 = headers.getProperty("sec-websocket-accept");
 			byte[] array = ((property3 == null) ? null : java.lang.String.instancehelper_getBytes(property3, java.nio.charset.StandardCharsets.ISO_8859_1));
 			// A SHA-1 digest is 20 bytes and encodes to 28 Base64 characters. Only the first 20
 			// characters are compared below, and anything after them is ignored.
