@@ -46,7 +46,10 @@ public partial class WSSSocketChannel : SocketChannelWrapper
 				{
 					break;
 				}
-				sc.read(byteBuffer);
+				if (sc.read(byteBuffer) < 0)
+				{
+					throw new java.io.IOException("WebSocket : Connection closed while reading frame header");
+				}
 			}
 			byteBuffer.flip();
 			int num = (sbyte)byteBuffer.get();
@@ -202,7 +205,10 @@ public partial class WSSSocketChannel : SocketChannelWrapper
 				{
 					break;
 				}
-				sc.read(buffer);
+				if (sc.read(buffer) < 0)
+				{
+					throw new java.io.IOException("WebSocket : Connection closed while reading frame header");
+				}
 			}
 			// After the flip, position 2 skips the two bytes already decoded, so the next get
 			// reads the extended length and then the key.
