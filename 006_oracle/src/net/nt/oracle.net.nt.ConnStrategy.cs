@@ -104,14 +104,12 @@ namespace oracle.net.nt
                 {
                     break;
                 }
-                // Keys are compared ignoring case, so "tcp.nodelay" and "TCP.NODELAY" both match;
-                // each branch then reads the value back using the exact spelling given, so a key
-                // in a different case returns null from getProperty.
+                // Keys are compared ignoring case; each branch reads the value back with the key as given.
                 string text = (string)enumeration.nextElement();
                 if (java.lang.String.instancehelper_equalsIgnoreCase(text, "TCP.NODELAY"))
                 {
                     num = 1;
-                    string text2 = java.lang.String.instancehelper_toUpperCase(p.getProperty("TCP.NODELAY"));
+                    string text2 = java.lang.String.instancehelper_toUpperCase(p.getProperty(text));
                     // Only the exact word NO, in any case, disables the option; every other value,
                     // including an empty one, becomes YES.
                     if (java.lang.String.instancehelper_equals(text2, "NO"))
@@ -125,91 +123,91 @@ namespace oracle.net.nt
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.READ_TIMEOUT"))
                 {
-                    string objA = p.getProperty("oracle.net.READ_TIMEOUT");
+                    string objA = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(3), objA);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.CONNECT_TIMEOUT"))
                 {
-                    string timeInMillsString = p.getProperty("oracle.net.CONNECT_TIMEOUT");
+                    string timeInMillsString = p.getProperty(text);
                     // The timeout is normalised to milliseconds here so that later readers of
                     // option 2 can treat it as a plain integer string.
                     socketOptions.put(Integer.valueOf(2), java.lang.String.valueOf(TimeUnitSuffixUtility.getTimeInMilliseconds(timeInMillsString, false, 0)));
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.ssl_server_dn_match"))
                 {
-                    string objB = p.getProperty("oracle.net.ssl_server_dn_match");
+                    string objB = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(4), objB);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.ssl_server_cert_dn"))
                 {
-                    string objC = p.getProperty("oracle.net.ssl_server_cert_dn");
+                    string objC = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(28), objC);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.wallet_location"))
                 {
-                    string objD = p.getProperty("oracle.net.wallet_location");
+                    string objD = p.getProperty(text);
                     // Environment placeholders in the wallet path are resolved against the same
                     // properties before storage, so the stored value is already a usable path.
                     socketOptions.put(Integer.valueOf(5), EnvVariableResolver.resolveEnvPlaceHolders(objD, p));
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.wallet_password"))
                 {
-                    string objD = p.getProperty("oracle.net.wallet_password");
+                    string objD = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(16), objD);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.ssl_version"))
                 {
-                    string objE = p.getProperty("oracle.net.ssl_version");
+                    string objE = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(6), objE);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.ssl_cipher_suites"))
                 {
-                    string objF = p.getProperty("oracle.net.ssl_cipher_suites");
+                    string objF = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(7), objF);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.keyStore"))
                 {
-                    string objG = p.getProperty("javax.net.ssl.keyStore");
+                    string objG = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(8), objG);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.keyStoreType"))
                 {
-                    string objH = p.getProperty("javax.net.ssl.keyStoreType");
+                    string objH = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(9), objH);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.keyStorePassword"))
                 {
-                    string objI = p.getProperty("javax.net.ssl.keyStorePassword");
+                    string objI = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(10), objI);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.trustStore"))
                 {
-                    string objJ = p.getProperty("javax.net.ssl.trustStore");
+                    string objJ = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(11), objJ);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.trustStoreType"))
                 {
-                    string objK = p.getProperty("javax.net.ssl.trustStoreType");
+                    string objK = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(12), objK);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.trustStorePassword"))
                 {
-                    string objL = p.getProperty("javax.net.ssl.trustStorePassword");
+                    string objL = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(13), objL);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "ssl.keyManagerFactory.algorithm"))
                 {
-                    string objM = p.getProperty("ssl.keyManagerFactory.algorithm");
+                    string objM = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(14), objM);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "FORCE_DNS_LOAD_BALANCING"))
                 {
-                    string objN = p.getProperty("FORCE_DNS_LOAD_BALANCING");
+                    string objN = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(18), objN);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.keepAlive"))
                 {
-                    string objO = p.getProperty("oracle.net.keepAlive");
+                    string objO = p.getProperty(text);
                     // Boolean.parseBoolean yields true only for "true" in any case; anything else,
                     // including null, stores NO.
                     if (Boolean.parseBoolean(objO))
@@ -223,49 +221,49 @@ namespace oracle.net.nt
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.jdbc.useNio"))
                 {
-                    string objO = p.getProperty("oracle.jdbc.useNio");
+                    string objO = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(20), objO);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.jdbc.javaNetLocalIPForMsgq"))
                 {
-                    string objP = p.getProperty("oracle.jdbc.javaNetLocalIPForMsgq");
+                    string objP = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(21), objP);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.jdbc.javaNetMsgqTransport"))
                 {
-                    string objQ = p.getProperty("oracle.jdbc.javaNetMsgqTransport");
+                    string objQ = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(22), objQ);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.jdbc.javaNetMsgqBusyWait"))
                 {
-                    string objR = p.getProperty("oracle.jdbc.javaNetMsgqBusyWait");
+                    string objR = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(23), objR);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.jdbc.javaNetMsgqKernelWait"))
                 {
-                    string objS = p.getProperty("oracle.jdbc.javaNetMsgqKernelWait");
+                    string objS = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(24), objS);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.OUTBOUND_CONNECT_TIMEOUT"))
                 {
-                    string timeString = p.getProperty("oracle.net.OUTBOUND_CONNECT_TIMEOUT");
+                    string timeString = p.getProperty(text);
                     // Option 25 is stored as a millisecond string and parsed again in execute,
                     // where it becomes the overall connect timeout when a description sets none.
                     socketOptions.put(Integer.valueOf(25), java.lang.String.valueOf(TimeUnitSuffixUtility.getTimeInMilliseconds(timeString, true, 0)));
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.websocketUser"))
                 {
-                    string objT = p.getProperty("oracle.net.websocketUser");
+                    string objT = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(26), objT);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.websocketPassword"))
                 {
-                    string objU = p.getProperty("oracle.net.websocketPassword");
+                    string objU = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(27), objU);
                 }
                 else if (java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.ssl_certificate_alias"))
                 {
-                    string objV = p.getProperty("oracle.net.ssl_certificate_alias");
+                    string objV = p.getProperty(text);
                     socketOptions.put(Integer.valueOf(29), objV);
                 }
             }
