@@ -44,7 +44,7 @@ namespace oracle.net.resolver
 					{
 						break;
 					}
-					if (getChildrenType(num2) == 1)
+					if (((NavSchemaObject)(object)activeChildren.elementAt(num2)).isA() == 1)
 					{
 						num = 1;
 						((NavAddressList)(object)activeChildren.elementAt(num2)).navigate2(cs, sb, num_Of_ADDRESS_LISTS);
