@@ -437,13 +437,13 @@ namespace oracle.sql
 					}
 				}
 			}
-			// With b, oa keeps the array and the caller gets a clone. Changes the caller makes
-			// then cannot alter the cache.
+			// With b, oa keeps the array if it is the whole array (a window leaves the cache as it
+			// was), and the caller gets a clone. Changes the caller makes then cannot alter the cache.
 			bool flag9 = stendTypeAccess != 0;
 			Datum[] result;
 			if (flag9)
 			{
-				oa.setDatumArray(array);
+				oa.setDatumArray((flag2 || l != 1L || i != -1) ? oa.getDatumArray() : array);
 				result = (Datum[])array.Clone();
 			}
 			else
@@ -1556,8 +1556,8 @@ namespace oracle.sql
 
 		public virtual SQLInput toJdbcToSQLInput(ARRAY array, Map map)
 		{
-			// Offset 0 is passed here, whereas other callers start at 1.
-			return new OracleJdbc2SQLInput(this.toOracleArray(array, array, 0L, array.length(), false), map, this.connection);
+			// Position 1 is passed here, as other callers do.
+			return new OracleJdbc2SQLInput(this.toOracleArray(array, array, 1L, array.length(), false), map, this.connection);
 		}
 
 		public virtual Datum[] toArray(byte[] barr)
