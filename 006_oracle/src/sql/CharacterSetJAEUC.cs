@@ -53,9 +53,8 @@ namespace oracle.sql
 			{
 				if (characterWalker.bytes.Length > characterWalker.next)
 				{
-					// The trailing byte is sign-extended through sbyte, so a trail byte of 128 or
-					// more sets all the upper bits instead of just the low eight.
-					num = (num << 8 | (int)((sbyte)characterWalker.bytes[characterWalker.next]));
+					// The trailing byte is masked to its low eight bits before it is appended.
+					num = (num << 8 | ((int)characterWalker.bytes[characterWalker.next] & 0xFF));
 					characterWalker.next++;
 				}
 			}
@@ -67,7 +66,7 @@ namespace oracle.sql
 				{
 					if (characterWalker.bytes.Length > characterWalker.next)
 					{
-						num = (num << 8 | (int)((sbyte)characterWalker.bytes[characterWalker.next]));
+						num = (num << 8 | ((int)characterWalker.bytes[characterWalker.next] & 0xFF));
 						characterWalker.next++;
 					}
 				}
@@ -96,11 +95,11 @@ namespace oracle.sql
 		})]
 		internal override void encode(CharacterBuffer characterBuffer, int num)
 		{
-			// The loop counts one byte past the highest non-zero byte, so a zero code still writes
-			// one byte and a code like 0x8FA1A1 reserves four bytes while writing three.
+			// The loop stops at the highest non-zero byte, so a zero code still writes
+			// one byte and a code like 0x8FA1A1 writes three bytes.
 			int num2 = 0;
 			int num3 = 1;
-			while (num >> num2 != 0)
+			while (num >> (num2 + 8) != 0)
 			{
 				num2 += 8;
 				num3++;
