@@ -64,9 +64,9 @@ namespace oracle.sql
 			{
 				throw (SQLException)DatabaseError.createSqlException(this.getConnectionDuringExceptionHandling(), 182, "destination too small").fillInStackTrace();
 			}
-			// Both bytes go through sbyte before combining, so a first or second byte of 128 or
-			// more yields a negative value that can only match no leading code.
-			int num = (int)((sbyte)characterWalker.bytes[characterWalker.next] << 8 | (sbyte)characterWalker.bytes[characterWalker.next + 1]);
+			// Both bytes are taken as unsigned values before combining, so a byte of 128 or more
+			// keeps its value.
+			int num = ((int)characterWalker.bytes[characterWalker.next] & 255) << 8 | ((int)characterWalker.bytes[characterWalker.next + 1] & 255);
 			for (int i = 0; i < this.m_leadingCodes.Length; i++)
 			{
 				if (num == (int)this.m_leadingCodes[i])
@@ -76,7 +76,7 @@ namespace oracle.sql
 					{
 						// The walker is advanced only once a leading code has matched; a failed
 						// match leaves its position unchanged.
-						num2 = (num2 << 8 | (int)((sbyte)characterWalker.bytes[characterWalker.next++]));
+						num2 = (num2 << 8 | ((int)characterWalker.bytes[characterWalker.next++] & 255));
 					}
 					return num2;
 				}
