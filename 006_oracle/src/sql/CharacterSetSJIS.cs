@@ -43,9 +43,8 @@ namespace oracle.sql
 			{
 				if (characterWalker.bytes.Length > characterWalker.next)
 				{
-					// The trail byte is sign-extended through sbyte, so trail bytes of 128 or more
-					// fill the upper bits of the result.
-					num = (num << 8 | (int)((sbyte)characterWalker.bytes[characterWalker.next]));
+					// The trail byte is masked to 0..255 so it only fills the low byte of the result.
+					num = (num << 8 | ((int)((sbyte)characterWalker.bytes[characterWalker.next]) & 255));
 					characterWalker.next++;
 				}
 				else
@@ -81,9 +80,8 @@ namespace oracle.sql
 		{
 			int num2 = 0;
 			int num3 = 1;
-			// Counts one more byte than the code holds, so need reserves one spare byte; a zero
-			// code still writes a single zero byte.
-			while (num >> num2 != 0)
+			// Counts the bytes the code holds; a zero code still writes a single zero byte.
+			while (num >> (num2 + 8) != 0)
 			{
 				num2 += 8;
 				num3++;
