@@ -42,7 +42,7 @@ namespace oracle.sql
 			{
 				if (characterWalker.bytes.Length > characterWalker.next)
 				{
-					num = (num << 8 | (int)((sbyte)characterWalker.bytes[characterWalker.next]));
+					num = (num << 8 | (int)characterWalker.bytes[characterWalker.next]);
 					characterWalker.next++;
 				}
 				else
@@ -119,13 +119,13 @@ namespace oracle.sql
 			}
 			int num4 = 0;
 			int num5 = 1;
-			while (num >> num4 != 0)
+			while (num >> num4 >> 8 != 0)
 			{
 				num4 += 8;
 				num5++;
 			}
-			// The counter runs one past the real width, so a value of 2 means one byte and
-			// anything over means a code wider than one byte is refused.
+			// The counter holds the real width, so a value of 2 means two bytes and
+			// anything over means a code wider than two bytes is refused.
 			if (num5 > 2)
 			{
 				throw (SQLException)DatabaseError.createSqlException(this.getConnectionDuringExceptionHandling(), 182, "Character invalid, too many bytes").fillInStackTrace();
@@ -138,7 +138,7 @@ namespace oracle.sql
 				num6 = 1;
 				num5++;
 			}
-			// This branch only fires when the counter is 2, the single-byte case, so it adds a
+			// This branch only fires when the counter is 2, the double-byte case, so it adds a
 			// shift-out byte 14 whenever the last state was single-byte.
 			if (num5 == 2 && num3 != 0)
 			{
