@@ -120,9 +120,8 @@ namespace oracle.sql
 			{
 				return characterSetZHTEUC;
 			}
-			// Calls the inherited id lookup, not this overload, since no converter-based family
-			// matched.
-			return getInstance(oracle_id);
+			// No converter-based family matched; the caller falls back to CharacterSetUnknown.
+			return null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
