@@ -175,9 +175,9 @@ namespace oracle.sql
 		})]
 		internal override void encode(CharacterBuffer o, int ch)
 		{
-			// Only the top 16 bits are compared with the leading codes; a character outside them,
-			// including any one or two byte character, throws below.
-			int num = ch >> 16;
+			// Only the top 16 bits are compared with the leading codes; a one or two byte character
+			// is written below, and any other character outside them throws.
+			int num = (int)((uint)ch >> 16);
 			int k = 0;
 			while (k < this.m_leadingCodes.Length)
 			{
@@ -187,9 +187,9 @@ namespace oracle.sql
 					CharacterSet.need(o, 4);
 					for (int l = 0; l < 4; l++)
 					{
-						// Writes the lowest byte first, the reverse of the order decode reads.
-						o.bytes[o.next++] = (byte)ch;
-						ch >>= 8;
+						// Writes the highest byte first, the same order decode reads.
+						o.bytes[o.next++] = (byte)(ch >> 24);
+						ch <<= 8;
 					}
 					return;
 				}
@@ -197,6 +197,21 @@ namespace oracle.sql
 				{
 					k++;
 				}
+			}
+			if (num == 0)
+			{
+				if (ch > 127)
+				{
+					CharacterSet.need(o, 2);
+					o.bytes[o.next++] = (byte)(ch >> 8);
+					o.bytes[o.next++] = (byte)ch;
+				}
+				else
+				{
+					CharacterSet.need(o, 1);
+					o.bytes[o.next++] = (byte)ch;
+				}
+				return;
 			}
 			throw global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::java.sql.SQLException)oracle.jdbc.driver.DatabaseError.createSqlException(this.getConnectionDuringExceptionHandling(), 181, "Failed to find valid leading code").fillInStackTrace(), global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 		}
