@@ -1553,7 +1553,7 @@ namespace oracle.sql
 			}
 			if (digitCount > 19)
 			{
-				index = 20;
+				index = 19;
 				digitCount = 19;
 				if ((sbyte)digits[index] >= 50)
 				{
