@@ -347,10 +347,9 @@ namespace oracle.sql
 				ts.set(1, baseYear);
 				ts.set(2, 0);
 				ts.set(5, 1);
-				initDbTimeZone(c1);
-				// Cloned because the cached calendar is shared; toBytes mutates the calendar it is
-				// given.
-				Calendar srcTZ = (Calendar)dbtz.clone();
+				// A fresh database-zone calendar is built per call; toBytes mutates the calendar it
+				// is given.
+				Calendar srcTZ = getDbCalendar(c1);
 				barr = toBytes(c1, ts, srcTZ, 0);
 			}
 
@@ -387,8 +386,7 @@ namespace oracle.sql
 					ts.set(13, 0);
 				}
 
-				initDbTimeZone(c1);
-				Calendar srcTZ = (Calendar)dbtz.clone();
+				Calendar srcTZ = getDbCalendar(c1);
 				barr = toBytes(c1, ts, srcTZ, 0);
 			}
 
@@ -417,8 +415,7 @@ namespace oracle.sql
 
 				ts.setTime((java.util.Date)t);
 				int nanos = t.getNanos();
-				initDbTimeZone(c1);
-				Calendar srcTZ = (Calendar)dbtz.clone();
+				Calendar srcTZ = getDbCalendar(c1);
 				barr = toBytes(c1, ts, srcTZ, nanos);
 			}
 
@@ -446,8 +443,7 @@ namespace oracle.sql
 				}
 
 				ts.setTime((java.util.Date)DATE.toDate(date.toBytes()));
-				initDbTimeZone(c1);
-				Calendar srcTZ = (Calendar)dbtz.clone();
+				Calendar srcTZ = getDbCalendar(c1);
 				barr = toBytes(c1, ts, srcTZ, 0);
 			}
 
@@ -614,10 +610,10 @@ namespace oracle.sql
 			Calendar tzCal = null;
 			if (tzStr != null)
 			{
-				// 45 is '-'. A leading minus or a digit is turned into a GMT offset ID; named
-				// zones pass through unchanged.
+				// 45 is '-' and 43 is '+'. A leading sign or a digit is turned into a GMT offset
+				// ID; named zones pass through unchanged.
 				int firstByte = tzStr[0];
-				if (firstByte == 45)
+				if (firstByte == 45 || firstByte == 43)
 				{
 					tzStr = new StringBuilder().append("GMT").append(tzStr).ToString();
 				}
@@ -681,8 +677,7 @@ namespace oracle.sql
 			// zone.
 			if (srcCal == null)
 			{
-				initDbTimeZone(conn);
-				srcCal = (Calendar)dbtz.clone();
+				srcCal = getDbCalendar(conn);
 			}
 
 			srcCal.set(1, iYear);
@@ -835,6 +830,12 @@ namespace oracle.sql
 			}
 		}
 
+		[Throws(new string[] { "java.sql.SQLException" })]
+		private static Calendar getDbCalendar(Connection conn)
+		{
+			return getDbTzCalendar(((oracle.jdbc.OracleConnection)conn).physicalConnectionWithin().getDatabaseTimeZone());
+		}
+
 		[DisableTrace]
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public static string toString(Connection c, byte[] barr)
@@ -905,9 +906,8 @@ namespace oracle.sql
 			}
 
 			Calendar sessionCalendar = getSessCalendar(c);
-			// The offset is the session zone's raw offset only; daylight saving time is not added,
-			// so summer values keep the standard offset.
-			int offsetSeconds = sessionCalendar.get(15) / SECOND_MILLISECOND;
+			// The offset is the session zone's offset at this value, daylight saving time included.
+			int offsetSeconds = (theCalendarGMT.get(15) + theCalendarGMT.get(16)) / SECOND_MILLISECOND;
 			ZoneOffset offset = ZoneOffset.ofTotalSeconds(offsetSeconds);
 			return OffsetDateTime.of(year, month, day, hour, minute, second, nanos, offset);
 		}
