@@ -1132,7 +1132,7 @@ namespace oracle.sql
 				// "-05:00" becomes "GMT-05:00" and "5:30" becomes "GMT+5:30". Names are passed
 				// through unchanged. TimeZone.getTimeZone returns GMT for an id it cannot parse.
 				char first = zone[0];
-				if (first == '-')
+				if (first == '-' || first == '+')
 				{
 					zone = "GMT" + zone;
 				}
