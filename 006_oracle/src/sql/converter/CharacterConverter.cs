@@ -214,11 +214,10 @@ namespace oracle.sql.converter
                 // written as two chars.
                 if ((unicode & 4294967295L) > 65535L)
                 {
-                    if (outIndex + 2 < charr.Length)
+                    if (outIndex + 2 > charr.Length)
                     {
-                        // Steps back so that the increment at the bottom of the loop has no
-                        // effect. The returned index then points at the byte that was not written.
-                        --index;
+                        // Leaves the loop before the increment at the bottom. The returned index
+                        // then points at the byte that was not written.
                         break;
                     }
                     charr[outIndex++] = unchecked ((char) (unicode >> 16));
