@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Diagnostics;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
@@ -60,7 +61,7 @@ namespace Wizard
                 string sql1 = "DELETE FROM tblParameters WHERE (SoftwareTypeID = '" + modMain.modMain.AppType + "') AND (ParameterName = ?)";
                 // The date is written as a #MM/dd/yyyy HH:mm:ss# literal, month first, so day and
                 // month don't swap; 3 April 2025 becomes #04/03/2025 00:00:00#.
-                string sql2 = "INSERT INTO tblParameters (SoftwareTypeID, ParameterName, ParameterAlias, ParameterValue, ParameterDate) SELECT '" + modMain.modMain.AppType + "', '" + modMain.modMain.EscapeQuote(parameterName) + "','" + modMain.modMain.EscapeQuote(parameterAlias) + "', " + Conversions.ToString(parameterValue) + ", #" + parameterDate.ToString("MM/dd/yyyy HH:mm:ss") + "#";
+                string sql2 = "INSERT INTO tblParameters (SoftwareTypeID, ParameterName, ParameterAlias, ParameterValue, ParameterDate) SELECT '" + modMain.modMain.AppType + "', '" + modMain.modMain.EscapeQuote(parameterName) + "','" + modMain.modMain.EscapeQuote(parameterAlias) + "', " + Conversions.ToString(parameterValue) + ", #" + parameterDate.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#";
 
                 using (OleDbCommand comm = new OleDbCommand(sql1, modMain.modMain.DBConnection))
                 {
@@ -102,7 +103,7 @@ namespace Wizard
                 }
                 else if (fieldValue is DateTime)
                 {
-                    formattedValue = "#" + Conversions.ToDate(fieldValue).ToString("MM/dd/yyyy HH:mm:ss") + "#";
+                    formattedValue = "#" + Conversions.ToDate(fieldValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#";
                 }
                 else if (fieldValue is int)
                 {
@@ -111,7 +112,7 @@ namespace Wizard
 
                 // Every write also stamps LastUpdated, which the populated-record copy uses to
                 // find the most recent user.
-                sql = "UPDATE tblUserInfo SET " + fieldName + " = " + formattedValue + ", LastUpdated = #" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "# WHERE SoftwareTypeID = '" + modMain.modMain.AppDescriptor() + "'";
+                sql = "UPDATE tblUserInfo SET " + fieldName + " = " + formattedValue + ", LastUpdated = #" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "# WHERE SoftwareTypeID = '" + modMain.modMain.AppDescriptor() + "'";
 
                 using (OleDbCommand comm = new OleDbCommand(sql, modMain.modMain.DBConnection))
                 {

@@ -23,6 +23,14 @@ namespace System.Data.SqlServerCe
             Parameters = new SqlCeParameterCollection();
         }
 
+        /// <summary>
+        /// The command always runs in the connection's current transaction, which is the one given.
+        /// </summary>
+        public SqlCeCommand(string commandText, SqlCeConnection connection, SqlCeTransaction transaction)
+            : this(commandText, connection)
+        {
+        }
+
         public string CommandText { get; }
 
         public SqlCeConnection Connection { get; }
