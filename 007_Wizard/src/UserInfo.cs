@@ -1,6 +1,7 @@
 using System;
 using System.Data.OleDb;
 using System.Diagnostics;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -156,7 +157,7 @@ namespace Wizard
                 modErrorLog.modErrorLog.LogInfo("UserInfo:AddBasicRecord", "Enter");
                 // The first row for any product holds only its key and a timestamp; the contact
                 // fields stay null.
-                OleDbCommand comm = new OleDbCommand("INSERT INTO tblUserInfo (SoftwareTypeID, LastUpdated) SELECT '" + modMain.modMain.AppDescriptor() + "', #" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "#", modMain.modMain.DBConnection);
+                OleDbCommand comm = new OleDbCommand("INSERT INTO tblUserInfo (SoftwareTypeID, LastUpdated) SELECT '" + modMain.modMain.AppDescriptor() + "', #" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#", modMain.modMain.DBConnection);
 
                 try
                 {
@@ -205,7 +206,7 @@ namespace Wizard
                 sql.Append(modMain.modMain.EscapeQuote(reader["Tel"].ToString()) + "', '");
                 sql.Append(modMain.modMain.EscapeQuote(reader["Mobile"].ToString()) + "', '");
                 sql.Append(modMain.modMain.EscapeQuote(reader["Fax"].ToString()) + "', ");
-                sql.Append("#" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "#");
+                sql.Append("#" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#");
                 // The reader must close before the INSERT runs on the same connection.
                 reader.Close();
                 reader = null;
