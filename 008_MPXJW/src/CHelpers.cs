@@ -118,6 +118,7 @@ namespace MPXJW
 
             java.util.GregorianCalendar cal = new java.util.GregorianCalendar();
             cal.set(year, month - 1, day, hour, min, 0);  // Jan = 0 in java
+            cal.set(java.util.Calendar.MILLISECOND, 0);
             return cal.getTime();
         }
 
@@ -146,9 +147,9 @@ namespace MPXJW
             int min = (int)(cspdate % 60L);
 
             java.util.GregorianCalendar cal = new java.util.GregorianCalendar();
-            // Seconds are set to 0, but milliseconds keep the current clock value from the new
-            // GregorianCalendar.
+            // Seconds and milliseconds are set to 0.
             cal.set(year, month - 1, day, hour, min, 0);  // Jan = 0 in java
+            cal.set(java.util.Calendar.MILLISECOND, 0);
 
             return cal.getTime().toInstant().atZone(ZoneId.systemDefault()).toLocalDateTime(); 
         }

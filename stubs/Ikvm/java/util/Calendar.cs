@@ -41,6 +41,14 @@ namespace java.util
             time = instant.toEpochMilli();
         }
 
+        /// <summary>Sets one field; only the milliseconds are settable this way.</summary>
+        public void set(int field, int value)
+        {
+            if (field != MILLISECOND)
+                throw new System.ArgumentException("Calendar field not supported: " + field);
+            time += value - get(MILLISECOND);
+        }
+
         public int get(int field)
         {
             System.DateTime utc = Epoch.AddMilliseconds(time);
