@@ -61,7 +61,7 @@ namespace MPXJW
                         "yyyy/MM/dd-HH:mm:ss",
                         System.Globalization.CultureInfo.InvariantCulture);
 
-                    return theDate.ToString("dd/MM/yyyy");
+                    return theDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
