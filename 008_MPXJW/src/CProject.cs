@@ -677,7 +677,7 @@ namespace MPXJW
                 var dt = _projectFile.getProjectProperties().getStartDate();
                 // Dates before the MPXJ "not available" sentinel count as unset, and then the
                 // planned start is used instead.
-                if (dt.isBefore(LocalDateTimeHelper.START_DATE_NA))
+                if (dt == null || dt.isBefore(LocalDateTimeHelper.START_DATE_NA))
                 {
                     return _projectFile.getProjectProperties().getPlannedStart();
                 }
@@ -719,7 +719,7 @@ namespace MPXJW
                 // If no valid project finish exists, this falls back to the first task's finish or
                 // planned finish, and returns null for an empty project. The first task is often
                 // the project summary task.
-                if (ld.isBefore(LocalDateTimeHelper.START_DATE_NA))
+                if (ld == null || ld.isBefore(LocalDateTimeHelper.START_DATE_NA))
                 {
                     if (ProjectFile().getTasks().size() > 0)
                     {

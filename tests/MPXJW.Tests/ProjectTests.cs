@@ -310,6 +310,16 @@ namespace MPXJW.Tests
         }
 
         [Fact]
+        public void AnEmptyProjectHasNoDatesForJson()
+        {
+            var project = new CProject();
+            project.InitialiseForWriting();
+
+            Assert.Equal("n/a", project.StartDateForJSON);
+            Assert.Equal("n/a", project.FinishDateForJSON);
+        }
+
+        [Fact]
         public void WbsBreakdownDecodesEachLevel()
         {
             var project = new CProject { WBS = "312" + "201" + new string('0', 18) };
