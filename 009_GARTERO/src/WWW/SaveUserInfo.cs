@@ -63,7 +63,7 @@ namespace GARTERO.WWW
                 {
                     string strSql = "DELETE FROM Parameters WHERE (SoftwareTypeID = @a) AND (ParameterName = @b)";
                   
-                    using (SqlCeCommand sqlCeCommand = new SqlCeCommand(strSql, _accessController.DbConnection.Connection))
+                    using (SqlCeCommand sqlCeCommand = new SqlCeCommand(strSql, _accessController.DbConnection.Connection, transaction))
                     {
                         // Parameters rows are keyed by type alone, unlike UserInfo rows, so
                         // settings are shared across major versions.
@@ -76,7 +76,7 @@ namespace GARTERO.WWW
                     strSql = "INSERT INTO Parameters (SoftwareTypeID, ParameterName, ParameterAlias, ParameterValue, ParameterDate) VALUES (@a, @b, @c, @d, @e)";
 
                     using (SqlCeCommand sqlCeCommand = new SqlCeCommand(strSql,
-                        _accessController.DbConnection.Connection))
+                        _accessController.DbConnection.Connection, transaction))
                     {
                         sqlCeCommand.Parameters.Add(new SqlCeParameter("@a", CoreApplicationServices.AppType));
                         sqlCeCommand.Parameters.Add(new SqlCeParameter("@b", parameterName));
