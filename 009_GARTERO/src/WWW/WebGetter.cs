@@ -146,6 +146,7 @@ namespace GARTERO.WWW
                         }
                     }
                 }
+                response.Close();
             }
             catch (WebException exception)
             {
@@ -218,6 +219,7 @@ namespace GARTERO.WWW
                 // A non-200 success status such as 204 comes back as null with this description,
                 // not as an empty string.
                 _errorDescription = "ServerStatusCode=" + Conversions.ToString((int)response.StatusCode) + ":" + response.StatusDescription;
+                response.Close();
                 return null;
             }
             catch (WebException exception)
@@ -516,6 +518,7 @@ namespace GARTERO.WWW
                     return data;
                 }
                 _errorDescription = "ServerStatusCode=" + Conversions.ToString((int)response2.StatusCode) + ":" + response2.StatusDescription;
+                response2.Close();
                 return null;
             }
             catch (WebException exception)
