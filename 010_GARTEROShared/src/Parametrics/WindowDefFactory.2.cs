@@ -150,10 +150,10 @@ namespace GARTERO.Shared.Parametrics
                 BottomHeight = openerHeight1,
                 LibraryId = new Guid("781b9fcb-51d2-4bde-99ba-8f45287399d9")
             };
-            // The calculation modes are set, and the method returns straight after.
-            // CalculateCalculatedParameters is not called here.
+            // The calculation modes are set, and the calculation runs straight after.
             tp.SetModuleWidthCalculationMode(ModuleWidthCalculationModeEnum.HalfWidth);
             tp.SetTransomHeightCalculationMode(TransomHeightCalculationModeEnum.HalfHeight);
+            tp.CalculateCalculatedParameters();
             return tp;
         }
         /// <summary>
@@ -359,9 +359,10 @@ namespace GARTERO.Shared.Parametrics
             tp.SetModuleWidthCalculationMode(ModuleWidthCalculationModeEnum.HalfWidth);
             tp.SetTransomHeightCalculationMode(TransomHeightCalculationModeEnum.HalfHeight);
             // The description is set after construction rather than in the initializer. The method
-            // then returns without calling CalculateCalculatedParameters.
+            // then calls CalculateCalculatedParameters.
             tp.Description = "Right hand top hung over right hand side opener next to double fixed lights";
             tp.Popularity = 60;
+            tp.CalculateCalculatedParameters();
             return tp;
         }
         /// <summary>
