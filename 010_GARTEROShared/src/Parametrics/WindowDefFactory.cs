@@ -146,11 +146,11 @@ namespace GARTERO.Shared.Parametrics
                 Popularity = 100
             };
 
-            // Unlike the other styles in this file, this one returns without calling
-            // CalculateCalculatedParameters, so its derived dimensions are left as the constructor
-            // and initializer made them. A caller that needs calculated values for this style must
-            // run the calculation itself.
+            // Like the other styles in this file, this one calls CalculateCalculatedParameters
+            // after the width mode is set, so its derived dimensions are calculated before it is
+            // returned. A caller does not need to run the calculation itself.
             wv024.SetModuleWidthCalculationMode(ModuleWidthCalculationModeEnum.HalfWidth);
+            wv024.CalculateCalculatedParameters();
 
             return wv024;
 
