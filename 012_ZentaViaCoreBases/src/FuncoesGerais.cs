@@ -408,7 +408,7 @@ namespace ZentaViaCore.Bases
             string coefA = "0";
             // Only the first coefficient attached to X/x is captured, and the number is
             // optional-signed. When nothing matches, coefA stays "0" and the parse still succeeds.
-            var mA = Regex.Match(s, @"([+-]?\s*\d+(?:[.,]\d+)?)\s*[\*·]?\s*[Xx]\b");
+            var mA = Regex.Match(s, @"([+-]?\s*\d+(?:[.,]\d+)?)\s*[\*·]?\s*[Xx](?:\d|\b)");
             if (mA.Success)
             {
                 coefA = FormataValor(mA.Groups[1].Value);
@@ -421,7 +421,7 @@ namespace ZentaViaCore.Bases
             // The negative lookahead rejects a number followed by "*X". That way "+ 3,55 * X1" is
             // not taken as the fixed part, while "+ 3,55" at the end is. Only the first such match
             // is used.
-            var mDef = Regex.Match(s, @"\+\s*(\d+(?:[.,]\d+)?)\s*(?![\*·]?\s*[Xx]\b)");
+            var mDef = Regex.Match(s, @"\+\s*((?>\d+(?:[.,]\d+)?))(?!\s*[\*·]?\s*[Xx](?:\d|\b))");
             if (mDef.Success)
             {
                 defaultVal = FormataValor(mDef.Groups[1].Value);

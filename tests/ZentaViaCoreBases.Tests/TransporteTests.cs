@@ -24,6 +24,18 @@ namespace ZentaViaCoreBases.Tests
         }
 
         [Fact]
+        public void DerMg_separa_coeficiente_de_X_e_parcela_fixa()
+        {
+            Assert.True(GeraFormulaTransporte.TryParseDerMg("0,65 * X + 3,55", out var esperado));
+
+            // A coefficient after a plus sign is not the fixed part, and X may carry an index.
+            Assert.True(GeraFormulaTransporte.TryParseDerMg("+ 0,65 * X + 3,55", out var f));
+            Assert.Equal(esperado.C, f.C);
+            Assert.True(GeraFormulaTransporte.TryParseDerMg("0,65 * X1 + 3,55", out f));
+            Assert.Equal(esperado.A, f.A);
+        }
+
+        [Fact]
         public void DerMg_normatizada_sem_distancia_da_preco_zero()
         {
             Assert.True(GeraFormulaTransporte.TryParseDerMg("0,65 * X + 3,55", out var f));
