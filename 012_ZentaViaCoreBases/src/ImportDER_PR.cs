@@ -265,6 +265,7 @@ namespace ZentaViaCore.Bases
                             // Only equipment rows are split into a productive entry and an idle
                             // entry whose code ends in "I".
                             bool equipamento = false;
+                            bool incidencia = false;
 
                             // Faz verificação e converte se for mão de obra e equipamento
                             if (tipoCusto == "Equipamento")
@@ -311,10 +312,10 @@ namespace ZentaViaCore.Bases
                                 unid_insumo_der = "un";
                                 coef_insumo_der = "1";
                                 codigoInsumo = codigoInsumo + "/" + ListaComposicao.Last().Codigo;
-                                // Setting tipoCusto here changes it for every later row in this
-                                // section as well, until the next section header. Those later rows
-                                // then take the labour branch, not this one.
+                                // tipoCusto is set to labour only while this row is processed and
+                                // is set back to "Outro" once the row's insumo is created.
                                 tipoCusto = "Mao_obra";
+                                incidencia = true;
                             }
                             else if (tipoCusto == "Material" && VerificaQuebraLinhaInsumo(codigoInsumo) == true)
                             {
@@ -432,6 +433,9 @@ namespace ZentaViaCore.Bases
                                     }
                                 }
                             }
+
+                            if (incidencia)
+                                tipoCusto = "Outro";
 
                         }
 
