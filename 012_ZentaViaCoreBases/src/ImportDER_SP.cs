@@ -152,6 +152,8 @@ namespace ZentaViaCore.Bases
                         };
 
                         // Relaciona associado com composição
+                        if (!ListaComposicao.Any())
+                            continue;
                         ListaComposicao.Last().ListAssociados.Add(associado);
 
                         // Cria insumo
