@@ -48,7 +48,7 @@ namespace ZentaViaCore.Bases
                 // A composition header is a row whose first cell has a non-white fill, or whose
                 // text contains either of the two listed markers; every other row is treated as an
                 // input of the previous composition.
-                if ((!string.IsNullOrEmpty(backGroundColor) && backGroundColor.ToUpper() != "FFFFFF") || NomeComposicao.ToUpper().Contains("01.01.01.0149") || NomeComposicao.ToUpper().Contains("COMP.AUX."))
+                if ((!string.IsNullOrEmpty(backGroundColor) && backGroundColor.ToUpper() != "FFFFFF" && backGroundColor.ToUpper() != "FFFFFFFF") || NomeComposicao.ToUpper().Contains("01.01.01.0149") || NomeComposicao.ToUpper().Contains("COMP.AUX."))
                 {
 
                     // Columns before 26 hold code, unit and description joined by spaces; columns
@@ -142,8 +142,10 @@ namespace ZentaViaCore.Bases
                             coeficienteInsumo = resultList.Length > 2 ? resultList[2] : "";
                         }
                     }
-                    // Last() throws InvalidOperationException if an input row appears before any
-                    // composition header.
+                    // An input row that appears before any composition header has nothing to
+                    // attach to and is skipped.
+                    if (!ListaComposicao.Any())
+                        continue;
                     if (ListaComposicao.Last().Codigo == "72.01.10")
                     {
                         tipoCusto = resultList.Length > 0 ? resultList[0] : "";
