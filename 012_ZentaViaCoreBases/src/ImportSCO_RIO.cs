@@ -174,9 +174,10 @@ namespace ZentaViaCore.Bases
                     for (int i = 1; linhas != null && i < linhas.Count; i++)
                     {
                         var linhaItemsInsumo = linhas[i].SelectNodes(".//td");
-                        // Indices up to 7 are read, so a row with between two and seven cells
-                        // throws despite this check.
-                        if (linhaItemsInsumo != null && linhaItemsInsumo.Count >= 2)
+                        // Rows too short for the cells read below (up to index 7 for
+                        // percentage rows) are skipped.
+                        if (linhaItemsInsumo != null && linhaItemsInsumo.Count >= 7
+                            && (linhaItemsInsumo.Count >= 8 || linhaItemsInsumo[ColunaUnidadeInsumo].InnerText.Trim() != "%"))
                         {
                             var codigoInsumo = linhaItemsInsumo[ColunaCodigoInsumo].InnerText.Trim();
                             var unidade = linhaItemsInsumo[ColunaUnidadeInsumo].InnerText.Trim();
