@@ -20,7 +20,7 @@ namespace Veldalin.Explorer.AdvancedInstaller
       {
         // The doubled braces produce a product code in braces, for example /x {GUID}. /qn runs it
         // with no UI.
-        var processStartInfo = new ProcessStartInfo("cmd", string.Format(@"/c start msiexec.exe /x {{{0}}} /qn", guid));
+        var processStartInfo = new ProcessStartInfo("msiexec.exe", string.Format(@"/x {{{0}}} /qn", guid));
 
         // Machine installs need elevation to uninstall.
         if (_info.IsMachineInstall())
@@ -30,8 +30,7 @@ namespace Veldalin.Explorer.AdvancedInstaller
 
         using (var process = Process.Start(processStartInfo))
         {
-          // This waits only for cmd. Because of "start", msiexec may still be running after this
-          // returns.
+          // This waits for msiexec itself, so each uninstall finishes before the next one starts.
           process.WaitForExit();
         }
       }
@@ -65,7 +64,7 @@ namespace Veldalin.Explorer.AdvancedInstaller
             where !string.IsNullOrWhiteSpace(q.Path)
             where dirPaths
               .Any(dirPath => Path.Combine(dirPath, "Veldalin.Explorer.exe") == q.Path
-                           || Path.GetFileName(q.Path) == "updater.exe")
+                           || Path.Combine(dirPath, "updater.exe") == q.Path)
             select q;
 
           foreach (var obj in collection)
