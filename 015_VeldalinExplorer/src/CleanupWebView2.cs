@@ -36,9 +36,9 @@ namespace Veldalin.Explorer
                     return;
                 }
 
-                // GetDirectories returns full paths built from veldalinBase, so they compare equal
+                // GetFileSystemEntries returns full paths built from veldalinBase, so they compare equal
                 // to webView2Path as built above.
-                var entries = Directory.GetDirectories(veldalinBase);
+                var entries = Directory.GetFileSystemEntries(veldalinBase);
                 // The folder is empty or holds only EBWebView, so the whole Veldalin folder is
                 // removed.
                 if (entries.Length == 0 || (entries.Length == 1 && entries[0] == webView2Path))
@@ -47,7 +47,7 @@ namespace Veldalin.Explorer
                     return;
                 }
 
-                // Other folders exist, so they are kept and only EBWebView is removed.
+                // Other items exist, so they are kept and only EBWebView is removed.
                 if (entries.Contains(webView2Path))
                 {
                     Directory.Delete(webView2Path, recursive: true);
