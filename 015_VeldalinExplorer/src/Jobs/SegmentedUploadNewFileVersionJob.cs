@@ -183,7 +183,7 @@ namespace Veldalin.Explorer.Jobs
 
                 // The service reported a 0-byte version even though the source was not empty, so
                 // this is treated as a failed upload.
-                if (originalFileSize > 0 && createFileResponse.Object.FileSize == 0)
+                if (originalFileSize > 0 && createFileResponse.Object != null && createFileResponse.Object.FileSize == 0)
                 {
                     analytics.Add("errorMessage", createFileResponse.HttpStatusCode.ToString() + " File Size: " + createFileResponse.Object.FileSize.ToString());
                     analytics["step"] = "Exit 3 - S3 returns 0 kb";
