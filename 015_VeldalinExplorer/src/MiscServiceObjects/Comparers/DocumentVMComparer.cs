@@ -191,11 +191,11 @@ namespace Veldalin.Explorer.MiscServiceObjects.Comparers
                 return DateTime.Compare(x.Value, y.Value) * multiplier;
             }
 
-            // Any null date sorts after every dated item, whatever the direction. Two nulls give 1
-            // rather than 0.
+            // Any null date sorts after every dated item, whatever the direction. Two nulls compare
+            // as equal.
             if (x == null)
             {
-                return 1;
+                return y == null ? 0 : 1;
             }
 
             return -1;
