@@ -60,7 +60,7 @@ namespace Veldalin.Explorer.MiscServiceObjects.DragDrop
             string[] names = (string[]) outlookDataObject.GetData(
                 _GetFileGroupDescriptor(dataObject));
 
-            return !names.Any(fn => Path.GetExtension(fn) == ".msg");
+            return names == null || !names.Any(fn => Path.GetExtension(fn) == ".msg");
         }
 
         private static Func<IDataObject, bool>[] _BuildIDataObjectDisqualifiers(EmailsToolVM tool)
