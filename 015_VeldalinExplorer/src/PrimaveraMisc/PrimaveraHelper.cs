@@ -35,13 +35,14 @@ namespace Veldalin.Explorer.PrimaveraMisc
 
         /// <summary>
         /// Any failure while opening counts as "cannot connect", and the exception is discarded.
-        /// The connection opened by the test is not kept or closed here.
+        /// The connection opened by the test is not kept; it is closed before returning.
         /// </summary>
         public bool CanConnect(System.Net.WebProxy proxy)
         {
             try
             {
-                OpenConnection(proxy);
+                Connection connection = OpenConnection(proxy);
+                connection.close();
                 return true;
             }
             catch
