@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Veldalin.Explorer.Jobs;
+using Veldalin.Explorer.Services;
 using Veldalin.Utilities.Constants;
 using Xunit;
 using static VeldalinExplorer.Tests.Program;
@@ -78,6 +79,22 @@ namespace VeldalinExplorer.Tests
                 Assert.Equal("up-4", (string)file["upload_id"]);
                 Assert.Equal(12, (long)file["parent_id"]);
             }
+        }
+
+        /// <summary>
+        /// The upload commands hand their jobs to the shared queue: jobs whose failure callback
+        /// throws, one for each of its five consumers, do not stop the jobs queued after them.
+        /// </summary>
+        [Fact]
+        public void The_queue_runs_on_after_jobs_whose_failure_callback_throws()
+        {
+            string missing = Path.Combine(_dir, "missing.txt");
+            for (int i = 0; i < 5; i++)
+                VeldalinRequestJobQueue.Singleton.EnqueueAsync(new UploadNewFileJob(42, 7, 12, missing, _ => { }, _ => { }, _ => throw new IOException("callback"))).Wait();
+            var failed = new ManualResetEventSlim();
+            VeldalinRequestJobQueue.Singleton.EnqueueAsync(new UploadNewFileJob(42, 7, 12, missing, _ => { }, _ => { }, _ => failed.Set())).Wait();
+
+            Assert.True(failed.Wait(TimeSpan.FromSeconds(20)));
         }
 
         /// <summary>

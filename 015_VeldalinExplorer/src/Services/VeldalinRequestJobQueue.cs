@@ -1,5 +1,6 @@
 using NLog;
 using Nito.AsyncEx;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -42,7 +43,14 @@ namespace Veldalin.Explorer.Services
                 var jobby = await _jobs.DequeueAsync().ConfigureAwait(false);
                 if (jobby != null)
                 {
-                    await jobby.ExecuteAsync().ConfigureAwait(false);
+                    try
+                    {
+                        await jobby.ExecuteAsync().ConfigureAwait(false);
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.Error(ex, "Queued job failed.");
+                    }
                 }
             }
         }
