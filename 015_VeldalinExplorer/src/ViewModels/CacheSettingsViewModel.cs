@@ -70,9 +70,9 @@ namespace Veldalin.Explorer.ViewModels
 			{
 				if (File.Exists(path))
 				{
-					// Items go to the Recycle Bin rather than being removed permanently; only
+					// Items are removed permanently rather than sent to the Recycle Bin; only
 					// error dialogs are shown.
-					FileSystem.DeleteFile(path, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+					FileSystem.DeleteFile(path, UIOption.OnlyErrorDialogs, RecycleOption.DeletePermanently);
 				}
 			}
 			catch (Exception e)
@@ -85,7 +85,7 @@ namespace Veldalin.Explorer.ViewModels
 		{
 			try
 			{
-				FileSystem.DeleteDirectory(path, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+				FileSystem.DeleteDirectory(path, UIOption.OnlyErrorDialogs, RecycleOption.DeletePermanently);
 			}
 			catch (Exception e)
 			{
