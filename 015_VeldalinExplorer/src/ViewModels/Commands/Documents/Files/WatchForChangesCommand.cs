@@ -46,7 +46,7 @@ namespace Veldalin.Explorer.ViewModels.Commands.Documents.Files
         {
             var timer   = _timer;
             // The watcher comes from a shared controller, so handlers are removed before adding to
-            // avoid double subscription on repeat Execute. The timer handler has no such guard.
+            // avoid double subscription on repeat Execute. The timer handler is guarded the same way.
             var watcher = FileWatchingController.FileWatcher(_filePath);
 
             watcher.NotifyFilter = NotifyFilters.FileName |
@@ -55,6 +55,7 @@ namespace Veldalin.Explorer.ViewModels.Commands.Documents.Files
                                    NotifyFilters.LastWrite |
                                    NotifyFilters.CreationTime;
 
+            timer.Elapsed -= _TimerElapsed;
             timer.Elapsed += _TimerElapsed;
 
             watcher.EnableRaisingEvents = true;
