@@ -32,7 +32,13 @@ namespace Veldalin.Explorer.ViewModels.Commands.Images
                 || !File.Exists(correctPath))
             {
                 // Download the image, then retry calling Execute
-                new DownloadCommand(Image){ FinishedCallback = Execute }.Execute();
+                new DownloadCommand(Image){ FinishedCallback = () =>
+                {
+                    var downloadedPath = FileSystemHelper.FullPathFor(Image);
+                    if (downloadedPath != correctPath && File.Exists(downloadedPath))
+                        File.Copy(downloadedPath, correctPath, true);
+                    Execute();
+                } }.Execute();
                 return;
             }
             
