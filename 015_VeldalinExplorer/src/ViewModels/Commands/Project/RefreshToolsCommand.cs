@@ -131,7 +131,7 @@ namespace Veldalin.Explorer.ViewModels.Commands.Project
         private static Dictionary<IToolVM, IToolVM> _PairUpdates(IEnumerable<IToolVM> existing, IEnumerable<IToolVM> fresh)
         {
             var existingToUpdate = existing.Intersect(fresh, _typeComparer);
-            var freshToUpdate = fresh.Intersect(existingToUpdate, _typeComparer);
+            var freshToUpdate = existingToUpdate.Select(e => fresh.First(f => _typeComparer.Equals(e, f)));
 
             // ToDictionary uses reference keys, so duplicate existing tools of one type stay
             // separate entries.
