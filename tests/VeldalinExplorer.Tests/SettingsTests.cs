@@ -60,6 +60,9 @@ namespace VeldalinExplorer.Tests
             reopened.Reset();
             Assert.Equal(string.Empty, stored.Address);
             Assert.Equal(string.Empty, reopened.Username);
+            // The page shows the defaults too, so saving it again keeps them.
+            Assert.Null(reopened.Address);
+            Assert.Equal(string.Empty, reopened.Password);
             Assert.False(new ProxySettingsVM().Enabled);
             Assert.Equal(string.Empty, new ProxySettingsVM().Username);
         }

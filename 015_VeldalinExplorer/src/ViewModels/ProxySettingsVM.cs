@@ -99,8 +99,13 @@ namespace Veldalin.Explorer.ViewModels
         protected override void Load()
         {
             Enabled = this.Settings.Enabled;
-            // A null, empty or malformed stored address throws here and is swallowed, leaving
-            // Address and Port unchanged.
+            // An empty stored address clears Address and Port; a malformed one throws here and
+            // is swallowed, leaving them unchanged.
+            if (string.IsNullOrEmpty(this.Settings.Address))
+            {
+                Address = null;
+                Port = 8080;
+            }
             try
             {
                 var address = new Uri(this.Settings.Address);
@@ -119,9 +124,11 @@ namespace Veldalin.Explorer.ViewModels
             Username = this.Settings.Username;
             var password = this.Settings.Password;
 
-            // An empty stored password leaves Password untouched instead of being decrypted.
+            // An empty stored password clears Password instead of being decrypted.
             if (!string.IsNullOrEmpty(password))
                 Password = EncryptionHelper.Decrypt(password);
+            else
+                Password = string.Empty;
         }
 
         public override void Save()
