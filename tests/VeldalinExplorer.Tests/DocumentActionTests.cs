@@ -60,5 +60,15 @@ namespace VeldalinExplorer.Tests
                 Assert.Equal("Plan.pdf", file.Name);
             }
         }
+
+        [Fact]
+        public void An_older_version_is_downloaded_beside_its_file()
+        {
+            var file = new FileVM(Model<File>("{\"id\":9,\"name\":\"Plan.pdf\",\"versions\":[{\"id\":1,\"number\":1},{\"id\":2,\"number\":2}]}")) { Tool = DocumentsTool() };
+
+            var older = file.Versions.Single(version => version.Number == 1);
+
+            Assert.Equal(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(file.RelativePath), "Plan.v1.pdf"), older.RelativePath);
+        }
     }
 }

@@ -166,14 +166,14 @@ namespace Veldalin.Explorer.ViewModels
         // The latest version shares the file's own path.
         if ( File.Latest == this ) return parentPath;
 
-        // Unlike the latest version, the result is just the file name without the parent's
-        // directory, for example "docs/plan.pdf" gives "plan.v2.pdf".
+        // Unlike the latest version, the file name carries a version marker and keeps the
+        // parent's directory, for example "docs/plan.pdf" gives "docs/plan.v2.pdf".
         var newName = String.Format( "{0}.v{1}{2}",
                                      Path.GetFileNameWithoutExtension( parentPath ),
                                      Number,
                                      Path.GetExtension( parentPath ) );
 
-        return newName;
+        return parentPath.Substring( 0, parentPath.Length - Path.GetFileName( parentPath ).Length ) + newName;
       }
     }
 
