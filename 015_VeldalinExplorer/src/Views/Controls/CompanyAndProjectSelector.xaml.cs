@@ -18,6 +18,8 @@ namespace Veldalin.Explorer.Views.Controls
         /// </summary>
         private System.Windows.Threading.DispatcherTimer _filterTimer;
         private const int FILTER_DELAY_MS = 300;
+        private bool _companiesComboBoxHooked;
+        private bool _projectsComboBoxHooked;
 
         public CompanyAndProjectSelector()
         {
@@ -32,8 +34,14 @@ namespace Veldalin.Explorer.Views.Controls
 
         private void CompaniesComboBox_Loaded(object sender, RoutedEventArgs e)
         {
-            // Each Loaded event adds another handler, so if the control is loaded more than once,
-            // one trigger opens the drop-down several times.
+            // The handler is added on the first Loaded event only, so one trigger opens the
+            // drop-down once.
+            if (_companiesComboBoxHooked)
+            {
+                return;
+            }
+            _companiesComboBoxHooked = true;
+
             CompaniesComboBoxAutoOpener.Triggered += (sdr, evt) =>
             {
                 _OpenAndFocus(sender as HintComboBox);
@@ -42,6 +50,12 @@ namespace Veldalin.Explorer.Views.Controls
 
         private void ProjectsComboBox_Loaded(object sender, RoutedEventArgs e)
         {
+            if (_projectsComboBoxHooked)
+            {
+                return;
+            }
+            _projectsComboBoxHooked = true;
+
             ProjectsComboBoxAutoOpener.Triggered += (sdr, evt) =>
             {
                 // The open is posted to the dispatcher so it runs after the current input or
@@ -59,8 +73,8 @@ namespace Veldalin.Explorer.Views.Controls
             // Subscribe to lazy loading events
             if (sender is TypeAheadComboBox comboBox)
             {
-                // These subscriptions are added on every Loaded event as well, so reloading the
-                // control makes the paging and filter handlers run more than once.
+                // These subscriptions are added only on the first Loaded event, so the paging and
+                // filter handlers are attached once.
                 comboBox.LoadMoreItems += TypeAhead_LoadMoreItems;
                 comboBox.FilterTextChanged += TypeAhead_FilterTextChanged;
             }
@@ -131,9 +145,8 @@ namespace Veldalin.Explorer.Views.Controls
                     // Hide filtering indicator after loading
                     if (busyControl != null)
                     {
-                        // A filter loaded without error clears both indicators here, while the
-                        // finally block resets only IsFiltering. If loading throws, the loading
-                        // indicator stays on.
+                        // A filter loaded without error clears both indicators here, and the
+                        // finally block clears them as well if loading throws.
                         busyControl.IsFiltering = false;
                         busyControl.ShowLoadingIndicator(false);
                     }
@@ -146,6 +159,7 @@ namespace Veldalin.Explorer.Views.Controls
                 if (finallyControl != null)
                 {
                     finallyControl.IsFiltering = false;
+                    finallyControl.ShowLoadingIndicator(false);
                 }
             }
         }
