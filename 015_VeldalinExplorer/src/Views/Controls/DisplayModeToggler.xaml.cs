@@ -9,7 +9,7 @@ namespace Veldalin.Explorer.Views.Controls
 
 		/// <summary>
 		/// The default is ViewController.Instance, so the control binds to the shared controller
-		/// without any XAML setting; the change callback copies it into DataContext.
+		/// without any XAML setting; the constructor and the change callback copy it into DataContext.
 		/// </summary>
 		public static readonly DependencyProperty ViewControllerProperty = DependencyProperty.Register("ViewController", typeof(ViewController), typeof(DisplayModeToggler), new PropertyMetadata(ViewController.Instance, OnViewControllerChanged));
 
@@ -40,6 +40,7 @@ namespace Veldalin.Explorer.Views.Controls
 		public DisplayModeToggler()
 		{
 			InitializeComponent();
+			DataContext = ViewController;
 		}
 
 		#endregion ----------------------------------------------------------------------------------
