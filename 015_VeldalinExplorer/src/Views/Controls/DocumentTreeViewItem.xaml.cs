@@ -22,6 +22,8 @@ namespace Veldalin.Explorer.Views.Controls
 
         private static IContextStateService _ContextState => CommonServiceLocator.ServiceLocator.Current.GetInstance<IContextStateService>();
 
+        private readonly List<MenuItem> _BuiltMenuItems = new List<MenuItem>();
+
         protected TreeViewItem GetTreeViewItem() => this.FindVisualParent<TreeViewItem>();
         protected void Select() => GetTreeViewItem().IsSelected = true;
         /// <summary>
@@ -72,10 +74,17 @@ namespace Veldalin.Explorer.Views.Controls
             // An existing context menu from XAML is kept and the built items are appended to it.
             var menu = ContextMenu ?? new ContextMenu();
 
-            // Loaded can fire again when the control is re-added to the visual tree, and each time
-            // appends another set of items.
-            foreach (var item in BuildMenuItems())            
-                menu.Items.Add(item);            
+            // Loaded can fire again when the control is re-added to the visual tree, so the
+            // previously built items are replaced rather than appended again.
+            foreach (var old in _BuiltMenuItems)
+                menu.Items.Remove(old);
+            _BuiltMenuItems.Clear();
+
+            foreach (var item in BuildMenuItems())
+            {
+                menu.Items.Add(item);
+                _BuiltMenuItems.Add(item);
+            }
 
             ContextMenu = menu;
         }
