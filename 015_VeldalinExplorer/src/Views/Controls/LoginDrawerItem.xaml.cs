@@ -113,7 +113,23 @@ namespace Veldalin.Explorer.Views.Controls
 
         private void LoginDrawerItem_OnLoaded(object sender, RoutedEventArgs e)
         {
+            if (WebBrowser.CoreWebView2 == null)
+            {
+                // Wait for InitializeAsync so the custom environment is used.
+                WebBrowser.CoreWebView2InitializationCompleted -= _OnCoreWebView2Ready;
+                WebBrowser.CoreWebView2InitializationCompleted += _OnCoreWebView2Ready;
+                return;
+            }
             NavigateToOAuthLogin();
+        }
+
+        private void _OnCoreWebView2Ready(object sender, CoreWebView2InitializationCompletedEventArgs e)
+        {
+            WebBrowser.CoreWebView2InitializationCompleted -= _OnCoreWebView2Ready;
+            if (e.IsSuccess)
+            {
+                NavigateToOAuthLogin();
+            }
         }
 
         /// <summary>
