@@ -50,9 +50,12 @@ namespace Veldalin.Explorer.Views.Controls
         private void CheckOut_Click( object sender, RoutedEventArgs e )
         {
             HintComboBox combo = CheckoutOptions;
-            // Throws if no duration is chosen, because SelectedItem is null after a reset and the
-            // cast to a value type fails.
-            CheckoutDuration duration = ( CheckoutDuration )combo.SelectedItem;
+            // The click is ignored if no duration is chosen, because SelectedItem is null after a
+            // reset.
+            if ( combo.SelectedItem is not CheckoutDuration duration )
+            {
+                return;
+            }
 
             ( ( FileVM )combo.DataContext ).CheckOut( duration );
 
