@@ -8,9 +8,9 @@ namespace Veldalin.Explorer.Views.Converters
         public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // Removes leading and trailing whitespace, so "  a b " becomes "a b".
-            var subject = (string)value;
+            var subject = value as string;
 
-            return subject.Trim();
+            return subject?.Trim() ?? value;
         }
     }
 }
