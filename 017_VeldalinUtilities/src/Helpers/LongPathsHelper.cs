@@ -81,8 +81,9 @@ namespace Veldalin.Utilities.Helpers
                     if (e.NativeErrorCode != 145)
                         throw;
 
-                    // Polls with no timeout until the directory is empty.
-                    while (!ZlpIOHelper.IsDirectoryEmpty(dir))
+                    // Polls for at most five seconds until the directory is empty, then retries
+                    // once; a file that stays makes the retry throw.
+                    for (int polls = 0; polls < 100 && !ZlpIOHelper.IsDirectoryEmpty(dir); polls++)
                     {
                         Thread.Sleep(50);
                     }
