@@ -85,8 +85,7 @@ namespace VeldalinUtilities.Tests
             Assert.True(failed);
             Assert.Equal(JobStatus.Error, multi.Status);
             Assert.Equal("disk full", failing.Exception.Message);
-            // Only a Cancelled status stops the jobs after it (MultiJob's own rule).
-            Assert.Equal(JobStatus.Complete, after.Status);
+            Assert.Equal(JobStatus.Cancelled, after.Status);
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Veldalin.Utilities.Queueing
 {
     /// <summary>
     /// Runs its jobs one after another, in the order they were added. Once this job's Status is
-    /// Cancelled, every remaining job is cancelled instead of processed.
+    /// Cancelled or Error, every remaining job is cancelled instead of processed.
     /// </summary>
     public class MultiJob : Job, IEnumerable<Job>
     {
@@ -51,9 +51,9 @@ namespace Veldalin.Utilities.Queueing
             base.DoWork();
             foreach (var job in _jobs)
             {
-                // Status is read again for each job, so a Cancelled status copied from an earlier
-                // job also covers every job after it.
-                if (Status == JobStatus.Cancelled)
+                // Status is read again for each job, so a Cancelled or Error status copied from an
+                // earlier job also covers every job after it.
+                if (Status == JobStatus.Cancelled || Status == JobStatus.Error)
                 {
                     job.Cancel();
                 }
