@@ -176,27 +176,27 @@ namespace Veldalin.Utilities.Queueing
         {
             Queue<IJob> q = null;
             IJob next = null;
-            // The checks run from highest to lowest priority, so Normal and Low jobs wait while
-            // any High job is queued.
-            if (_importantJobs.Count > 0)
+            lock (_feedList)
             {
-                q = _importantJobs;
-            }
-            else if (_normalJobs.Count > 0)
-            {
-                q = _normalJobs;
-            }
-            else if (_unimportantJobs.Count > 0)
-            {
-                q = _unimportantJobs;
-            }
-            if (q != null)
-            {
-                // Only the queue just taken from is refilled, and by one job. Its length therefore
-                // stays at QueueLength while the feed list still has jobs of that priority.
-                next = q.Dequeue();
-                lock (_feedList)
+                // The checks run from highest to lowest priority, so Normal and Low jobs wait while
+                // any High job is queued.
+                if (_importantJobs.Count > 0)
                 {
+                    q = _importantJobs;
+                }
+                else if (_normalJobs.Count > 0)
+                {
+                    q = _normalJobs;
+                }
+                else if (_unimportantJobs.Count > 0)
+                {
+                    q = _unimportantJobs;
+                }
+                if (q != null)
+                {
+                    // Only the queue just taken from is refilled, and by one job. Its length therefore
+                    // stays at QueueLength while the feed list still has jobs of that priority.
+                    next = q.Dequeue();
                     Load(q);
                 }
             }
