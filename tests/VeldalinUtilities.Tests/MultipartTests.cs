@@ -71,6 +71,8 @@ namespace VeldalinUtilities.Tests
             using (var content = new StreamContentWithProgress(file, sum))
             using (var sent = new MemoryStream())
             {
+                // A stream already read from is still sent whole.
+                file.Position = 100;
                 content.CopyToAsync(sent).Wait();
 
                 Assert.Equal(bytes, sent.ToArray());

@@ -127,14 +127,16 @@ namespace Veldalin.Utilities.Web {
         public void WriteStreamValue(Stream destination, Stream value, ref long progress) {
             long length = value.Length;
 
-            int totalRead = 0;
+            long totalRead = 0;
             while (totalRead < length) {
                 int    bufferSize = (int) Math.Min(8192, length - totalRead);
                 byte[] buffer     = new byte[bufferSize];
 
                 // A read may return fewer bytes than asked, so the count actually read drives the
-                // loop; a read of zero before Length is reached does not end it.
+                // loop; a read of zero before Length is reached ends it.
                 int numRead = value.Read(buffer, 0, bufferSize);
+                if (numRead == 0)
+                    break;
                 destination.Write(buffer, 0, numRead);
                 totalRead += numRead;
                 progress  += numRead;
@@ -174,8 +176,9 @@ namespace Veldalin.Utilities.Web {
         #region Protected Methods
 
         protected override async Task SerializeToStreamAsync(Stream stream, TransportContext context) {
+            this._fileStream.Position = 0;
             long fileSize  = this._fileStream.Length;
-            int  bytesRead = 0;
+            long bytesRead = 0;
             while (bytesRead < fileSize) {
                 // Chunks are at most 4096 bytes; the last is the remainder, e.g. 4196 bytes send
                 // 4096 then 100.
