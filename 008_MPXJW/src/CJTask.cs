@@ -53,7 +53,7 @@ namespace MPXJW
                     // A null or malformed value throws, and the catch turns that into an empty
                     // string rather than failing serialisation.
                     DateTime formattedDate = DateTime.ParseExact(_actualstart, "yyyy/MM/dd-HH:mm:ss", CultureInfo.InvariantCulture);
-                    return formattedDate.ToString("dd/MM/yyyy");
+                    return formattedDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -73,7 +73,7 @@ namespace MPXJW
                 try
                 {
                     DateTime formattedDate = DateTime.ParseExact(_actualfinish, "yyyy/MM/dd-HH:mm:ss", CultureInfo.InvariantCulture);
-                    return formattedDate.ToString("dd/MM/yyyy");
+                    return formattedDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
                 catch {
                     return "";
@@ -92,7 +92,7 @@ namespace MPXJW
                 try
                 {
                     DateTime formattedDate = DateTime.ParseExact(_scheduledstart, "yyyy/MM/dd-HH:mm:ss", CultureInfo.InvariantCulture);
-                    return formattedDate.ToString("dd/MM/yyyy");
+                    return formattedDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -112,7 +112,7 @@ namespace MPXJW
                 try
                 {
                     DateTime formattedDate = DateTime.ParseExact(_scheduledfinish, "yyyy/MM/dd-HH:mm:ss", CultureInfo.InvariantCulture);
-                    return formattedDate.ToString("dd/MM/yyyy");
+                    return formattedDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -132,7 +132,7 @@ namespace MPXJW
                 try
                 {
                     DateTime formattedDate = DateTime.ParseExact(_resumeon, "yyyy/MM/dd-HH:mm:ss", CultureInfo.InvariantCulture);
-                    return formattedDate.ToString("dd/MM/yyyy");
+                    return formattedDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
                 catch
                 {

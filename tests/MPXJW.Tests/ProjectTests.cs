@@ -334,6 +334,21 @@ namespace MPXJW.Tests
         [Fact]
         public void ReadJsonReadsTheHostsFeedback()
         {
+            // The dates keep their slashes whatever the culture's date separator.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                ReadFeedback();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        private void ReadFeedback()
+        {
             string file = PathOf("feedback.json");
             File.WriteAllText(file, "{\"hashcode\": 7, \"feedbackdate\": \"2024/03/05-14:07:09\", \"tasks\": ["
                 + "{\"uniqueid\": 3, \"name\": \"Build\", \"percentcomplete\": 40.5, \"actualstart\": \"2024/03/01-08:00:00\", \"notes\": \"a\\nb\"},"
