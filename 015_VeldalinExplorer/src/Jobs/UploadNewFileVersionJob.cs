@@ -179,7 +179,7 @@ namespace Veldalin.Explorer.Jobs
                 }
 
                 // A non-empty source that the server reports as 0 bytes fails the job.
-                if (originalFileSize > 0 && fileCreateResponse.Object.FileSize == 0)
+                if (originalFileSize > 0 && fileCreateResponse.Object != null && fileCreateResponse.Object.FileSize == 0)
                 {
                     analytics.Add("errorMessage", fileCreateResponse.HttpStatusCode + " File Size: " + fileCreateResponse.Object.FileSize);
                     analytics["step"] = "Exit 3 - S3 returns 0 kb";
