@@ -73,6 +73,7 @@ namespace Veldalin.Explorer.ViewModels.SettingsViewModels
 				// ToArray forces the query to run, proving the database can actually be read, not
 				// just opened.
 				helper.GetScheduleIdentifiers(connection).ToArray();
+				connection.close();
 				verified = true;
 			}
 			catch (SQLException exception)
