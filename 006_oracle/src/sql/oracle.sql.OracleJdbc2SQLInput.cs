@@ -530,12 +530,11 @@ namespace oracle.sql
 			// Reads through readLong, so the cursor has already moved past this field before the
 			// range test. A value rejected with error 26 is still consumed.
 			long num = this.readLong();
-			if (num > 65537L || num < -65538L)
+			if (num > short.MaxValue || num < short.MinValue)
 			{
 				throw (global::java.sql.SQLException)global::java.lang.Throwable.instancehelper_fillInStackTrace(global::oracle.jdbc.driver.DatabaseError.createSqlException(this.getConnectionDuringExceptionHandling(), 26, "readShort"));
 			}
-			// A value within the accepted bounds is narrowed by the cast. Values that don't fit in
-			// 16 bits keep only their low bits. For example, 65536 becomes 0.
+			// A value within the accepted bounds fits in 16 bits, so the cast keeps it.
 			return (short)num;
 		}
 
