@@ -195,15 +195,20 @@ namespace oracle.jpub.runtime
 					dbCsId = ((oracle.jdbc.@internal.OracleConnection)(object)conn).getDbCsId();
 				}
 				int num = dbCsId;
-				// Caches one character set for the last id seen. The cache is static and
-				// unsynchronized, so concurrent callers with different ids can race on it.
-				if (num != (int)lastCsId)
+				// Caches one character set for the last id seen. The cache is static; the id check
+				// and read are done under one lock, so concurrent callers cannot mix id and set.
+				CharacterSet cs;
+				lock (typeof(OracleDataUtil))
 				{
-					lastCsId = (short)num;
-					lastCS = CharacterSet.make((int)lastCsId);
+					if (num != (int)lastCsId)
+					{
+						lastCsId = (short)num;
+						lastCS = CharacterSet.make((int)lastCsId);
+					}
+					cs = lastCS;
 				}
 				CHAR.eym();
-				return new CHAR((string)obj, lastCS);
+				return new CHAR((string)obj, cs);
 			}
 			// A single character ignores the national-character flag and always uses the database
 			// character set.
@@ -219,13 +224,18 @@ namespace oracle.jpub.runtime
 					dbCsId2 = ((oracle.jdbc.@internal.OracleConnection)(object)conn).getDbCsId();
 				}
 				int num = dbCsId2;
-				if (num != (int)lastCsId)
+				CharacterSet cs;
+				lock (typeof(OracleDataUtil))
 				{
-					lastCsId = (short)num;
-					lastCS = CharacterSet.make((int)lastCsId);
+					if (num != (int)lastCsId)
+					{
+						lastCsId = (short)num;
+						lastCS = CharacterSet.make((int)lastCsId);
+					}
+					cs = lastCS;
 				}
 				CHAR.eym();
-				return new CHAR(((Character)obj).toString(), lastCS);
+				return new CHAR(((Character)obj).toString(), cs);
 			}
 			if (obj is BigDecimal)
 			{
