@@ -56,7 +56,7 @@ namespace oracle.net.aso
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void update(byte[] data, int offset, int length)
 		{
-			digest.update(data, 0, length);
+			digest.update(data, offset, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -64,7 +64,7 @@ namespace oracle.net.aso
 		{
 			try
 			{
-				return digest.digest(output, 0, output.Length);
+				return digest.digest(output, offset, output.Length - offset);
 			}
 			catch (DigestException ex)
 			{
