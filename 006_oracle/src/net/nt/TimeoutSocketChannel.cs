@@ -65,9 +65,9 @@ namespace oracle.net.nt
 		}
 
 		/// <summary>
-		/// Only the first read, up to 512 bytes, is examined, and only its first line. A status
-		/// line other than HTTP/1.0 or 1.1 with code 200 throws. Bytes after the headers in that
-		/// read are dropped.
+		/// The reply is read up to the blank line ending its headers, or to end of stream, and only
+		/// its first line is examined. A status line other than HTTP/1.0 or 1.1 with code 200
+		/// throws. Bytes after the headers stay in the channel.
 		/// </summary>
 		[Throws(new string[] { "java.io.IOException" })]
 		private void doHTTPTunneling(InetSocketAddress address)
@@ -82,11 +82,19 @@ namespace oracle.net.nt
 			{
 				this.socketChannel.write(byteBuffer);
 			}
-			ByteBuffer byteBuffer2 = ByteBuffer.allocate(512);
-			// This read is not under the read timeout.
-			this.socketChannel.read(byteBuffer2);
-			byteBuffer2.flip();
-			string s = String.newhelper(byteBuffer2.array(), byteBuffer2.arrayOffset(), byteBuffer2.limit(), StandardCharsets.US_ASCII);
+			// One byte is read at a time until CR LF CR LF or end of stream, so nothing after the
+			// headers is consumed. These reads are not under the read timeout.
+			ByteBuffer byteBuffer2 = ByteBuffer.allocate(1);
+			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
+			int matched = 0;
+			while (matched < 4 && this.socketChannel.read(byteBuffer2) > 0)
+			{
+				int b = byteBuffer2.get(0);
+				byteBuffer2.clear();
+				byteArrayOutputStream.write(b);
+				matched = ((b == ((matched % 2 == 0) ? 13 : 10)) ? (matched + 1) : ((b == 13) ? 1 : 0));
+			}
+			string s = String.newhelper(byteArrayOutputStream.toByteArray(), StandardCharsets.US_ASCII);
 			BufferedReader bufferedReader = new BufferedReader(new StringReader(s));
 			string text = bufferedReader.readLine();
 			Matcher matcher = this.PAT_STATUS_LINE.matcher(CharSequence.Cast(text));
