@@ -89,7 +89,7 @@ namespace oracle.sql
 		{
 			int shift = 0;
 			int length = 1;
-			while (c >> shift != 0)
+			while (c >> shift >> 8 != 0)
 			{
 				shift += 8;
 				length++;
