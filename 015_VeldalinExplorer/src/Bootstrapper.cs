@@ -24,23 +24,23 @@ namespace Veldalin.Explorer
             Container.AddNewExtension<UnityBootstrapperExtension>();
             RegisterTypeIfMissing(typeof(IServiceLocator), typeof(UnityServiceLocatorAdapter), true);
             FeatureFlagService featureFlagService = new FeatureFlagService();
-            Container.RegisterInstance<IFeatureFlagService>((IFeatureFlagService)featureFlagService, new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IFeatureFlagService>(featureFlagService, new ContainerControlledLifetimeManager());
             // ApplicationStateService gets the same feature flag instance that was registered just
             // above.
-            Container.RegisterInstance<IApplicationStateService>((IApplicationStateService)new ApplicationStateService(featureFlagService), new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IApplicationStateService>(new ApplicationStateService(featureFlagService), new ContainerControlledLifetimeManager());
             Container.RegisterType<IEventAggregator, EventAggregator>(new ContainerControlledLifetimeManager(), Array.Empty<InjectionMember>());
-            Container.RegisterInstance<IContextStateService>((IContextStateService)new ContextStateService(), new ContainerControlledLifetimeManager());
-            Container.RegisterInstance<IUpdateService>((IUpdateService)new UpdateService(), new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IContextStateService>(new ContextStateService(), new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IUpdateService>(new UpdateService(), new ContainerControlledLifetimeManager());
             // The inner RegisterType returns the container, so ILoginService is registered first
             // and IDocumentSearchService is then chained on the same container.
             Container.RegisterType<ILoginService, LoginService>(Array.Empty<InjectionMember>()).RegisterType<IDocumentSearchService, DocumentSearchService>(Array.Empty<InjectionMember>());
             // The same session instance goes to the container and to OAuthInfo so both share one
             // session.
-            OAuthSessionService instance = new OAuthSessionService();
-            Container.RegisterInstance<IApiSessionService>((IApiSessionService)instance);
-            OAuthInfo.SessionService = (IApiSessionService)instance;
-            ViewModelLocationProvider.SetDefaultViewTypeToViewModelTypeResolver((Func<Type, Type>)_ResolveType);
-            ViewModelLocationProvider.SetDefaultViewModelFactory((Func<Type, object>)(type => Container.Resolve(type, Array.Empty<ResolverOverride>())));
+            OAuthSessionService sessionService = new OAuthSessionService();
+            Container.RegisterInstance<IApiSessionService>(sessionService);
+            OAuthInfo.SessionService = sessionService;
+            ViewModelLocationProvider.SetDefaultViewTypeToViewModelTypeResolver(_ResolveType);
+            ViewModelLocationProvider.SetDefaultViewModelFactory(type => Container.Resolve(type, Array.Empty<ResolverOverride>()));
         }
         /// <summary>
         /// Maps a view to its view model by convention, e.g. "Veldalin.Explorer.Views.MainWindow"

@@ -100,10 +100,10 @@ namespace Veldalin.Explorer
 
         private void _WaitForRegistryToDelete()
         {
-            int num = 0;
-            while (this.RegistryKeyExist() && num < 5)
+            int secondsWaited = 0;
+            while (this.RegistryKeyExist() && secondsWaited < 5)
             {
-                ++num;
+                ++secondsWaited;
                 Thread.Sleep(1000);
             }
         }
@@ -121,7 +121,7 @@ namespace Veldalin.Explorer
                     CreateRegistryEntry(dirPath);
                     return;
                 }
-                addInRegistryKey.SetValue("Manifest", (object)_GetProjectAddInFilePath(dirPath));
+                addInRegistryKey.SetValue("Manifest", _GetProjectAddInFilePath(dirPath));
             }
         }
 

@@ -41,7 +41,7 @@ namespace Veldalin.Explorer.Helpers
       if (!fileUploadResponse.IsSuccessStatusCode)
         return new VeldalinResponse<string>(fileUploadResponse.HttpStatusCode, null, fileUploadResponse.HttpResponseBody);
 
-      var veldalinResponse = (IVeldalinResponse)await Retries.S3.ExecuteAsync(
+      var veldalinResponse = await Retries.S3.ExecuteAsync(
         async () =>
         {
           // Using the FileUpload.ID to create a brand new upload file

@@ -10,7 +10,6 @@ using Veldalin.Explorer.Misc;
 using Veldalin.Explorer.Misc.Helpers;
 using Veldalin.Explorer.Misc.Outlook;
 using Veldalin.Explorer.ViewModels;
-using Veldalin.Utilities.Miscellaneous;
 
 namespace Veldalin.Explorer.MiscServiceObjects
 {
@@ -101,7 +100,7 @@ namespace Veldalin.Explorer.MiscServiceObjects
         /// </summary>
         private static bool _InsufficientToolAccess(IToolVM tool)
         {
-            return ((Enumeration<int>) tool.Access).Value < ((Enumeration<int>) ToolAccess.Standard).Value;
+            return tool.Access.Value < ToolAccess.Standard.Value;
         }
 
         internal void StartDrag(
@@ -176,7 +175,7 @@ namespace Veldalin.Explorer.MiscServiceObjects
 
             // Moving is allowed for Admin access or above, or for anyone holding the
             // MoveFilesAndFolders permission; the flag test needs every bit of that value.
-            if (((Enumeration<int>) tool.Access).Value < ((Enumeration<int>) ToolAccess.Admin).Value &&
+            if (tool.Access.Value < ToolAccess.Admin.Value &&
                 (tool.Permissions & DocumentsGranularPermissions.MoveFilesAndFolders) !=
                 DocumentsGranularPermissions.MoveFilesAndFolders)
             {
@@ -202,9 +201,9 @@ namespace Veldalin.Explorer.MiscServiceObjects
                 DocumentVM[] selecteds = enumerable.OfType<DocumentVM>()
                     .Where(d => !d.ReadOnly)
                     .ToArray();
-                foreach (DocumentVM documentVM1 in selecteds)
+                foreach (DocumentVM selected in selecteds)
                 {
-                    documentVM1.Move(folderVM);
+                    selected.Move(folderVM);
                 }
             }
         }

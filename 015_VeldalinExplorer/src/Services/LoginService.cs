@@ -81,9 +81,9 @@ namespace Veldalin.Explorer.Services
         /// </summary>
         private WebErrors _GetWebErrors(WebResponse response)
         {
-            using (Stream memoryStream = response.GetResponseStream())
+            using (Stream responseStream = response.GetResponseStream())
             {
-                using (StreamReader streamReader = new StreamReader(memoryStream))
+                using (StreamReader streamReader = new StreamReader(responseStream))
                 {
                     return JsonConvert.DeserializeObject<WebErrors>(streamReader.ReadToEnd());
                 }
@@ -92,7 +92,7 @@ namespace Veldalin.Explorer.Services
 
         private Exception _WrapProtocolError(WebException ex)
         {
-            var re = (Exception)ex;
+            Exception re;
             // Assumes a ProtocolError response is an HttpWebResponse.
             var statusCode = (ex.Response as HttpWebResponse).StatusCode;
             // 401 and 403 become "Invalid credentials." with the server's error body attached. Any

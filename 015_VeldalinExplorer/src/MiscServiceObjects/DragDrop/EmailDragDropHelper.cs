@@ -10,7 +10,6 @@ using Veldalin.Explorer.Misc;
 using Veldalin.Explorer.Misc.Outlook;
 using Veldalin.Explorer.ViewModels;
 using Veldalin.Explorer.ViewModels.Commands.EmailsTool;
-using Veldalin.Utilities.Miscellaneous;
 
 namespace Veldalin.Explorer.MiscServiceObjects.DragDrop
 {
@@ -84,7 +83,7 @@ namespace Veldalin.Explorer.MiscServiceObjects.DragDrop
 
         private static bool _InsufficientToolAccess(IToolVM tool)
         {
-            return ((Enumeration<int>) tool.Access).Value < ((Enumeration<int>) ToolAccess.Standard).Value;
+            return tool.Access.Value < ToolAccess.Standard.Value;
         }
 
         internal void ApplyDragDropEffects(IDropInfo dropInfo)
