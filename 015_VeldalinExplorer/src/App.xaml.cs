@@ -199,10 +199,10 @@ namespace Veldalin.Explorer
 			try
 			{
 				// Failures here are logged as warnings, so an update problem never blocks exit.
-				IUpdateService instance = ServiceLocator.Current.GetInstance<IUpdateService>();
-				if (instance != null && instance.IsUpdateAvailable)
+				IUpdateService updateService = ServiceLocator.Current.GetInstance<IUpdateService>();
+				if (updateService != null && updateService.IsUpdateAvailable)
 				{
-					instance.ApplyUpdatesOnExit();
+					updateService.ApplyUpdatesOnExit();
 				}
 			}
 			catch (Exception exception)

@@ -74,10 +74,10 @@ namespace Veldalin.Explorer
                 // FileMode.Create truncates, so the file is fully replaced. Write failures are
                 // swallowed.
                 using (var fsout = new FileStream(FilePath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
-                using (var fsout2 = new StreamWriter(fsout))
+                using (var writer = new StreamWriter(fsout))
                 {
                     // Serializes the public properties: CompanyId, ProjectId and also FilePath.
-                    fsout2.Write(JsonConvert.SerializeObject(this));
+                    writer.Write(JsonConvert.SerializeObject(this));
                 }
             }
             catch (Exception)
@@ -97,10 +97,10 @@ namespace Veldalin.Explorer
                 var self = new PersistentUserState(login);
 
                 using (var fsin = new FileStream(self.FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                using (var fsin2 = new StreamReader(fsin))
+                using (var reader = new StreamReader(fsin))
                 {
                     // A missing or null key leaves that id null.
-                    dynamic obj = JObject.Parse(fsin2.ReadToEnd());
+                    dynamic obj = JObject.Parse(reader.ReadToEnd());
                     self.CompanyId = obj.CompanyId;
                     self.ProjectId = obj.ProjectId;
                 }

@@ -67,12 +67,12 @@ namespace Veldalin.Explorer.AdvancedInstaller
                            || Path.Combine(dirPath, "updater.exe") == q.Path)
             select q;
 
-          foreach (var obj in collection)
+          foreach (var match in collection)
           {
             // Kill and then wait, so the process is gone before the next step.
-            obj.Process.Kill();
-            obj.Process.WaitForExit();
-            obj.Process.Dispose();
+            match.Process.Kill();
+            match.Process.WaitForExit();
+            match.Process.Dispose();
           }
         }
       }

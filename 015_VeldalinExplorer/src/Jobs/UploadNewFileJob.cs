@@ -83,13 +83,13 @@ namespace Veldalin.Explorer.Jobs
                 // Awaited before the throw, so an error in the analytics call replaces the
                 // JobFailedException.
                 await RestAnalyticsController.CreateAnalyticEvent(this._companyId, this._projectId, "ux.windows.veldalin_drive.upload_failed", analytics);
-                var ex1 = new JobFailedException("Original file is 0 kb.");
-                ex1.AddToData("response.Content", @"Original file is 0 kb");
-                ex1.AddToData("response.StatusCode", 500);
-                ex1.AddToData("context", "UploadNewFileJob");
-                ex1.AddToData("FullPath", FilePath);
-                ex1.AddToData("Size", originalFileSize);
-                throw ex1;
+                var ex = new JobFailedException("Original file is 0 kb.");
+                ex.AddToData("response.Content", @"Original file is 0 kb");
+                ex.AddToData("response.StatusCode", 500);
+                ex.AddToData("context", "UploadNewFileJob");
+                ex.AddToData("FullPath", FilePath);
+                ex.AddToData("Size", originalFileSize);
+                throw ex;
             }
 
             // The borrower is disposed at the end of the block whichever way it is left, thrown
