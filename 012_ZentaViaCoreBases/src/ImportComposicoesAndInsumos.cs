@@ -442,8 +442,8 @@ namespace ZentaViaCore.Bases
                     }
                     else
                     {
-                        var teste = FuncoesGerais.ValidaDados(worksheet.Cells, row, ColunaCodigoComposicao, 43);
-                        if (teste.Contains("Produção da Equipe"))
+                        var textoCodigo = FuncoesGerais.ValidaDados(worksheet.Cells, row, ColunaCodigoComposicao, 43);
+                        if (textoCodigo.Contains("Produção da Equipe"))
                         {
                             int columnProdutividade = 11;
                             var ValorRecebido = FuncoesGerais.ValidaDados(worksheet.Cells, row, columnProdutividade);
@@ -457,7 +457,7 @@ namespace ZentaViaCore.Bases
                             }
                             continue;
                         }
-                        if (FuncoesGerais.VerificaLinhaInvalidaDerEs(teste)) continue;
+                        if (FuncoesGerais.VerificaLinhaInvalidaDerEs(textoCodigo)) continue;
                         string codigoSinapi = FuncoesGerais.ValidaDados(worksheet.Cells, row, 2);
                         var codigoTemp = FuncoesGerais.ValidaDados(worksheet.Cells, row + 1, 6);
                         var composicaoCodigo = QiTexto.StringStartEndLimpa(QiTexto.StringApos(codigoSinapi, " - "));
@@ -469,7 +469,7 @@ namespace ZentaViaCore.Bases
                         // A composition header is found by comparing the code on the next row,
                         // column 6, with the cell text. Other rows are inputs of the last
                         // composition, so an input before any header throws on Last().
-                        if (FuncoesGerais.IsComposicao(codigoTemp, teste, false) == true)//compara cod teste != cod temp
+                        if (FuncoesGerais.IsComposicao(codigoTemp, textoCodigo, false) == true)//compara textoCodigo != cod temp
                         {
                             var composicao = GerarComposicao(codigoTemp, composicaoCodigo, composicaoUnidade);
                             ListaComposicao.Add(composicao);

@@ -100,34 +100,35 @@ public class TrimLines
       throw new InvalidOperationException("TrimLines.TrimLine(): trimToPoly is not closed");
     if (trimmedLines == null)
       throw new NullReferenceException("TrimLines.TrimLine(): trimmedLines is null");
-    bool flag1 = false;
-    bool flag2 = false;
-    bool flag3 = false;
-    // The three flags say which pieces are kept: flag1 for pieces on the border, flag2 for pieces
-    // inside, flag3 for pieces outside. A mode not listed leaves all three false.
+    bool keepOnBorder = false;
+    bool keepInside = false;
+    bool keepOutside = false;
+    // The three flags say which pieces are kept: keepOnBorder for pieces on the border,
+    // keepInside for pieces inside, keepOutside for pieces outside. A mode not listed leaves all
+    // three false.
     switch (trimMode)
     {
       case TrimLines.TrimModeEnum.Exclusive:
-        flag3 = true;
+        keepOutside = true;
         break;
       case TrimLines.TrimModeEnum.Inclusive:
-        flag2 = true;
+        keepInside = true;
         break;
       case TrimLines.TrimModeEnum.ExclusiveOnBorder:
-        flag1 = true;
-        flag3 = true;
+        keepOnBorder = true;
+        keepOutside = true;
         break;
       case TrimLines.TrimModeEnum.InclusiveOnBorder:
-        flag1 = true;
-        flag2 = true;
+        keepOnBorder = true;
+        keepInside = true;
         break;
       case TrimLines.TrimModeEnum.OnBorderOnly:
-        flag1 = true;
+        keepOnBorder = true;
         break;
       case TrimLines.TrimModeEnum.All:
-        flag1 = true;
-        flag2 = true;
-        flag3 = true;
+        keepOnBorder = true;
+        keepInside = true;
+        keepOutside = true;
         break;
     }
     Extents extents = trimToPoly.GetExtents();
@@ -141,58 +142,58 @@ public class TrimLines
       TrimLines._points.Clear();
       TrimLines._points.Add(pointAndDistance1);
       TrimLines._points.Add(pointAndDistance2);
-      foreach (Line line1 in trimToPoly.Lines)
+      foreach (Line side in trimToPoly.Lines)
       {
         // The whole line lies along one side of the outline, so it is either kept whole as border
         // or dropped, and no other side is examined.
-        if (line1.IsPointOnLine(line.Start, precision) && line1.IsPointOnLine(line.End, precision))
+        if (side.IsPointOnLine(line.Start, precision) && side.IsPointOnLine(line.End, precision))
         {
-          if (flag1)
+          if (keepOnBorder)
             trimmedLines.Add(new Line(line.Start, line.End));
           return;
         }
         // These branches handle lines that touch or overlap a side at its ends. Each adds the
         // shared corner as a cut point rather than relying on an intersection test, which can be
         // unstable for collinear or touching segments.
-        if (line1.IsPointOnLine(line.Start, precision) && line.IsPointOnLine(line1.Start, precision))
+        if (side.IsPointOnLine(line.Start, precision) && line.IsPointOnLine(side.Start, precision))
         {
-          double distance1 = line1.Start.Distance(line.Start);
+          double distance1 = side.Start.Distance(line.Start);
           if (!TrimLines.PointAlreadyAdded(distance1, precision))
-            TrimLines._points.Add(new PointAndDistance(line1.Start, distance1));
+            TrimLines._points.Add(new PointAndDistance(side.Start, distance1));
         }
-        else if (line1.IsPointOnLine(line.Start, precision) && line.IsPointOnLine(line1.End, precision))
+        else if (side.IsPointOnLine(line.Start, precision) && line.IsPointOnLine(side.End, precision))
         {
-          double distance2 = line1.End.Distance(line.Start);
+          double distance2 = side.End.Distance(line.Start);
           if (!TrimLines.PointAlreadyAdded(distance2, precision))
-            TrimLines._points.Add(new PointAndDistance(line1.End, distance2));
+            TrimLines._points.Add(new PointAndDistance(side.End, distance2));
         }
-        else if (line1.IsPointOnLine(line.End, precision) && line.IsPointOnLine(line1.Start, precision))
+        else if (side.IsPointOnLine(line.End, precision) && line.IsPointOnLine(side.Start, precision))
         {
           // Distances are always measured from the line's start, even when the match was found at
           // the end, so sorting by distance orders points along the line.
-          double distance3 = line1.Start.Distance(line.Start);
+          double distance3 = side.Start.Distance(line.Start);
           if (!TrimLines.PointAlreadyAdded(distance3, precision))
-            TrimLines._points.Add(new PointAndDistance(line1.Start, distance3));
+            TrimLines._points.Add(new PointAndDistance(side.Start, distance3));
         }
-        else if (line1.IsPointOnLine(line.End, precision) && line.IsPointOnLine(line1.End, precision))
+        else if (side.IsPointOnLine(line.End, precision) && line.IsPointOnLine(side.End, precision))
         {
-          double distance4 = line1.End.Distance(line.Start);
+          double distance4 = side.End.Distance(line.Start);
           if (!TrimLines.PointAlreadyAdded(distance4, precision))
-            TrimLines._points.Add(new PointAndDistance(line1.End, distance4));
+            TrimLines._points.Add(new PointAndDistance(side.End, distance4));
         }
-        else if (line.IsPointOnLine(line1.Start, precision) && line.IsPointOnLine(line1.End, precision))
+        else if (line.IsPointOnLine(side.Start, precision) && line.IsPointOnLine(side.End, precision))
         {
-          double distance5 = line1.Start.Distance(line.Start);
+          double distance5 = side.Start.Distance(line.Start);
           if (!TrimLines.PointAlreadyAdded(distance5, precision))
-            TrimLines._points.Add(new PointAndDistance(line1.Start, distance5));
-          double distance6 = line1.End.Distance(line.Start);
+            TrimLines._points.Add(new PointAndDistance(side.Start, distance5));
+          double distance6 = side.End.Distance(line.Start);
           if (!TrimLines.PointAlreadyAdded(distance6, precision))
-            TrimLines._points.Add(new PointAndDistance(line1.End, distance6));
+            TrimLines._points.Add(new PointAndDistance(side.End, distance6));
         }
         else
         {
           Point2D pt = default(Point2D);
-          if (line1.DoesLineIntersect(line.Start, line.End, ref pt))
+          if (side.DoesLineIntersect(line.Start, line.End, ref pt))
           {
             // A cut point whose distance matches an existing one within precision is skipped,
             // which keeps zero-length pieces out of the result.
@@ -204,10 +205,10 @@ public class TrimLines
       }
       // Walks the sorted cut points from the far end back. Each adjacent pair is one piece, so n
       // points give n-1 pieces, emitted in reverse order along the line.
-      for (int count = ((IEnumerable<PointAndDistance>) TrimLines._points.OrderBy<PointAndDistance, double>((Func<PointAndDistance, double>) (x => x.DistanceFromStart))).Count<PointAndDistance>() - 1; count >= 1; --count)
+      for (int count = TrimLines._points.OrderBy(x => x.DistanceFromStart).Count() - 1; count >= 1; --count)
       {
-        Point2D point1 = ((IEnumerable<PointAndDistance>) TrimLines._points.OrderBy<PointAndDistance, double>((Func<PointAndDistance, double>) (x => x.DistanceFromStart))).ElementAtOrDefault<PointAndDistance>(count - 1).Point;
-        Point2D point2 = ((IEnumerable<PointAndDistance>) TrimLines._points.OrderBy<PointAndDistance, double>((Func<PointAndDistance, double>) (x => x.DistanceFromStart))).ElementAtOrDefault<PointAndDistance>(count).Point;
+        Point2D point1 = TrimLines._points.OrderBy(x => x.DistanceFromStart).ElementAtOrDefault(count - 1).Point;
+        Point2D point2 = TrimLines._points.OrderBy(x => x.DistanceFromStart).ElementAtOrDefault(count).Point;
         if (trimMode == TrimLines.TrimModeEnum.All)
         {
           trimmedLines.Add(new Line(point1, point2));
@@ -220,15 +221,15 @@ public class TrimLines
           // The perimeter test comes first because a point on the border may also count as inside.
           if (trimToPoly.IsPointOnPerimeter(pt, precision))
           {
-            if (flag1)
+            if (keepOnBorder)
               trimmedLines.Add(new Line(point1, point2));
           }
           else if (trimToPoly.IsPointInside(pt))
           {
-            if (flag2)
+            if (keepInside)
               trimmedLines.Add(new Line(point1, point2));
           }
-          else if (flag3)
+          else if (keepOutside)
             trimmedLines.Add(new Line(point1, point2));
         }
       }
@@ -238,7 +239,7 @@ public class TrimLines
   /// <summary>
   /// Duplicates are judged by distance along the line alone, not by coordinates.
   /// </summary>
-  private static bool PointAlreadyAdded(double distance, double precision) => ((IEnumerable<PointAndDistance>) TrimLines._points).Any<PointAndDistance>((Func<PointAndDistance, bool>) (x => GARTERO.Shared.Mathematics.Functions.ApproxEquals(x.DistanceFromStart, distance, precision)));
+  private static bool PointAlreadyAdded(double distance, double precision) => TrimLines._points.Any(x => GARTERO.Shared.Mathematics.Functions.ApproxEquals(x.DistanceFromStart, distance, precision));
 
     public enum TrimModeEnum
     {

@@ -244,7 +244,7 @@ public struct Vec2
 
   /// <summary>Returns a string representation of the Vec2</summary>
   /// <returns>A string representation of the Vec2</returns>
-  public override string ToString() => string.Format("X: {0}, Y: {1}", (object) this.X, (object) this.Y);
+  public override string ToString() => string.Format("X: {0}, Y: {1}", this.X, this.Y);
 
   /// <summary>Calculates the dot product of two vectors.</summary>
   /// <param name="vec1">The vec1.</param>
@@ -268,7 +268,7 @@ public struct Vec2
     // The counter-clockwise angle from vec1 to vec2, in [0, 2π). For example, from Up to Right it
     // is 3π/2.
     double num = vec2.AngleFromXAxisInRadians() - vec1.AngleFromXAxisInRadians();
-    return (double) num >= 0.0 ? num : 2.0 * Math.PI + num;
+    return num >= 0.0 ? num : 2.0 * Math.PI + num;
   }
 
   /// <summary>
@@ -279,7 +279,7 @@ public struct Vec2
   public static double GetAngleInDegrees(Vec2 vec1, Vec2 vec2)
   {
     double num = vec2.AngleFromXAxisInDegrees() - vec1.AngleFromXAxisInDegrees();
-    return (double) num >= 0.0 ? num : 360.0 + num;
+    return num >= 0.0 ? num : 360.0 + num;
   }
 
   /// <summary>Adds two vectors together and returns the result.</summary>

@@ -82,10 +82,10 @@ public struct Vec3
   {
     // checked has no effect on double arithmetic.
     checked {
-      double num1 = this.X * length;
-      double num2 = this.Y * length;
-        double d = this.Z * length;
-      return new Point3D(pt.X + num1, pt.Y + num2, pt.Z + d);
+      double dx = this.X * length;
+      double dy = this.Y * length;
+      double dz = this.Z * length;
+      return new Point3D(pt.X + dx, pt.Y + dy, pt.Z + dz);
     }
   }
 
@@ -141,7 +141,7 @@ public struct Vec3
 
   /// <summary>Returns a string representation of the Vec3</summary>
   /// <returns>The string form of the Vec3</returns>
-  public override string ToString() => string.Format("{{X={0}, Y={1}, Z={2}}}", (object) this.X, (object) this.Y, (object) this.Z);
+  public override string ToString() => string.Format("{{X={0}, Y={1}, Z={2}}}", this.X, this.Y, this.Z);
 
   /// <summary>Whether or not this is a valid Vec3</summary>
   /// <returns>A Boolean value indicating validity</returns>

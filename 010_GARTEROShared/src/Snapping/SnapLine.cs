@@ -203,8 +203,8 @@ public class SnapLine
   /// </summary>
   public bool IsParallel(SnapLine line, double precision = 0.001)
   {
-    double num1 = this.Angle();
-    double num2 = line.Angle();
-    return GARTERO.Shared.Mathematics.Functions.ApproxEquals(num1, num2, precision) | GARTERO.Shared.Mathematics.Functions.ApproxEquals(num1 + 3.1415926535897931, num2, precision) | GARTERO.Shared.Mathematics.Functions.ApproxEquals(num1 - 3.1415926535897931, num2, precision);
+    double thisAngle = this.Angle();
+    double lineAngle = line.Angle();
+    return GARTERO.Shared.Mathematics.Functions.ApproxEquals(thisAngle, lineAngle, precision) | GARTERO.Shared.Mathematics.Functions.ApproxEquals(thisAngle + Math.PI, lineAngle, precision) | GARTERO.Shared.Mathematics.Functions.ApproxEquals(thisAngle - Math.PI, lineAngle, precision);
   }
 }
