@@ -221,9 +221,9 @@ namespace MPXJW
         {
             if (assignment.getTimephasedWork() == null)
             {
-                java.util.List ls = new java.util.LinkedList();
-                net.sf.mpxj.common.DefaultTimephasedWorkContainer tab = new DefaultTimephasedWorkContainer(assignment, net.sf.mpxj.mpp.MPPTimephasedWorkNormaliser.INSTANCE, ls, false);
-                assignment.SetTimephasedWork(tab);
+                java.util.List emptyWork = new java.util.LinkedList();
+                net.sf.mpxj.common.DefaultTimephasedWorkContainer container = new DefaultTimephasedWorkContainer(assignment, net.sf.mpxj.mpp.MPPTimephasedWorkNormaliser.INSTANCE, emptyWork, false);
+                assignment.SetTimephasedWork(container);
             }
             TimephasedWork _timephase = new net.sf.mpxj.TimephasedWork();
             _timephase.setStart(FromCSPDateTime(start));
@@ -244,9 +244,9 @@ namespace MPXJW
         {
             if (assignment.getTimephasedActualWork() == null)
             {
-                java.util.List ls = new java.util.LinkedList();
-                net.sf.mpxj.common.DefaultTimephasedWorkContainer tab = new DefaultTimephasedWorkContainer(assignment, net.sf.mpxj.mpp.MPPTimephasedWorkNormaliser.INSTANCE, ls, false);
-                assignment.SetTimephasedActualWork(tab);
+                java.util.List emptyWork = new java.util.LinkedList();
+                net.sf.mpxj.common.DefaultTimephasedWorkContainer container = new DefaultTimephasedWorkContainer(assignment, net.sf.mpxj.mpp.MPPTimephasedWorkNormaliser.INSTANCE, emptyWork, false);
+                assignment.SetTimephasedActualWork(container);
             }
             TimephasedWork _timephase = new net.sf.mpxj.TimephasedWork();
             _timephase.setStart(FromCSPDateTime(start));

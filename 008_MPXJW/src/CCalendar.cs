@@ -50,12 +50,12 @@ namespace MPXJW
             
             while (li.hasNext())
             {
-                ProjectCalendarException c1 = (net.sf.mpxj.ProjectCalendarException)li.next();
+                ProjectCalendarException calendarException = (net.sf.mpxj.ProjectCalendarException)li.next();
 
-                if (c1.getFromDate().compareTo(LocalDateHelper.getLocalDate(FromCSPDateTime(_startdate))) == 0
-                    && c1.getToDate().compareTo(LocalDateHelper.getLocalDate(FromCSPDateTime(_enddate))) == 0)
+                if (calendarException.getFromDate().compareTo(LocalDateHelper.getLocalDate(FromCSPDateTime(_startdate))) == 0
+                    && calendarException.getToDate().compareTo(LocalDateHelper.getLocalDate(FromCSPDateTime(_enddate))) == 0)
                 {
-                    c1.Add(r);
+                    calendarException.Add(r);
                     return;
                 }
             }

@@ -93,21 +93,21 @@ namespace MPXJW
         {
             // The whole-day part goes to the day conversion, and the remainder gives the time of
             // day. Inputs are expected to be non-negative, since % keeps the sign.
-            long jd = (long)(cspdate / 1440L + 2444239L);
+            long jd = cspdate / 1440L + 2444239L;
 
             // note: need to convert the julian day to a local date/time
 
             long j, m, e, d;
             {
-                long a = (long)((jd * 100L - 186721625L) / 3652425L);
-                long b = (long)(jd + 1 + a);
-                a = (long)(a >> 2);
-                long c = (long)(b - a + 1524L);
-                d = (long)((c * 100L - 12210L) / 36525L);
-                long e1 = (long)(36525L * d / 100L);
-                m = (long)((c - e1) * 10000L / 306001L);
-                e = (long)(c - e1 - 306001L * m / 10000L);
-                j = (long)(10L * m > 135L ? m - 13L : m - 1L);
+                long a = (jd * 100L - 186721625L) / 3652425L;
+                long b = jd + 1 + a;
+                a = a >> 2;
+                long c = b - a + 1524L;
+                d = (c * 100L - 12210L) / 36525L;
+                long e1 = 36525L * d / 100L;
+                m = (c - e1) * 10000L / 306001L;
+                e = c - e1 - 306001L * m / 10000L;
+                j = 10L * m > 135L ? m - 13L : m - 1L;
             }
             int year = (int)(j > 2 ? d - 4716L : d - 4715L);
             int month = (int)j;
@@ -124,21 +124,21 @@ namespace MPXJW
 
         protected java.time.LocalDateTime FromCSPDateTime(long cspdate)
         {
-            long jd = (long)(cspdate / 1440L + 2444239L);
+            long jd = cspdate / 1440L + 2444239L;
 
             // note: need to convert the julian day to a local date/time
 
             long j, m, e, d;
             {
-                long a = (long)((jd * 100L - 186721625L) / 3652425L);
-                long b = (long)(jd + 1 + a);
-                a = (long)(a >> 2);
-                long c = (long)(b - a + 1524L);
-                d = (long)((c * 100L - 12210L) / 36525L);
-                long e1 = (long)(36525L * d / 100L);
-                m = (long)((c - e1) * 10000L / 306001L);
-                e = (long)(c - e1 - 306001L * m / 10000L);
-                j = (long)(10L * m > 135L ? m - 13L : m - 1L);
+                long a = (jd * 100L - 186721625L) / 3652425L;
+                long b = jd + 1 + a;
+                a = a >> 2;
+                long c = b - a + 1524L;
+                d = (c * 100L - 12210L) / 36525L;
+                long e1 = 36525L * d / 100L;
+                m = (c - e1) * 10000L / 306001L;
+                e = c - e1 - 306001L * m / 10000L;
+                j = 10L * m > 135L ? m - 13L : m - 1L;
             }
             int year = (int)(j > 2 ? d - 4716L : d - 4715L);
             int month = (int)j;

@@ -215,12 +215,12 @@ namespace MPXJW
 
             get
             {
-                List<CTask> a = new List<CTask>();
+                List<CTask> tasks = new List<CTask>();
                 for (int i = 0; i < Tasks(); i++)
                 {
-                    a.Add(TaskAt(i));
+                    tasks.Add(TaskAt(i));
                 }
-                return a;
+                return tasks;
             }
         }
 
@@ -236,14 +236,14 @@ namespace MPXJW
         {
             get
             {
-                List<CWBS> a = new List<CWBS>();
+                List<CWBS> levels = new List<CWBS>();
 
                 for (int i = 0; WBS != null && i < 24; i += 3)
                 {
-                    CWBS b = new CWBS(WBS.Substring(i, 3));
-                    a.Add(b);
+                    CWBS level = new CWBS(WBS.Substring(i, 3));
+                    levels.Add(level);
                 }
-                return a;
+                return levels;
             }
         }
 
@@ -448,20 +448,20 @@ namespace MPXJW
             ListIterator li = ProjectFile().getTasks().listIterator();
             while (li.hasNext())
             {
-                Task task1 = (Task)li.next();
-                if (task1.getUniqueID().intValue() == TaskID)
+                Task task = (Task)li.next();
+                if (task.getUniqueID().intValue() == TaskID)
                 {
-                    ListIterator li2 = ProjectFile().getResources().listIterator();
-                    while (li2.hasNext())
+                    ListIterator resourceIterator = ProjectFile().getResources().listIterator();
+                    while (resourceIterator.hasNext())
                     {
-                        if (((net.sf.mpxj.Resource)li2.next()).getUniqueID().intValue() == ResourceID)
+                        if (((net.sf.mpxj.Resource)resourceIterator.next()).getUniqueID().intValue() == ResourceID)
                         {
                             // Both unique IDs are set explicitly on the assignment so that it
                             // refers to the task and the resource by ID.
-                            net.sf.mpxj.ResourceAssignment assignment = new net.sf.mpxj.ResourceAssignment(ProjectFile(), task1);
+                            net.sf.mpxj.ResourceAssignment assignment = new net.sf.mpxj.ResourceAssignment(ProjectFile(), task);
                             assignment.setTaskUniqueID(Integer.valueOf(TaskID));
                             assignment.setResourceUniqueID(Integer.valueOf(ResourceID));
-                            task1.AddResourceAssignment(assignment);
+                            task.AddResourceAssignment(assignment);
                             return new CAssignment(assignment);
                         }
                     }
@@ -475,13 +475,13 @@ namespace MPXJW
             ListIterator li = ProjectFile().getTasks().listIterator();
             while (li.hasNext())
             {
-                Task task1 = (Task)li.next();
-                if (task1.getUniqueID().intValue() == TaskID)
+                Task task = (Task)li.next();
+                if (task.getUniqueID().intValue() == TaskID)
                 {
 
                     // No resource ID is set, so the assignment stays unresourced.
-                    net.sf.mpxj.ResourceAssignment assignment = new net.sf.mpxj.ResourceAssignment(ProjectFile(), task1);
-                    task1.AddResourceAssignment(assignment);
+                    net.sf.mpxj.ResourceAssignment assignment = new net.sf.mpxj.ResourceAssignment(ProjectFile(), task);
+                    task.AddResourceAssignment(assignment);
                     return new CAssignment(assignment);
 
                 }
@@ -655,13 +655,13 @@ namespace MPXJW
             {
                 // An unknown UID leaves the default calendar unchanged. No break, so if UIDs were
                 // duplicated the last match would win.
-                Iterator i = ProjectFile().getCalendars().iterator();
-                while (i.hasNext())
+                Iterator iterator = ProjectFile().getCalendars().iterator();
+                while (iterator.hasNext())
                 {
-                    ProjectCalendar j = (ProjectCalendar)i.next();
-                    if (j.getUniqueID().intValue() == (int)(value))
+                    ProjectCalendar calendar = (ProjectCalendar)iterator.next();
+                    if (calendar.getUniqueID().intValue() == value)
                     {
-                        ProjectFile().setDefaultCalendar(j);
+                        ProjectFile().setDefaultCalendar(calendar);
                     }
                 }
 
@@ -723,15 +723,15 @@ namespace MPXJW
                 {
                     if (ProjectFile().getTasks().size() > 0)
                     {
-                        Task task1 = (Task)ProjectFile().getTasks().get(0);
-                        LocalDateTime finish = task1.getFinish();
+                        Task task = (Task)ProjectFile().getTasks().get(0);
+                        LocalDateTime finish = task.getFinish();
                         if (!finish.isBefore(LocalDateTimeHelper.START_DATE_NA))
                         {
                             return finish;
                         }
                         else
                         {
-                            return task1.getPlannedFinish();
+                            return task.getPlannedFinish();
                         }
                     }
                     else

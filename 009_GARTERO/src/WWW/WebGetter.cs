@@ -103,10 +103,9 @@ namespace GARTERO.WWW
                     }
                 }
             }
-            catch (Exception exception)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception);
-                var ex = exception;
+                ProjectData.SetProjectError(ex);
                 _errorDescription = ex.Message;
                 _exception = ex;
                 CoreApplicationServices.LogManager.GetLogger().ErrorException("WebGetter.GetItAndReturnXml", ex);
@@ -148,10 +147,9 @@ namespace GARTERO.WWW
                 }
                 response.Close();
             }
-            catch (WebException exception)
+            catch (WebException ex)
             {
-                ProjectData.SetProjectError(exception);
-                var ex = exception;
+                ProjectData.SetProjectError(ex);
                 // A server error reply still carries a body, and that body is read so the server's
                 // own reason reaches the log.
                 if (ex.Response != null)
@@ -161,11 +159,11 @@ namespace GARTERO.WWW
                         using (var reader = new StreamReader(data))
                         {
                             var whatHappened = "HttpStatusCode: " + Conversions.ToString((int)((HttpWebResponse)ex.Response).StatusCode);
-                            var whyGood = reader.ReadToEnd();
+                            var responseBody = reader.ReadToEnd();
                             var httpStatusCode = ((HttpWebResponse)ex.Response).StatusCode;
                             _errorDescription = ex.Message;
                             CoreApplicationServices.LogManager.GetLogger().ErrorException(string.Format("WebGetter.GetItAndSaveToFile: {0} {1} ErrorMessage: {2} httpStatusCode: {3}{4}",
-                                                        _url, whatHappened, whyGood, httpStatusCode, Environment.NewLine), ex);
+                                                        _url, whatHappened, responseBody, httpStatusCode, Environment.NewLine), ex);
                         }
                     }
                 }
@@ -177,13 +175,12 @@ namespace GARTERO.WWW
                 }
                 ProjectData.ClearProjectError();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                var ex1 = exception1;
-                _errorDescription = ex1.Message;
-                _exception = ex1;
-                CoreApplicationServices.LogManager.GetLogger().ErrorException("WebGetter.GetItAndSaveToFile:" + _url, ex1);
+                ProjectData.SetProjectError(ex);
+                _errorDescription = ex.Message;
+                _exception = ex;
+                CoreApplicationServices.LogManager.GetLogger().ErrorException("WebGetter.GetItAndSaveToFile:" + _url, ex);
                 ProjectData.ClearProjectError();
             }
             // Also reached for a non-200 status that raised no exception; that path sets no
@@ -222,10 +219,9 @@ namespace GARTERO.WWW
                 response.Close();
                 return null;
             }
-            catch (WebException exception)
+            catch (WebException ex)
             {
-                ProjectData.SetProjectError(exception);
-                var ex = exception;
+                ProjectData.SetProjectError(ex);
                 _exception = ex;
                 if (ex.Response != null)
                 {
@@ -234,11 +230,11 @@ namespace GARTERO.WWW
                         using (var reader = new StreamReader(data))
                         {
                             var whatHappened = "HttpStatusCode: " + Conversions.ToString((int)((HttpWebResponse)ex.Response).StatusCode);
-                            var whyGood = reader.ReadToEnd();
+                            var responseBody = reader.ReadToEnd();
                             var httpStatusCode = ((HttpWebResponse)ex.Response).StatusCode;
                             _errorDescription = ex.Message;
                             CoreApplicationServices.LogManager.GetLogger().ErrorException(string.Format("WebGetter.GetItInternal: {0} {1} ErrorMessage: {2} httpStatusCode: {3}{4}",
-                                                        _url, whatHappened, whyGood, httpStatusCode, Environment.NewLine), ex);
+                                                        _url, whatHappened, responseBody, httpStatusCode, Environment.NewLine), ex);
                         }
                     }
                 }
@@ -250,13 +246,12 @@ namespace GARTERO.WWW
                 ProjectData.ClearProjectError();
                 return null;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                var ex1 = exception1;
-                _errorDescription = ex1.Message;
-                _exception = ex1;
-                CoreApplicationServices.LogManager.GetLogger().ErrorException("WebGetter.GetItInternal:" + _url, ex1);
+                ProjectData.SetProjectError(ex);
+                _errorDescription = ex.Message;
+                _exception = ex;
+                CoreApplicationServices.LogManager.GetLogger().ErrorException("WebGetter.GetItInternal:" + _url, ex);
                 ProjectData.ClearProjectError();
                 return null;
             }
@@ -423,10 +418,9 @@ namespace GARTERO.WWW
                     }
                 }
             }
-            catch (Exception exception)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception);
-                var ex = exception;
+                ProjectData.SetProjectError(ex);
                 _exception = ex;
                 _errorDescription = ex.Message;
                 CoreApplicationServices.LogManager.GetLogger().ErrorException("WebPoster.PostItAndReturnXml", ex);
@@ -440,7 +434,7 @@ namespace GARTERO.WWW
         {
             string webParameterParams;
             HttpWebRequest request;
-            HttpWebResponse response2;
+            HttpWebResponse response;
             _errorDescription = "";
             _exception = null;
             webParameterParams = "";
@@ -463,8 +457,8 @@ namespace GARTERO.WWW
                     // example a=1&b=x%20y. Parameters go in insertion order.
                     checked
                     {
-                        var num2 = _webParameters.Count - 1;
-                        for (var i = 0; i <= num2; i++)
+                        var lastIndex = _webParameters.Count - 1;
+                        for (var i = 0; i <= lastIndex; i++)
                         {
                             if (i == 0)
                             {
@@ -506,38 +500,37 @@ namespace GARTERO.WWW
                 // This header is added after the body has been written; the request has not been
                 // sent yet, so it still goes out with it.
                 request.Headers.Add(HttpRequestHeader.Pragma, "no-cache");
-                response2 = (HttpWebResponse)request.GetResponse();
-                if (response2.StatusCode == HttpStatusCode.OK)
+                response = (HttpWebResponse)request.GetResponse();
+                if (response.StatusCode == HttpStatusCode.OK)
                 {
                     string data = null;
-                    using (var responseReader = new StreamReader(response2.GetResponseStream()))
+                    using (var responseReader = new StreamReader(response.GetResponseStream()))
                     {
                         data = responseReader.ReadToEnd();
                     }
-                    response2.Close();
+                    response.Close();
                     return data;
                 }
-                _errorDescription = "ServerStatusCode=" + Conversions.ToString((int)response2.StatusCode) + ":" + response2.StatusDescription;
-                response2.Close();
+                _errorDescription = "ServerStatusCode=" + Conversions.ToString((int)response.StatusCode) + ":" + response.StatusDescription;
+                response.Close();
                 return null;
             }
-            catch (WebException exception)
+            catch (WebException ex)
             {
-                ProjectData.SetProjectError(exception);
-                var ex = exception;
+                ProjectData.SetProjectError(ex);
                 _exception = ex;
                 if (ex.Response != null)
                 {
-                    using (var data2 = ex.Response.GetResponseStream())
+                    using (var errorStream = ex.Response.GetResponseStream())
                     {
-                        using (var reader = new StreamReader(data2))
+                        using (var reader = new StreamReader(errorStream))
                         {
                             var whatHappened = "HttpStatusCode: " + Conversions.ToString((int)((HttpWebResponse)ex.Response).StatusCode);
-                            var whyGood = reader.ReadToEnd();
+                            var responseBody = reader.ReadToEnd();
                             var httpStatusCode = ((HttpWebResponse)ex.Response).StatusCode;
                             _errorDescription = ex.Message;
                             CoreApplicationServices.LogManager.GetLogger().ErrorException(string.Format("WebPoster.PostItInternal: {0} {1} ErrorMessage: {2} httpStatusCode: {3}{4}",
-                                                        _url, whatHappened, whyGood, httpStatusCode, Environment.NewLine), ex);
+                                                        _url, whatHappened, responseBody, httpStatusCode, Environment.NewLine), ex);
                         }
                     }
                 }
@@ -549,13 +542,12 @@ namespace GARTERO.WWW
                 ProjectData.ClearProjectError();
                 return null;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                var ex1 = exception1;
-                _exception = ex1;
-                _errorDescription = ex1.Message;
-                CoreApplicationServices.LogManager.GetLogger().ErrorException("WebPoster.PostItInternal:" + _url, ex1);
+                ProjectData.SetProjectError(ex);
+                _exception = ex;
+                _errorDescription = ex.Message;
+                CoreApplicationServices.LogManager.GetLogger().ErrorException("WebPoster.PostItInternal:" + _url, ex);
                 ProjectData.ClearProjectError();
                 return null;
             }
