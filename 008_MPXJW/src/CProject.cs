@@ -80,7 +80,7 @@ namespace MPXJW
             try
             {
 
-                NorteNex mpp = new NorteNex();
+                MPPReader mpp = new MPPReader();
                 _projectFile = mpp.read(inputFile);
             }
             catch (System.Exception e)

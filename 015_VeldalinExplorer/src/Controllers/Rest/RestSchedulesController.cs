@@ -82,7 +82,7 @@ namespace Veldalin.Explorer.Controllers.Rest
     {
       if (!filePath.ToLower().EndsWith(".mpp")) return;
 
-      var reader = new net.sf.mpxj.mpp.NorteNex();
+      var reader = new net.sf.mpxj.mpp.MPPReader();
       // Only the project properties are needed for the revision number, so tasks and resources are
       // not loaded.
       reader.setReadPropertiesOnly(true);

@@ -12,7 +12,7 @@ namespace net.sf.mpxj.reader
             switch (Path.GetExtension(name ?? "").ToLowerInvariant())
             {
                 case ".xml": return new mspdi.MSPDIReader();
-                case ".mpp": return new mpp.NorteNex();
+                case ".mpp": return new mpp.MPPReader();
                 case ".pp": return new asta.AstaFileReader();
                 case ".xer": return new primavera.PrimaveraXERFileReader();
                 case ".pmxml": return new primavera.PrimaveraPMFileReader();

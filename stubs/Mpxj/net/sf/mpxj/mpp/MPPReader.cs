@@ -1,7 +1,7 @@
-// Stand-in for the binary MPP reader of MPXJ, under the name its caller uses
-// (net.sf.mpxj.mpp.NorteNex). A full MPP read is beyond this stand-in: read throws MPXJException
-// saying so. With setReadPropertiesOnly(true) it reads the properties that the compound file's
-// summary information holds (through OpenMcdf): the revision number.
+// Stand-in for the binary MPP reader of MPXJ (net.sf.mpxj.mpp.MPPReader). A full MPP read is
+// beyond this stand-in: read throws MPXJException saying so. With setReadPropertiesOnly(true) it
+// reads the properties that the compound file's summary information holds (through OpenMcdf): the
+// revision number.
 using System;
 using System.IO;
 using System.Text;
@@ -11,7 +11,7 @@ using OpenMcdf;
 
 namespace net.sf.mpxj.mpp
 {
-    public class NorteNex : ProjectReader
+    public class MPPReader : ProjectReader
     {
         private const string SummaryInformation = "\u0005SummaryInformation";
         private const int CodePageProperty = 1;
