@@ -176,7 +176,7 @@ namespace WpfProjectXporter
                         // '@' plus projectNo % 26. Example: project 1 gives "AA" and project 27
                         // gives "BA". A multiple of 26 gives '@' as the second letter, e.g. 26
                         // gives "B@".
-                        string phaseCode = Conversions.ToString(Strings.Chr((int)Math.Round((decimal)(projectNo / 26 + 65)))) +  Conversions.ToString(Strings.Chr((int)Math.Round((decimal) (projectNo % 26 + 64))));
+                        string phaseCode = Conversions.ToString(Strings.Chr(projectNo / 26 + 65)) +  Conversions.ToString(Strings.Chr(projectNo % 26 + 64));
 
                         using (OleDbCommand cmdResources = new OleDbCommand("INSERT INTO Resource (ResourceID, Description, UnitOfPurchase, Price, Type, SubType) VALUES (?, ?, ?, ?, ?, ?)", conn))
                         {

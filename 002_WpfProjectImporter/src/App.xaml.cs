@@ -99,8 +99,7 @@ public partial class Application : System.Windows.Application
         var sb = new System.Text.StringBuilder();
         sb.AppendLine("An error has occured.");
         sb.AppendLine(e.Exception.ToString());
-        var argicon = MsgBoxStyle.Exclamation;
-        Interaction.MsgBox(sb.ToString(), argicon);
+        Interaction.MsgBox(sb.ToString(), MsgBoxStyle.Exclamation);
         Environment.Exit(1);
     }
 

@@ -33,24 +33,23 @@ namespace WpfProjectImporter
             // session first, which PruneLog relies on.
             this._sessionLogFileName = DirectoryHelper.PathCombine(this.LogFolder, "SessionLog-" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + ".txt");
             LoggingConfiguration loggingConfiguration = new LoggingConfiguration();
-            FileTarget target1 = new FileTarget("logFileTarget")
+            FileTarget fileTarget = new FileTarget("logFileTarget")
             {
                 FileName = this.SessionLogFileName
             };
-            target1.CreateDirs = true;
-            FileTarget target2 = target1;
-            ((TargetWithLayoutHeaderAndFooter)target2).Layout = _layoutFormat;
+            fileTarget.CreateDirs = true;
+            fileTarget.Layout = _layoutFormat;
             // Each session gets its own file name, so this only matters if two sessions start
             // within the same second.
-            target2.DeleteOldFileOnStartup = true;
-            DebuggerTarget target3 = new DebuggerTarget("debuggerTarget");
-            ((TargetWithLayoutHeaderAndFooter)target3).Layout = (_debuggerLayoutFormat);
-            loggingConfiguration.AddTarget(target2);
-            loggingConfiguration.AddTarget(target3);
-            LoggingRule rule1 = new LoggingRule("*", LogLevel.Trace, target2);
-            LoggingRule rule2 = new LoggingRule("*", LogLevel.Trace, target3);
-            loggingConfiguration.LoggingRules.Add(rule1);
-            loggingConfiguration.LoggingRules.Add(rule2);
+            fileTarget.DeleteOldFileOnStartup = true;
+            DebuggerTarget debuggerTarget = new DebuggerTarget("debuggerTarget");
+            debuggerTarget.Layout = _debuggerLayoutFormat;
+            loggingConfiguration.AddTarget(fileTarget);
+            loggingConfiguration.AddTarget(debuggerTarget);
+            LoggingRule fileRule = new LoggingRule("*", LogLevel.Trace, fileTarget);
+            LoggingRule debuggerRule = new LoggingRule("*", LogLevel.Trace, debuggerTarget);
+            loggingConfiguration.LoggingRules.Add(fileRule);
+            loggingConfiguration.LoggingRules.Add(debuggerRule);
             NLog.LogManager.Configuration = loggingConfiguration;
             // Pruning runs after the new session name is chosen, so the current session counts
             // among the ten kept.
@@ -81,8 +80,8 @@ namespace WpfProjectImporter
                 if (this.internalLoggers.ContainsKey(key))
                     return this.internalLoggers[key];
                 Logger logger = new Logger(name);
-                this.internalLoggers.Add(key, (ILogger)logger);
-                return (ILogger)logger;
+                this.internalLoggers.Add(key, logger);
+                return logger;
             }
         }
 
@@ -98,11 +97,11 @@ namespace WpfProjectImporter
         {
             if (Directory.Exists(logFolder))
             {
-                int num = 0;
+                int sessionLogCount = 0;
                 DirectoryInfo directoryInfo = new DirectoryInfo(logFolder);
                 // Names sort descending so the newest session logs come first; with eleven session
                 // files, only the oldest is deleted.
-                foreach (FileInfo fileInfo in directoryInfo.EnumerateFiles().OrderByDescending<FileInfo, string>((Func<FileInfo, string>)(x => x.Name)))
+                foreach (FileInfo fileInfo in directoryInfo.EnumerateFiles().OrderByDescending(x => x.Name))
                 {
                     // Any file not named like a session log is deleted outright.
                     if (!fileInfo.Name.StartsWith("SessionLog"))
@@ -120,8 +119,8 @@ namespace WpfProjectImporter
                         }
                         continue;
                     }
-                    checked { ++num; }
-                    if (num > 10)
+                    checked { ++sessionLogCount; }
+                    if (sessionLogCount > 10)
                     {
                         try
                         {

@@ -69,7 +69,7 @@ namespace WpfProjectImporter
                 conn.Close();
             }
 
-            ((Application)Application.Current).RecentJobs = ((IEnumerable<RecentJobData>)Manager.GetRecentJobs()).ToObservableCollection<RecentJobData>();
+            ((Application)Application.Current).RecentJobs = Manager.GetRecentJobs().ToObservableCollection();
 
             MatchRecentJobs(ExportMappings, RecentJobs);
 
@@ -84,14 +84,13 @@ namespace WpfProjectImporter
         {
             foreach (ExportMapping exportMapping in exportMappings)
             {
-                ExportMapping em = exportMapping;
                 // Matching is an exact, case-sensitive compare of the job display name against the
                 // phase name.
-                IEnumerable<RecentJobData> other = Enumerable.Where<RecentJobData>(recentJobs, (Func<RecentJobData, bool>)(x => Operators.CompareString(x.DisplayName, em.BuildPhase, false) == 0));
+                IEnumerable<RecentJobData> matches = Enumerable.Where<RecentJobData>(recentJobs, x => Operators.CompareString(x.DisplayName, exportMapping.BuildPhase, false) == 0);
                 // A file is preselected only when exactly one recent job matches; none or several
                 // leave the choice to the user.
-                if (Enumerable.Count(other) == 1)
-                    em.Filename = Enumerable.Single(other).Filename;
+                if (Enumerable.Count(matches) == 1)
+                    exportMapping.Filename = Enumerable.Single(matches).Filename;
             }
         }
 
@@ -200,14 +199,14 @@ namespace WpfProjectImporter
                             {
                                 // A null WBS code is sent as an empty string, because a null
                                 // parameter value is not accepted by OleDb.
-                                cmd.Parameters.AddWithValue("?", (object)exportMapping.WBSCode ?? string.Empty);
+                                cmd.Parameters.AddWithValue("?", exportMapping.WBSCode ?? string.Empty);
                                 using (OleDbDataReader rdr = cmd.ExecuteReader())
                                 {
                                     while (rdr.Read())
                                     {
                                         // Null start or end dates fail conversion and throw,
                                         // ending the whole run instead of marking one phase.
-                                        data.Add(new BuildProgrammeData() { StartDate = Conversions.ToDate((object)rdr["StartDate"]), EndDate = Conversions.ToDate((object)rdr["EndDate"]), PhaseNameForOutputs = Conversions.ToString((object)rdr["BuildPhase"]) });
+                                        data.Add(new BuildProgrammeData() { StartDate = Conversions.ToDate(rdr["StartDate"]), EndDate = Conversions.ToDate(rdr["EndDate"]), PhaseNameForOutputs = Conversions.ToString(rdr["BuildPhase"]) });
                                     }
                                 }
                             }
@@ -230,7 +229,7 @@ namespace WpfProjectImporter
                         }
                         else
                         {
-                            exportMapping.ErrorMessage = string.Format("Cannot find file {0}", (object)exportMapping.Filename);
+                            exportMapping.ErrorMessage = string.Format("Cannot find file {0}", exportMapping.Filename);
                             exportMapping.Success = false;
                         }
                         // Reset for each phase after processing, so only one row shows as busy at

@@ -23,12 +23,12 @@ namespace QiVisus2D
         {
 
 
-            List<QiMesh> teste = new List<QiMesh>();
+            List<QiMesh> meshes = new List<QiMesh>();
             for (int i = 0; i < pontos3DAreaPlano.Count(); i++)
             {
-                teste.Add(CreateExtrusionMesh(pontos3DAreaPlano[i], alturaExtrusao));
+                meshes.Add(CreateExtrusionMesh(pontos3DAreaPlano[i], alturaExtrusao));
             }
-            QiMesh mergedMesh = QiMesh.MesclarMeshes(teste);
+            QiMesh mergedMesh = QiMesh.MesclarMeshes(meshes);
             // The ID is computed again after merging because each part mesh already got its own ID
             // during conversion.
             mergedMesh.CalculaID();
@@ -40,7 +40,7 @@ namespace QiVisus2D
         {
             // The outline is extruded along +Z by alturaExtrusao, so a negative height extrudes
             // downward; 0.01 is the tessellation tolerance passed to ExtrudeAsMesh.
-            Entities.Mesh mesh = new Entities.Region(new Entities.LinearPath(pontos3DAreaPlano.Select(p => new Geometry.Point3D(p.X, p.Y, p.Z)).ToList().ToArray())).ExtrudeAsMesh(new Geometry.Vector3D(0, 0, alturaExtrusao), 0.01, Geometry.Entities.GMesh.natureType.ColorSmooth);
+            Entities.Mesh mesh = new Entities.Region(new Entities.LinearPath(pontos3DAreaPlano.Select(p => new Geometry.Point3D(p.X, p.Y, p.Z)).ToArray())).ExtrudeAsMesh(new Geometry.Vector3D(0, 0, alturaExtrusao), 0.01, Geometry.Entities.GMesh.natureType.ColorSmooth);
             mesh.NormalAveragingMode = Geometry.Entities.GMesh.normalAveragingType.Averaged;
             // Flipping reverses the winding, so the face normals computed later from vertex order
             // point the other way.
@@ -98,14 +98,14 @@ namespace QiVisus2D
             }
 
             int triangleIndex = 0;
-            int normalIndex = 0;
+            int triangleOffset = 0;
 
             while (triangleIndex < mesh.Triangles.Count())
             {
                 Geometry.IndexTriangle triangle = mesh.Triangles[triangleIndex];
-                triangles[normalIndex] = triangle.V1;
-                triangles[normalIndex + 1] = triangle.V2;
-                triangles[normalIndex + 2] = triangle.V3;
+                triangles[triangleOffset] = triangle.V1;
+                triangles[triangleOffset + 1] = triangle.V2;
+                triangles[triangleOffset + 2] = triangle.V3;
 
                 Geometry.Point3D p1 = mesh.Vertices[triangle.V1];
                 Geometry.Point3D p2 = mesh.Vertices[triangle.V2];
@@ -119,7 +119,7 @@ namespace QiVisus2D
                 normals[triangle.V3] = normal;
 
                 triangleIndex++;
-                normalIndex += 3;
+                triangleOffset += 3;
             }
 
             qiMesh.Vertices = vertices;

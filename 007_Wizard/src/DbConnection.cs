@@ -27,9 +27,8 @@ namespace Wizard
                 _dbConnection.Dispose();
                 _dbConnection = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Exception e = ex;
             }
         }
 
@@ -46,8 +45,7 @@ namespace Wizard
             }
             catch (Exception ex)
             {
-                Exception e = ex;
-                modErrorLog.modErrorLog.LogError("DBConnection:New", e, false);
+                modErrorLog.modErrorLog.LogError("DBConnection:New", ex, false);
                 _dbConnection = null;
             }
         }

@@ -40,11 +40,11 @@ internal class Program
             string nameTask = task.getName() ?? "";
             // Dates the file lacks stay null and serialize as JSON null rather than a default
             // date.
-            DateTime? dataInicioPrevisto = task.getStart()?.ToDateTime() ?? null;
-            DateTime? dataFimPrevisto = task.getFinish()?.ToDateTime() ?? null;
+            DateTime? dataInicioPrevisto = task.getStart()?.ToDateTime();
+            DateTime? dataFimPrevisto = task.getFinish()?.ToDateTime();
             string durationPrevisto = task.getDuration()?.ToString();
-            DateTime? dataInicioPlanejado = task.getBaselineStart()?.ToDateTime() ?? null;
-            DateTime? dataFimPlanejado = task.getBaselineFinish()?.ToDateTime() ?? null;
+            DateTime? dataInicioPlanejado = task.getBaselineStart()?.ToDateTime();
+            DateTime? dataFimPlanejado = task.getBaselineFinish()?.ToDateTime();
             string durationPlanejado = task.getBaselineDuration()?.ToString();
             // Outline level 0 is the project summary task, so it is exported as a task too.
             int hierarquia = task.getOutlineLevel().ToInt() ;

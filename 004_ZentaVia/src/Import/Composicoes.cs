@@ -16,9 +16,9 @@ namespace ZentaVia.Import {
 		/// </summary>
 		public static Planilha Importar(Planilha planilha) {
 			if (WinImport.IsPlanilhaCDHU) return ComposicoesCDHU.Importar(planilha);
-			XLSX X = new XLSX();
-			Mod_Import obj = new Mod_Import(false);
-			planilha = X.Open(obj, planilha);
+			XLSX xls = new XLSX();
+			Mod_Import mod = new Mod_Import(false);
+			planilha = xls.Open(mod, planilha);
 
 			if (planilha == null) {
 				return null;
@@ -125,9 +125,9 @@ namespace ZentaVia.Import {
 		/// positions 1 to 4 directly and does not use the mapping.
 		/// </summary>
 		public static Planilha Importar(Planilha planilha) {
-			XLSX X = new XLSX();
-			Mod_Import obj = new Mod_Import(false);
-			planilha = X.Open(obj, planilha);
+			XLSX xls = new XLSX();
+			Mod_Import mod = new Mod_Import(false);
+			planilha = xls.Open(mod, planilha);
 
 			if (planilha == null) {
 				return null;

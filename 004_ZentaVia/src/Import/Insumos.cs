@@ -19,8 +19,8 @@ namespace ZentaVia.Import
         public static Planilha Importar(Planilha planilha)
         {
             XLSX xls = new XLSX();
-            Mod_Import Modo12 = new Mod_Import(true);
-            planilha = xls.Open(Modo12, planilha);
+            Mod_Import mod = new Mod_Import(true);
+            planilha = xls.Open(mod, planilha);
 
             // Column lookup needs rows, so a failed open stops here instead of reaching
             // IdentificaColuna with a null sheet.
@@ -297,8 +297,7 @@ namespace ZentaVia.Import
         public static int LocalizaCampo(Planilha planilha, string campo, int MaximoLinha)
         {
             // The search runs over the supply rows, the same rows that are later read as data.
-            int ColunaX = Geral.LocalizaCampo(planilha.List_Insumos, campo, MaximoLinha);
-            return ColunaX;
+            return Geral.LocalizaCampo(planilha.List_Insumos, campo, MaximoLinha);
         }
     }
 }
