@@ -93,16 +93,7 @@ namespace oracle.jdbc.oracore
 								// The image buffer is sized from the BLOB length, and the cast to
 								// int assumes the image is under 2 GB. Reads repeat until it is full.
 								array = new byte[(int)blob.length()];
-								int readOffset = 0;
-								while (readOffset < array.Length)
-								{
-									int readCount = inputStream.read(array, readOffset, array.Length - readOffset);
-									if (readCount < 0)
-									{
-										break;
-									}
-									readOffset += readCount;
-								}
+								readFully(inputStream, array);
 								inputStream.close();
 								((global::oracle.sql.BLOB)blob).freeTemporary();
 							}
@@ -347,16 +338,7 @@ namespace oracle.jdbc.oracore
 								global::java.sql.Blob blob = callableStatement.getBlob(6);
 								global::java.io.InputStream inputStream = blob.getBinaryStream();
 								array = new byte[(int)blob.length()];
-								int readOffset = 0;
-								while (readOffset < array.Length)
-								{
-									int readCount = inputStream.read(array, readOffset, array.Length - readOffset);
-									if (readCount < 0)
-									{
-										break;
-									}
-									readOffset += readCount;
-								}
+								readFully(inputStream, array);
 								inputStream.close();
 								((global::oracle.sql.BLOB)blob).freeTemporary();
 							}
@@ -444,6 +426,21 @@ namespace oracle.jdbc.oracore
 			}
 			attrTypes = new global::oracle.jdbc.oracore.OracleType[vector.size()];
 			vector.copyInto((global::System.Object[])attrTypes);
+		}
+
+		// Reads until the array is full or the stream ends; one read may return fewer bytes.
+		private static void readFully(global::java.io.InputStream inputStream, byte[] array)
+		{
+			int readOffset = 0;
+			while (readOffset < array.Length)
+			{
+				int readCount = inputStream.read(array, readOffset, array.Length - readOffset);
+				if (readCount < 0)
+				{
+					break;
+				}
+				readOffset += readCount;
+			}
 		}
 	}
 }
