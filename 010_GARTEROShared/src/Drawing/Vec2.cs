@@ -49,9 +49,9 @@ public struct Vec2
     {
       // Comparisons round to 3 decimals, so components below 0.0005 count as zero. For example,
       // (1, 0.0004) counts as horizontal.
-      double num = Math.Round(this.X, 3);
+      double roundedX = Math.Round(this.X, 3);
       // A zero vector is neither horizontal nor vertical.
-      return Math.Round(this.Y, 3) == 0.0 && num != 0.0;
+      return Math.Round(this.Y, 3) == 0.0 && roundedX != 0.0;
     }
   }
 
@@ -60,9 +60,9 @@ public struct Vec2
   {
     get
     {
-      double num1 = Math.Round(this.X, 3);
-      double num2 = Math.Round(this.Y, 3);
-      return num1 == 0.0 && num2 != 0.0;
+      double roundedX = Math.Round(this.X, 3);
+      double roundedY = Math.Round(this.Y, 3);
+      return roundedX == 0.0 && roundedY != 0.0;
     }
   }
 
@@ -71,8 +71,8 @@ public struct Vec2
   {
     get
     {
-      double num = Math.Round(this.X, 3);
-      return Math.Round(this.Y, 3) == 0.0 && num > 0.0;
+      double roundedX = Math.Round(this.X, 3);
+      return Math.Round(this.Y, 3) == 0.0 && roundedX > 0.0;
     }
   }
 
@@ -81,8 +81,8 @@ public struct Vec2
   {
     get
     {
-      double num = Math.Round(this.X, 3);
-      return Math.Round(this.Y, 3) == 0.0 && num < 0.0;
+      double roundedX = Math.Round(this.X, 3);
+      return Math.Round(this.Y, 3) == 0.0 && roundedX < 0.0;
     }
   }
 
@@ -91,8 +91,8 @@ public struct Vec2
   {
     get
     {
-      double num = Math.Round(this.X, 3);
-      return Math.Round(this.Y, 3) == 0.0 && num == 0.0;
+      double roundedX = Math.Round(this.X, 3);
+      return Math.Round(this.Y, 3) == 0.0 && roundedX == 0.0;
     }
   }
 
@@ -101,8 +101,8 @@ public struct Vec2
   {
     get
     {
-      double num = Math.Round(this.X, 3);
-      return Math.Round(this.Y, 3) > 0.0 && num == 0.0;
+      double roundedX = Math.Round(this.X, 3);
+      return Math.Round(this.Y, 3) > 0.0 && roundedX == 0.0;
     }
   }
 
@@ -111,8 +111,8 @@ public struct Vec2
   {
     get
     {
-      double num = Math.Round(this.X, 3);
-      return Math.Round(this.Y, 3) < 0.0 && num == 0.0;
+      double roundedX = Math.Round(this.X, 3);
+      return Math.Round(this.Y, 3) < 0.0 && roundedX == 0.0;
     }
   }
 
@@ -186,9 +186,9 @@ public struct Vec2
   public void Normalise()
   {
     // No guard for zero length, unlike Vec3.Normalise: a zero vector becomes NaN.
-    double num = this.Magnitude();
-    this.X /= num;
-    this.Y /= num;
+    double magnitude = this.Magnitude();
+    this.X /= magnitude;
+    this.Y /= magnitude;
   }
 
   /// <summary>Sets the magnitude.</summary>
@@ -267,8 +267,8 @@ public struct Vec2
   {
     // The counter-clockwise angle from vec1 to vec2, in [0, 2π). For example, from Up to Right it
     // is 3π/2.
-    double num = vec2.AngleFromXAxisInRadians() - vec1.AngleFromXAxisInRadians();
-    return num >= 0.0 ? num : 2.0 * Math.PI + num;
+    double angle = vec2.AngleFromXAxisInRadians() - vec1.AngleFromXAxisInRadians();
+    return angle >= 0.0 ? angle : 2.0 * Math.PI + angle;
   }
 
   /// <summary>
@@ -278,8 +278,8 @@ public struct Vec2
   /// <param name="vec2">The vec2.</param>
   public static double GetAngleInDegrees(Vec2 vec1, Vec2 vec2)
   {
-    double num = vec2.AngleFromXAxisInDegrees() - vec1.AngleFromXAxisInDegrees();
-    return num >= 0.0 ? num : 360.0 + num;
+    double angle = vec2.AngleFromXAxisInDegrees() - vec1.AngleFromXAxisInDegrees();
+    return angle >= 0.0 ? angle : 360.0 + angle;
   }
 
   /// <summary>Adds two vectors together and returns the result.</summary>

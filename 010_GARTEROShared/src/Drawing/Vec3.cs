@@ -93,13 +93,13 @@ public struct Vec3
 
   public void Normalise()
   {
-    double num = this.Length();
+    double length = this.Length();
     // A zero vector is left as zero instead of becoming NaN.
-    if (num == 0.0)
+    if (length == 0.0)
       return;
-    this.X /= num;
-    this.Y /= num;
-    this.Z /= num;
+    this.X /= length;
+    this.Y /= length;
+    this.Z /= length;
   }
 
   public Vec3 GetNormalisedVec3()
