@@ -64,7 +64,7 @@ namespace GARTERO.WWW
 
         internal void SetMetaValue(string fieldName, string fieldValue)
         {
-            bool flag = default;
+            bool exists = default;
             // The count and the following write share one transaction so the existence check and
             // the insert or update commit together.
             using (SqlCeTransaction sqlCeTransaction = this._connection.BeginTransaction())
@@ -76,10 +76,10 @@ namespace GARTERO.WWW
                     // zero means update instead of insert.
                     if ((int)sqlCeCommand.ExecuteScalar() > 0)
                     {
-                        flag = true;
+                        exists = true;
                     }
                 }
-                if (flag)
+                if (exists)
                 {
                     using (SqlCeCommand sqlCeCommand = new SqlCeCommand("UPDATE [MetaData] SET [MetaValue] = @b WHERE [MetaName] = @a", this._connection))
                     {

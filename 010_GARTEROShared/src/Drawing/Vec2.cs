@@ -352,11 +352,11 @@ public struct Vec2
   /// </returns>
   public static bool operator ==(Vec2 pt1, Vec2 pt2)
   {
-    bool flag = false;
+    bool equal = false;
     // Exact comparison, with no tolerance. Use ApproxEqual for computed values.
     if (pt1.X == pt2.X && pt1.Y == pt2.Y)
-      flag = true;
-    return flag;
+      equal = true;
+    return equal;
   }
 
   /// <summary>
@@ -369,9 +369,9 @@ public struct Vec2
   /// </returns>
   public static bool operator !=(Vec2 pt1, Vec2 pt2)
   {
-    bool flag = false;
+    bool equal = false;
     if (pt1.X == pt2.X && pt1.Y == pt2.Y)
-      flag = true;
-    return !flag;
+      equal = true;
+    return !equal;
   }
 }

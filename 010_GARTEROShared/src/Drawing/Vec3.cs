@@ -236,15 +236,15 @@ public struct Vec3
   /// </returns>
   public static bool operator ==(Vec3 v1, Vec3 v2)
   {
-    bool flag;
+    bool equal;
     // Exact comparison of each component, with no tolerance.
     if (v1.X != v2.X)
-      flag = false;
+      equal = false;
     else if (v1.Y != v2.Y)
-      flag = false;
+      equal = false;
     else
-      flag = v1.Z == v2.Z;
-    return flag;
+      equal = v1.Z == v2.Z;
+    return equal;
   }
 
   /// <summary>
