@@ -16,6 +16,9 @@ namespace Veldalin.ProjectAddIn
         private readonly Timer _taskChangeFormDelayTimer;
         private int _lastNewTaskId = NullTaskId;
         private TaskChange _currentTaskChange;
+        // Edits and saves come on the UI thread, the delay timer fires on a pool thread; both
+        // take this lock to touch the pending change and the list.
+        private readonly object _sync = new object();
 
         public static ChangeTracker Instance
         {
@@ -56,9 +59,12 @@ namespace Veldalin.ProjectAddIn
             // Changes are stamped with the revision number this save will produce, which is the
             // current number plus one. Only changes to this project's tasks go into its log; those
             // of other open projects wait for their own save.
-            var projectChanges = _taskChanges.FindAll(change => change.TaskObject.Project == project.Name);
-            changeData.AppendChangeData(Convert.ToInt32(project.RevisionNumber) + 1, projectChanges);
-            _taskChanges.RemoveAll(projectChanges.Contains);
+            lock (_sync)
+            {
+                var projectChanges = _taskChanges.FindAll(change => change.TaskObject.Project == project.Name);
+                changeData.AppendChangeData(Convert.ToInt32(project.RevisionNumber) + 1, projectChanges);
+                _taskChanges.RemoveAll(projectChanges.Contains);
+            }
         }
 
         public void TaskChanging(Application application, Task task, PjField field, object newValue)
@@ -67,13 +73,16 @@ namespace Veldalin.ProjectAddIn
             {
                 // The first tracked edit starts the timer. Later edits that arrive before it fires
                 // are added to the same change, so a burst of field edits becomes one entry.
-                if (_currentTaskChange == null)
+                lock (_sync)
                 {
-                    _currentTaskChange = new TaskChange(_guidFactory.NextGuid(), task);
-                    _taskChangeFormDelayTimer.Start();
-                }
+                    if (_currentTaskChange == null)
+                    {
+                        _currentTaskChange = new TaskChange(_guidFactory.NextGuid(), task);
+                        _taskChangeFormDelayTimer.Start();
+                    }
 
-                _currentTaskChange.ChangeList.Add(new AttributeChange(application, task, field));
+                    _currentTaskChange.ChangeList.Add(new AttributeChange(application, task, field));
+                }
             }
         }
 
@@ -84,14 +93,18 @@ namespace Veldalin.ProjectAddIn
         private void DisplayTaskChangeForm(object sender, ElapsedEventArgs e)
         {
             _taskChangeFormDelayTimer.Stop();
-            var taskChange = _currentTaskChange;
-            _currentTaskChange = null;
+            TaskChange taskChange;
+            lock (_sync)
+            {
+                taskChange = _currentTaskChange;
+                _currentTaskChange = null;
+            }
             // A change to the task that was created during the delay is discarded (a new task's
             // first values are no edit), and no reason is asked for.
             if (taskChange.TaskObject.ID != _lastNewTaskId || _lastNewTaskId == NullTaskId)
             {
                 taskChange.UpdateAttributeChanges();
-                _taskChanges.Add(taskChange);
+                lock (_sync) _taskChanges.Add(taskChange);
                 _taskChangeForm.ShowReason(taskChange);
             }
             _lastNewTaskId = NullTaskId;
