@@ -71,7 +71,7 @@ namespace MPXJW
         // the start and end dates and the other rate carry over unchanged.
         CostRateTableEntry newEntry = new CostRateTableEntry(orig.getStartDate(), orig.getEndDate(), orig.getCostPerUse(), newRates);
         resource.GetCostRateTable(0).remove(0);
-        resource.GetCostRateTable(0).add(newEntry);
+        resource.GetCostRateTable(0).add(0, newEntry);
       }
     }
 
@@ -88,7 +88,7 @@ namespace MPXJW
         java.lang.Number perUse = orig.getCostPerUse();
         CostRateTableEntry newEntry = new CostRateTableEntry(orig.getStartDate(), orig.getEndDate(), orig.getCostPerUse(), newRates);
         resource.GetCostRateTable(0).remove(0);
-        resource.GetCostRateTable(0).add(newEntry);
+        resource.GetCostRateTable(0).add(0, newEntry);
       }
     }
 
@@ -106,7 +106,7 @@ namespace MPXJW
         java.lang.Number perUse = orig.getCostPerUse();
         CostRateTableEntry newEntry = new CostRateTableEntry(orig.getStartDate(), orig.getEndDate(), orig.getCostPerUse(), newRates);
         resource.GetCostRateTable(0).remove(0);
-        resource.GetCostRateTable(0).add(newEntry);
+        resource.GetCostRateTable(0).add(0, newEntry);
       }
     }
 
@@ -121,7 +121,7 @@ namespace MPXJW
         java.lang.Number perUse = orig.getCostPerUse();
         CostRateTableEntry newEntry = new CostRateTableEntry(orig.getStartDate(), orig.getEndDate(), orig.getCostPerUse(), newRates);
         resource.GetCostRateTable(0).remove(0);
-        resource.GetCostRateTable(0).add(newEntry);
+        resource.GetCostRateTable(0).add(0, newEntry);
       }
     }
 
@@ -137,7 +137,7 @@ namespace MPXJW
         java.lang.Number perUse = orig.getCostPerUse();
         CostRateTableEntry newEntry = new CostRateTableEntry(orig.getStartDate(), orig.getEndDate(), new java.lang.Double(value), newRates);
         resource.GetCostRateTable(0).remove(0);
-        resource.GetCostRateTable(0).add(newEntry);
+        resource.GetCostRateTable(0).add(0, newEntry);
 
       }
     }
