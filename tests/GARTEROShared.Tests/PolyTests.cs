@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using GARTERO.Shared.Drawing;
 using Xunit;
@@ -51,6 +52,14 @@ namespace GARTEROShared.Tests
             Assert.Equal(-3, extents.Bottom);
             Assert.Equal(9, extents.Top);
             Assert.Equal(72, extents.GetPoly().GetArea(), 6);
+        }
+
+        [Fact]
+        public void Constructor_RefusesFewerThanThreeLines()
+        {
+            var lines = new List<Line> { new Line(new Point2D(0, 0), new Point2D(4, 0)), new Line(new Point2D(4, 0), new Point2D(0, 0)) };
+
+            Assert.Throws<Exception>(() => new Poly(lines));
         }
     }
 }

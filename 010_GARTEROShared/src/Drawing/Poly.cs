@@ -92,8 +92,7 @@ namespace GARTERO.Shared.Drawing
             }
         }
         /// <summary>
-        /// With fewer than 3 lines nothing is checked or copied, and the lines field stays
-        /// unassigned.
+        /// Fewer than 3 lines throw, as fewer than 3 points do.
         /// </summary>
         public Poly(List<Line> lines, 
             bool joinContinuousSegments)
@@ -182,6 +181,10 @@ namespace GARTERO.Shared.Drawing
                         }
                     }
                 }
+            }
+            else
+            {
+                throw new Exception("Poly requires at least 3 lines");
             }
         }
         /// <summary>
