@@ -452,12 +452,11 @@ namespace oracle.jdbc.driver
 
             if (isPrefetched())
             {
-                // Decodes straight from row data only when the row's defined column size covers
+                // Decodes straight from row data only when the column's defined size covers
                 // the whole value and the bytes carry a charset tag; otherwise the prefetched
                 // length is read through getSubString.
-                if (statement.definedColumnSize != null
-                    && statement.definedColumnSize.Length > rowIndex
-                    && (getPrefetchedLength(rowIndex) <= statement.definedColumnSize[rowIndex])
+                if (definedColumnSize > 0
+                    && (getPrefetchedLength(rowIndex) <= definedColumnSize)
                     && getPrefetchedDataCharset(rowIndex) != 0)
                 {
                     if (ucs2CompatibleCharSet == null ||
