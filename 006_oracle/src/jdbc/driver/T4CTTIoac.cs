@@ -286,7 +286,7 @@ internal virtual void unmarshal()
 			oaccollid = (int)meg.unmarshalUB4();
 		}
 		// A zero or negative max length from the server is kept; only a positive one is replaced
-		// by a fixed size for these types, e.g. 22 for types 2 and 180.
+		// by a fixed size for these types, e.g. 22 for type 2 and 11 for type 180.
 		if (oacmxl <= 0)
 		{
 			return;
@@ -294,8 +294,10 @@ internal virtual void unmarshal()
 		switch (oacdty)
 		{
 		case 2:
-		case 180:
 			oacmxl = 22;
+			break;
+		case 180:
+			oacmxl = 11;
 			break;
 		case 12:
 			oacmxl = 7;
