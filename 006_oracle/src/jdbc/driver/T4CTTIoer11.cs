@@ -299,9 +299,9 @@ namespace oracle.jdbc.driver
 				}
 			}
 
-			// stmt is not null-checked here, so callers that enable compiler warnings must pass a
-			// statement.
-			if (connection != null && connection.plsqlCompilerWarnings && (flags & 0x4) == 0x4)
+			// The overloads without a statement pass null, so the warning is recorded only when a
+			// statement is given.
+			if (stmt != null && connection != null && connection.plsqlCompilerWarnings && (flags & 0x4) == 0x4)
 			{
 				// 0x4 indicates warning
 				stmt.foundPlsqlCompilerWarning();
