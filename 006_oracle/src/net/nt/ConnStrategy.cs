@@ -78,10 +78,9 @@ namespace oracle.net.nt
 
             this.programName = p.getProperty("oracle.jdbc.v$session.program");
 
-            // Integer.parseInt throws on a missing or non-numeric value, so construction fails
-            // unless oracle.net.DOWN_HOSTS_TIMEOUT is set; the value is written to a static field
-            // and so applies to every ConnStrategy, not just this one.
-            DownHostsCache.DOWN_HOSTS_TIMEOUT = Integer.parseInt(p.getProperty("oracle.net.DOWN_HOSTS_TIMEOUT"));
+            // A missing oracle.net.DOWN_HOSTS_TIMEOUT takes the default of 600 seconds; the value
+            // is written to a static field and so applies to every ConnStrategy, not just this one.
+            DownHostsCache.DOWN_HOSTS_TIMEOUT = Integer.parseInt(p.getProperty("oracle.net.DOWN_HOSTS_TIMEOUT", "600"));
 
             this.userProp = p;
 
