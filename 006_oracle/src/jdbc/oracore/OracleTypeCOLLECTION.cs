@@ -409,11 +409,9 @@ namespace oracle.jdbc.oracore
 					{
 						if (this.collectionFlag == PickleContext.KOPI20_CF_INDX)
 						{
+							arr.setIndexOffset((long)(start + i), pc.offset());
 							global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 							global::java.lang.Integer key = new global::java.lang.Integer((int)pc.readUB4());
-							// In the keyed branch the offset is recorded after the key, so it
-							// points at the element value rather than the key.
-							arr.setIndexOffset((long)(start + i), pc.offset());
 							javaArray[i] = this.elementType.unpickle81rec(pc, scaleDummy, map);
 							if (assocMap != null)
 							{
