@@ -612,10 +612,8 @@ namespace oracle.jdbc.pool
                 {
                     throw (SQLException)global::oracle.jdbc.driver.DatabaseError.createSqlException(0x6b, "null properties").fillInStackTrace();
                 }
-                // For the certificate type the user is taken from proxy_user_name, and
-                // String.valueOf turns a missing value into the text "null" rather than a null
-                // reference.
-                p.put("user", global::java.lang.String.valueOf((object)p.getProperty("proxy_user_name")));
+                // For the certificate type the user is the certificate held in proxy_certificate.
+                p.put("user", p.get("proxy_certificate"));
             }
             p.put("is_connection_pooling", "true");
             p.put("proxytype", str);
