@@ -633,9 +633,10 @@ public class MutableArray : java.lang.Object
 		{
 			getLazyOracleArray();
 		}
-		// The old datum is dropped so the new object is converted again on write-back.
-		resetOracleElement(offset);
+		// The object is stored first, since getLazyArray may unpack and mark the packed value
+		// current; the old datum is then dropped so the object is converted again on write-back.
 		getLazyArray()[(int)offset] = obj;
+		resetOracleElement(offset);
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
