@@ -104,7 +104,12 @@ namespace oracle.net.ano
             this.dataExpansionSize += 1;
             this.ano.setRenewKey(false);
             // The last byte is the key-state flag added by the sender. It is dropped here and is
-            // not decrypted. With a dataLen of 0 the array size is -1, and the allocation throws.
+            // not decrypted. A packet with no payload has no flag byte (send appends it only after
+            // data), so it is passed through unchanged.
+            if (this.dataLen == 0)
+            {
+                return;
+            }
             var bufA = new byte[this.dataLen - 1];
             --this.dataLen;
             global::System.Array.Copy(this.buffer, this.dataOff, bufA, 0, this.dataLen);
