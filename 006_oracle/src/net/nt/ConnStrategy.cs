@@ -78,9 +78,9 @@ namespace oracle.net.nt
 
             this.programName = p.getProperty("oracle.jdbc.v$session.program");
 
-            // A missing oracle.net.DOWN_HOSTS_TIMEOUT takes the default of 600 seconds; the value
+            // A missing oracle.net.DOWN_HOSTS_TIMEOUT takes the driver's default (600 seconds); the value
             // is written to a static field and so applies to every ConnStrategy, not just this one.
-            DownHostsCache.DOWN_HOSTS_TIMEOUT = Integer.parseInt(p.getProperty("oracle.net.DOWN_HOSTS_TIMEOUT", "600"));
+            DownHostsCache.DOWN_HOSTS_TIMEOUT = Integer.parseInt(p.getProperty("oracle.net.DOWN_HOSTS_TIMEOUT", global::oracle.jdbc.OracleConnection.CONNECTION_PROPERTY_DOWN_HOSTS_TIMEOUT_DEFAULT));
 
             this.userProp = p;
 
