@@ -288,7 +288,7 @@ namespace ZentaViaCore.Bases
                     // The first row for a code creates the composition, and every row with that
                     // code, the first included, adds one association. Rows for a code need not be
                     // adjacent.
-                    if (!ListaSomentComposicao.Any(x => x.Codigo == CodSinapi))
+                    if (!ListaSomentComposicao.Any(x => x.Codigo == QiTexto.StringStartEndLimpa(CodSinapi)))
                     {
                         var NovaComp = new QiComposicao()
                         {
@@ -328,9 +328,8 @@ namespace ZentaViaCore.Bases
                         MacroServico = "",
                         Servico = "",
                     };
-                    // The search uses the raw cell text, but the stored code is trimmed. A code
-                    // with leading or trailing spaces is not found here and throws.
-                    ListaSomentComposicao.Find(x => x.Codigo == CodSinapi).ListAssociados.Add(NovaAssoc);
+                    // The stored code is trimmed, so the search trims the cell text too.
+                    ListaSomentComposicao.Find(x => x.Codigo == QiTexto.StringStartEndLimpa(CodSinapi)).ListAssociados.Add(NovaAssoc);
                 }
 
 

@@ -125,6 +125,19 @@ namespace ZentaViaCoreBases.Tests
         }
 
         [Fact]
+        public void Personalizada_junta_as_linhas_de_um_codigo_mesmo_com_espacos()
+        {
+            using (var excel = NovaAPartir(4,
+                L(" 900 ", "MURO", "M2", "", "", "", "", "", "501", 25.0),
+                L("900", "MURO", "M2", "", "", "", "", "", "502", 0.5)))
+            {
+                var muro = Assert.Single(ImportComposicoesPersonalizada.Importar(excel, "PROPRIA"));
+                Assert.Equal("900", muro.Codigo);
+                Assert.Equal(new[] { ("501", 25.0), ("502", 0.5) }, muro.ListAssociados.Select(a => (a.Codigo, a.Multiplicador)));
+            }
+        }
+
+        [Fact]
         public void Siurb_le_insumos_por_tipo_e_composicoes_com_codigos_completados()
         {
             using (var material = Nova(L("Código", "Descrição", "Unidade", "Preço"), L("123", "TIJOLO", "UN", 0.9)))
