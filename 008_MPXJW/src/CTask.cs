@@ -486,8 +486,12 @@ namespace MPXJW
                 // MS Project - Fixed Cost is a Cost table
                 task.setFixedCost(new java.lang.Double(value));
                 // A fixed cost is also recorded as an expense item named "Fixed Cost", which
-                // FixedCostAccrual looks up by that name. Each set adds another item.
-                net.sf.mpxj.ExpenseItem.Builder expen = new net.sf.mpxj.ExpenseItem.Builder(task).PlannedCost(new java.lang.Double(value)).Name("Fixed Cost").PricePerUnit(new java.lang.Double(0.0)).AccrueType(net.sf.mpxj.AccrueType.PRORATED);
+                // FixedCostAccrual looks up by that name. A later set replaces the item and keeps
+                // its accrual.
+                net.sf.mpxj.AccrueType accrual = net.sf.mpxj.AccrueType.PRORATED;
+                foreach (net.sf.mpxj.ExpenseItem item in task.getExpenseItems().toArray())
+                { if (item.getName() == "Fixed Cost") { accrual = item.getAccrueType(); task.getExpenseItems().remove(item); } }
+                net.sf.mpxj.ExpenseItem.Builder expen = new net.sf.mpxj.ExpenseItem.Builder(task).PlannedCost(new java.lang.Double(value)).Name("Fixed Cost").PricePerUnit(new java.lang.Double(0.0)).AccrueType(accrual);
                 task.getExpenseItems().add(expen.Build());
             }
         }

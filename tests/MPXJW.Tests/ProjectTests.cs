@@ -204,6 +204,11 @@ namespace MPXJW.Tests
                 task.FixedCostAccrual = accrual;
                 Assert.Equal(accrual, task.FixedCostAccrual);
             }
+            // A second fixed cost replaces the first and keeps its accrual.
+            task.FixedCost = 300;
+            Assert.Equal(2, task.FixedCostAccrual);
+            task.FixedCostAccrual = 1;
+            Assert.Equal(1, task.FixedCostAccrual);
             foreach (int driven in new[] { 0, 1, 2 })
             {
                 task.Driven = driven;
