@@ -271,11 +271,10 @@ namespace Veldalin.Explorer.MiscServiceObjects
                 using (MemoryStream contents = fileContents[i])
                 {
                     contents.CopyTo(outputStream);
-
-                    // The upload runs inside the using blocks, while the output stream still holds
-                    // the file open; FileShare.ReadWrite lets the upload read it.
-                    folderVM.UploadAndMove(path);
                 }
+
+                // The upload starts once the output stream has flushed and closed the file.
+                folderVM.UploadAndMove(path);
             }
         }
 
@@ -296,9 +295,9 @@ namespace Veldalin.Explorer.MiscServiceObjects
                 using (var inputStream = (Stream) dataObject.GetData("FileContents"))
                 {
                     inputStream.CopyTo(outputStream);
-
-                    folderVM.UploadAndMove(tempPath);
                 }
+
+                folderVM.UploadAndMove(tempPath);
             }
             catch
             {
