@@ -222,7 +222,7 @@ namespace Veldalin.Explorer.Views
             var project = ServiceLocator.Current.GetInstance<IApplicationStateService>().UserState.Project;
             var company = ServiceLocator.Current.GetInstance<IApplicationStateService>().UserState.Company;
 
-            var zone = company == null ? "api.vendor.example" : await GetZoneByCompany(company.Id);
+            var zone = company == null ? "https://api.vendor.example" : await GetZoneByCompany(company.Id);
 
             if (ServerInfo.IsFedRamp)
             {
@@ -261,12 +261,12 @@ namespace Veldalin.Explorer.Views
                         return JsonConvert.DeserializeObject<CompanyInfo>(await CompanyResponse.Content.ReadAsStringAsync()).WebBaseUrl;
                     }
 
-                    return "api.vendor.example";
+                    return "https://api.vendor.example";
                 }
             }
             catch
             {
-                return "api.vendor.example";
+                return "https://api.vendor.example";
             }
         }
 
