@@ -54,11 +54,11 @@ namespace oracle.sql
 		})]
 		internal override int decode(CharacterWalker characterWalker)
 		{
-			// The walker is not advanced on the single-byte path, so a caller that gets back a
-			// 7-bit value must step past it itself.
+			// A 7-bit value is one byte; the walker steps past it.
 			int num = (int)characterWalker.bytes[characterWalker.next];
 			if (num <= 127)
 			{
+				characterWalker.next++;
 				return num;
 			}
 			// Any lead byte above 127 needs at least one more byte, so a lone trailing byte is
