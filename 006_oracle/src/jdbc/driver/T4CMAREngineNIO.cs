@@ -499,7 +499,10 @@ namespace oracle.jdbc.driver
 			{
 				byte savedRep = types.getRep(1);
 				types.setRep(1, (byte) (littleEndian ? 2 : 0));
-				marshalUB2(value);
+				// The fixed form goes through the buffer's own byte order, so the bytes are
+				// swapped when that order is not the one asked for.
+				bool bufferLittleEndian = sAtts.payloadDataBufferForWrite.order() == global::java.nio.ByteOrder.LITTLE_ENDIAN;
+				marshalUB2(littleEndian == bufferLittleEndian ? value : (short) (value << 8 | (value >> 8) & 0xFF));
 				types.setRep(1, savedRep);
 			}
 			catch (global::java.sql.SQLException)
